@@ -226,9 +226,9 @@ namespace MelriNix
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
                         {
                             SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                            cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID, bSmartCardKeys);
+                            cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bSmartCardKeys);
                         }
-                        cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.AllDevicesNoWait, bSmartCardKeys);
+                        cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, bSmartCardKeys);
                         Application.DoEvents();
 
                         // The application is marked busy only after the commands are queued.
@@ -256,7 +256,7 @@ namespace MelriNix
                                 object oDeviceProperty = null;
                                 if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                                 {
-                                    cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID, bSmartCardKeys);
+                                    cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bSmartCardKeys);
                                 }
                             }
                             // DoEvents runs once per row so the window keeps repainting while
@@ -310,9 +310,9 @@ namespace MelriNix
                             // Devices are registered one by one, and then the single broadcast
                             // below carries the value, the same pattern used for the smart-card
                             // keys.
-                            cCommands.SetSwapColors(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID, bSwapColors);
+                            cCommands.SetSwapColors(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bSwapColors);
                         }
-                        cCommands.SetSwapColors(CDeviceCommands.ERunOption.AllDevicesNoWait, bSwapColors);
+                        cCommands.SetSwapColors(CDeviceCommands.ERunOption.RunCommandOnly, bSwapColors);
                         Application.DoEvents();
 
                         SetApplicationBusy();
@@ -331,7 +331,7 @@ namespace MelriNix
                                 object oDeviceProperty = null;
                                 if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                                 {
-                                    cCommands.SetSwapColors(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID, bSwapColors);
+                                    cCommands.SetSwapColors(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bSwapColors);
                                 }
                             }
                             Application.DoEvents();
@@ -365,9 +365,9 @@ namespace MelriNix
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
                     {
                         SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                        cCommands.GetSwapColors(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID);
+                        cCommands.GetSwapColors(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
-                    cCommands.GetSwapColors(CDeviceCommands.ERunOption.AllDevicesNoWait);
+                    cCommands.GetSwapColors(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -386,7 +386,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                             {
-                                cCommands.GetSwapColors(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                                cCommands.GetSwapColors(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -438,9 +438,9 @@ namespace MelriNix
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
                         {
                             SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                            cCommands.SetColorScheme(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID, bColorScheme);
+                            cCommands.SetColorScheme(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bColorScheme);
                         }
-                        cCommands.SetColorScheme(CDeviceCommands.ERunOption.AllDevicesNoWait, bColorScheme);
+                        cCommands.SetColorScheme(CDeviceCommands.ERunOption.RunCommandOnly, bColorScheme);
                         Application.DoEvents();
 
                         SetApplicationBusy();
@@ -459,7 +459,7 @@ namespace MelriNix
                                 object oDeviceProperty = null;
                                 if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                                 {
-                                    cCommands.SetColorScheme(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID, bColorScheme);
+                                    cCommands.SetColorScheme(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bColorScheme);
                                 }
                             }
                             Application.DoEvents();
@@ -493,9 +493,9 @@ namespace MelriNix
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
                     {
                         SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                        cCommands.GetColorScheme(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID);
+                        cCommands.GetColorScheme(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
-                    cCommands.GetColorScheme(CDeviceCommands.ERunOption.AllDevicesNoWait);
+                    cCommands.GetColorScheme(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -514,7 +514,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                             {
-                                cCommands.GetColorScheme(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                                cCommands.GetColorScheme(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -560,9 +560,9 @@ namespace MelriNix
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
                         {
                             SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                            cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID, bShowingTimeSettings);
+                            cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bShowingTimeSettings);
                         }
-                        cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.AllDevicesNoWait, bShowingTimeSettings);
+                        cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.RunCommandOnly, bShowingTimeSettings);
                         Application.DoEvents();
 
                         SetApplicationBusy();
@@ -581,7 +581,7 @@ namespace MelriNix
                                 object oDeviceProperty = null;
                                 if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                                 {
-                                    cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID, bShowingTimeSettings);
+                                    cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bShowingTimeSettings);
                                 }
                             }
                             Application.DoEvents();
@@ -615,9 +615,9 @@ namespace MelriNix
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
                     {
                         SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                        cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID);
+                        cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
-                    cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.AllDevicesNoWait);
+                    cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -636,7 +636,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                             {
-                                cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                                cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -677,9 +677,9 @@ namespace MelriNix
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
                         {
                             SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                            cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID, bShowingTimeTimeFormat);
+                            cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bShowingTimeTimeFormat);
                         }
-                        cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.AllDevicesNoWait, bShowingTimeTimeFormat);
+                        cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.RunCommandOnly, bShowingTimeTimeFormat);
                         Application.DoEvents();
 
                         SetApplicationBusy();
@@ -698,7 +698,7 @@ namespace MelriNix
                                 object oDeviceProperty = null;
                                 if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                                 {
-                                    cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID, bShowingTimeTimeFormat);
+                                    cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bShowingTimeTimeFormat);
                                 }
                             }
                             Application.DoEvents();
@@ -731,9 +731,9 @@ namespace MelriNix
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
                     {
                         SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                        cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID);
+                        cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
-                    cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.AllDevicesNoWait);
+                    cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -752,7 +752,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                             {
-                                cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                                cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -808,9 +808,9 @@ namespace MelriNix
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
                         {
                             SDeviceProperty sNextDevice = (SDeviceProperty)oDictionary.Value;
-                            cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.OneDeviceRegister, sNextDevice.usDeviceID, bShowingTimeDirection);
+                            cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bShowingTimeDirection);
                         }
-                        cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.AllDevicesNoWait, bShowingTimeDirection);
+                        cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.RunCommandOnly, bShowingTimeDirection);
                         Application.DoEvents();
 
                         SetApplicationBusy();
@@ -829,7 +829,7 @@ namespace MelriNix
                                 object oDeviceProperty = null;
                                 if (htDeviceProperty.Value(sDeviceUniqueID, ref oDeviceProperty))
                                 {
-                                    cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.OneDeviceNoWait, ((SDeviceProperty)oDeviceProperty).usDeviceID, bShowingTimeDirection);
+                                    cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bShowingTimeDirection);
                                 }
                             }
                             Application.DoEvents();

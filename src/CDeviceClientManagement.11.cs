@@ -66,11 +66,11 @@ namespace MelriNix
                         // throws partway through the loop. In that case some devices would already
                         // have received the setting and others would not.
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
                     // This single broadcast reaches every USB device, so USB devices are not
                     // addressed one by one in this branch.
-                    cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     // The UI is pumped before and after the busy flag is set, so that the queued
                     // sends and the busy display can repaint while the click handler still owns
@@ -107,7 +107,7 @@ namespace MelriNix
                             // In the grid path, devices are addressed one by one with the
                             // SelectedUSBDevice option, using the device ID stored in the property
                             // table.
-                            cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     
@@ -162,10 +162,10 @@ namespace MelriNix
                 foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                 {
                     SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                    cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID);
+                    cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID);
                 }
                 // One broadcast request covers all USB devices.
-                cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.AllUSBDevices);
+                cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 
                 System.Windows.Forms.Application.DoEvents();
                 SetApplicationBusy();
@@ -193,7 +193,7 @@ namespace MelriNix
                     objValue = null;
                     if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                     {
-                        cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID);
+                        cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                     }
                 }
 
@@ -264,9 +264,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                     {
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
-                    cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
@@ -292,7 +292,7 @@ namespace MelriNix
                         objValue = null;
                         if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                         {
-                            cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     
@@ -341,9 +341,9 @@ namespace MelriNix
                 foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                 {
                     SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                    cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID);
+                    cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID);
                 }
-                cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.AllUSBDevices);
+                cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                 
                 System.Windows.Forms.Application.DoEvents();
                 SetApplicationBusy();
@@ -368,7 +368,7 @@ namespace MelriNix
                     objValue = null;
                     if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                     {
-                        cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID);
+                        cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                     }
                 }
 
@@ -441,9 +441,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                     {
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
-                    cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
@@ -469,7 +469,7 @@ namespace MelriNix
                         objValue = null;
                         if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                         {
-                            cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     
@@ -516,9 +516,9 @@ namespace MelriNix
                 foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                 {
                     SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                    cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID);
+                    cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID);
                 }
-                cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.AllUSBDevices);
+                cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.RunCommandOnly);
                 
                 System.Windows.Forms.Application.DoEvents();
                 SetApplicationBusy();
@@ -542,7 +542,7 @@ namespace MelriNix
                     objValue = null;
                     if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                     {
-                        cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID);
+                        cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                     }
                 }
 
@@ -610,9 +610,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                     {
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
-                    cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
@@ -638,7 +638,7 @@ namespace MelriNix
                         objValue = null;
                         if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                         {
-                            cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     
@@ -685,9 +685,9 @@ namespace MelriNix
                 foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                 {
                     SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                    cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID);
+                    cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID);
                 }
-                cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.AllUSBDevices);
+                cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 
                 System.Windows.Forms.Application.DoEvents();
                 SetApplicationBusy();
@@ -709,7 +709,7 @@ namespace MelriNix
                     objValue = null;
                     if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                     {
-                        cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID);
+                        cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                     }
                 }
 
@@ -774,9 +774,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                     {
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
-                    cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
@@ -801,7 +801,7 @@ namespace MelriNix
                         objValue = null;
                         if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                         {
-                            cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     
@@ -848,9 +848,9 @@ namespace MelriNix
                 foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                 {
                     SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                    cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID);
+                    cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID);
                 }
-                cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.AllUSBDevices);
+                cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 
                 System.Windows.Forms.Application.DoEvents();
                 SetApplicationBusy();
@@ -872,7 +872,7 @@ namespace MelriNix
                     objValue = null;
                     if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                     {
-                        cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID);
+                        cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                     }
                 }
 
@@ -938,9 +938,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                     {
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
-                    cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
@@ -965,7 +965,7 @@ namespace MelriNix
                         objValue = null;
                         if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                         {
-                            cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     
@@ -1012,9 +1012,9 @@ namespace MelriNix
                 foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                 {
                     SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                    cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID);
+                    cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID);
                 }
-                cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.AllUSBDevices);
+                cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                 
                 System.Windows.Forms.Application.DoEvents();
                 SetApplicationBusy();
@@ -1036,7 +1036,7 @@ namespace MelriNix
                     objValue = null;
                     if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                     {
-                        cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID);
+                        cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                     }
                 }
 
@@ -1105,9 +1105,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry objKeyValue in this.htDeviceProperty)
                     {
                         SDeviceProperty objDeviceProperty = (SDeviceProperty)objKeyValue.Value;
-                        cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.SelectedNetworkDevice, objDeviceProperty.usDeviceID, btSetting);
+                        cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.CashCommandOnly, objDeviceProperty.usDeviceID, btSetting);
                     }
-                    cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.AllUSBDevices, btSetting);
+                    cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
@@ -1132,7 +1132,7 @@ namespace MelriNix
                         objValue = null;
                         if (this.htDeviceProperty.Value(sDeviceID, ref objValue))
                         {
-                            cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.SelectedUSBDevice, ((SDeviceProperty)objValue).usDeviceID, btSetting);
+                            cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, btSetting);
                         }
                     }
                     

@@ -32,10 +32,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID);
+                  cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.All);
+               cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.RunCommandOnly);
                // Pumping messages between the broadcast and the busy flag lets queued UI work run
                // first.
                Application.DoEvents();
@@ -62,7 +62,7 @@ namespace MelriNix
                      // Unknown IDs send nothing.
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                        cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                      }
                   }
                   // Pumping messages on each row keeps the form responsive while a long list is
@@ -125,10 +125,10 @@ namespace MelriNix
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
                     {
                         oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                        cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byValue);
+                        cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byValue);
                     }
                     //. Notify to all devices ...
-                    cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.All, byValue);
+                    cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byValue);
                     Application.DoEvents();
                     //. Set Application Busy...
                     SetApplicationBusy();
@@ -148,7 +148,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                             {
-                                cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byValue);
+                                cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byValue);
                             }
                         }
                         Application.DoEvents();
@@ -185,10 +185,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID);
+                  cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.All);
+               cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                Application.DoEvents();
                //. Set Application Busy...
                SetApplicationBusy();
@@ -206,7 +206,7 @@ namespace MelriNix
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                        cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                      }
                   }
                   Application.DoEvents();
@@ -261,10 +261,10 @@ namespace MelriNix
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
                     {
                         oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                        cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byValue);
+                        cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byValue);
                     }
                     //. Notify to all devices ...
-                    cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.All, byValue);
+                    cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byValue);
                     Application.DoEvents();
                     //. Set Application Busy...
                     SetApplicationBusy();
@@ -282,7 +282,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                             {
-                                cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byValue);
+                                cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byValue);
                             }
                         }
                         Application.DoEvents();
@@ -317,10 +317,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID);
+                  cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.All);
+               cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                Application.DoEvents();
                //. Set Application Busy...
                SetApplicationBusy();
@@ -338,7 +338,7 @@ namespace MelriNix
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                        cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                      }
                   }
                   Application.DoEvents();
@@ -429,10 +429,10 @@ namespace MelriNix
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
                     {
                         oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                        cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byValue);
+                        cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byValue);
                     }
                     //. Notify to all devices ...
-                    cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.All, byValue);
+                    cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.RunCommandOnly, byValue);
                     Application.DoEvents();
                     //. Set Application Busy...
                     SetApplicationBusy();
@@ -450,7 +450,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                             {
-                                cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byValue);
+                                cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byValue);
                             }
                         }
                         Application.DoEvents();
@@ -485,10 +485,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID);
+                  cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.All);
+               cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.RunCommandOnly);
                Application.DoEvents();
                //. Set Application Busy...
                SetApplicationBusy();
@@ -506,7 +506,7 @@ namespace MelriNix
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                        cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                      }
                   }
                   Application.DoEvents();
@@ -554,10 +554,10 @@ namespace MelriNix
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
                     {
                         oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                        cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byItem, byValue);
+                        cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byItem, byValue);
                     }
                     //. Notify to all devices ...
-                    cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.All, byItem, byValue);
+                    cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.RunCommandOnly, byItem, byValue);
                     Application.DoEvents();
                     //. Set Application Busy...
                     SetApplicationBusy();
@@ -575,7 +575,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                             {
-                                cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem, byValue);
+                                cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem, byValue);
                             }
                         }
                         Application.DoEvents();
@@ -614,10 +614,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byItem);
+                  cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byItem);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.All, byItem);
+               cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.RunCommandOnly, byItem);
                Application.DoEvents();
                //. Set Application Busy...
                SetApplicationBusy();
@@ -635,7 +635,7 @@ namespace MelriNix
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem);
+                        cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem);
                      }
                   }
                   Application.DoEvents();
@@ -694,10 +694,10 @@ namespace MelriNix
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
                     {
                         oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                        cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byItem, byValue);
+                        cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byItem, byValue);
                     }
                     //. Notify to all devices ...
-                    cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.All, byItem, byValue);
+                    cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.RunCommandOnly, byItem, byValue);
                     Application.DoEvents();
                     //. Set Application Busy...
                     SetApplicationBusy();
@@ -715,7 +715,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                             {
-                                cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem, byValue);
+                                cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem, byValue);
                             }
                         }
                         Application.DoEvents();
@@ -751,10 +751,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byItem);
+                  cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byItem);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.All, byItem);
+               cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.RunCommandOnly, byItem);
                Application.DoEvents();
                //. Set Application Busy...
                SetApplicationBusy();
@@ -772,7 +772,7 @@ namespace MelriNix
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem);
+                        cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem);
                      }
                   }
                   Application.DoEvents();
@@ -827,10 +827,10 @@ namespace MelriNix
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
                     {
                         oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                        cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byItem, byValue);
+                        cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byItem, byValue);
                     }
                     //. Notify to all devices ...
-                    cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.All, byItem, byValue);
+                    cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byItem, byValue);
                     Application.DoEvents();
                     //. Set Application Busy...
                     SetApplicationBusy();
@@ -848,7 +848,7 @@ namespace MelriNix
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                             {
-                                cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem, byValue);
+                                cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem, byValue);
                             }
                         }
                         Application.DoEvents();
@@ -884,10 +884,10 @@ namespace MelriNix
                foreach (DictionaryEntry oEntry in htDeviceProperty)
                {
                   oSPropertyToGetDevice = (SDeviceProperty)oEntry.Value;
-                  cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.Device, oSPropertyToGetDevice.usDeviceID, byItem);
+                  cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oSPropertyToGetDevice.usDeviceID, byItem);
                }
                //. Notify to all devices ...
-               cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.All, byItem);
+               cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byItem);
                Application.DoEvents();
                //. Set Application Busy...
                SetApplicationBusy();
@@ -905,7 +905,7 @@ namespace MelriNix
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
                      {
-                        cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.Selection, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem);
+                        cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, byItem);
                      }
                   }
                   Application.DoEvents();

@@ -55,12 +55,12 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, uOperationType, iColor);
+							cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, uOperationType, iColor);
 						}
 
 						// This broadcast comes after the per-device loop, so it is the last
 						// setting command queued in this mode.
-						cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.AllDevice, uOperationType, iColor);
+						cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType, iColor);
 						Application.DoEvents();
 
 						// Busy is set only after every command has been queued. The
@@ -91,7 +91,7 @@ namespace MelriNix
                                 // selected, but no command is sent for it.
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uOperationType, iColor);
+                                    cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uOperationType, iColor);
                                 }
 							}
 
@@ -141,12 +141,12 @@ namespace MelriNix
 					{
 						oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-						cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, uOperationType);
+						cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, uOperationType);
 					}
 
 					// In send-to-all mode, the broadcast read follows the per-device group reads,
 					// so answers can come from each device more than once.
-					cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.AllDevice, uOperationType);
+					cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType);
 					Application.DoEvents();
 
 					SetApplicationBusy();
@@ -168,7 +168,7 @@ namespace MelriNix
 
                             if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 							{
-                                cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uOperationType);
+                                cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uOperationType);
                             }
 						}
 
@@ -220,12 +220,12 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, iOperationStyle);
+							cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, iOperationStyle);
 						}
 
 						// This is the AllDevice broadcast with no ID. It is sent after each stored
 						// device has had its own group command.
-						cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.AllDevice, iOperationStyle);
+						cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.RunCommandOnly, iOperationStyle);
 						Application.DoEvents();
 
 						SetApplicationBusy();
@@ -247,7 +247,7 @@ namespace MelriNix
 
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, iOperationStyle);
+                                    cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, iOperationStyle);
                                 }
 							}
 
@@ -287,10 +287,10 @@ namespace MelriNix
 					{
 						oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-						cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID);
+						cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID);
 					}
 
-					cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.AllDevice);
+					cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					SetApplicationBusy();
@@ -312,7 +312,7 @@ namespace MelriNix
 
                             if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 							{
-                                cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
+                                cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
                             }
 						}
 
@@ -363,10 +363,10 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, uOperationType);
+							cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, uOperationType);
 						}
 
-						cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.AllDevice, uOperationType);
+						cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType);
 						Application.DoEvents();
 
 						SetApplicationBusy();
@@ -388,7 +388,7 @@ namespace MelriNix
 
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uOperationType);
+                                    cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uOperationType);
                                 }
 							}
 
@@ -427,10 +427,10 @@ namespace MelriNix
 					{
 						oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-						cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID);
+						cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID);
 					}
 
-					cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.AllDevice);
+					cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					SetApplicationBusy();
@@ -452,7 +452,7 @@ namespace MelriNix
 
                             if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 							{
-                                cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
+                                cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
                             }
 						}
 
@@ -501,10 +501,10 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, iColor);
+							cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, iColor);
 						}
 
-						cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.AllDevice, iColor);
+						cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, iColor);
 						Application.DoEvents();
 
 						SetApplicationBusy();
@@ -526,7 +526,7 @@ namespace MelriNix
 
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, iColor);
+                                    cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, iColor);
                                 }
 							}
 
@@ -565,10 +565,10 @@ namespace MelriNix
 					{
 						oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-						cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID);
+						cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID);
 					}
 
-					cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.AllDevice);
+					cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					SetApplicationBusy();
@@ -590,7 +590,7 @@ namespace MelriNix
 
                             if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 							{
-                                cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
+                                cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
                             }
 						}
 
@@ -639,10 +639,10 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, iColor);
+							cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, iColor);
 						}
 
-						cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.AllDevice, iColor);
+						cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, iColor);
 						Application.DoEvents();
 
 						SetApplicationBusy();
@@ -664,7 +664,7 @@ namespace MelriNix
 
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, iColor);
+                                    cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, iColor);
                                 }
 							}
 
@@ -703,10 +703,10 @@ namespace MelriNix
 					{
 						oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-						cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID);
+						cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID);
 					}
 
-					cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.AllDevice);
+					cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					SetApplicationBusy();
@@ -728,7 +728,7 @@ namespace MelriNix
 
                             if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 							{
-                                cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
+                                cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
                             }
 						}
 
@@ -778,10 +778,10 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, uCurrencyType);
+							cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, uCurrencyType);
 						}
 
-						cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.AllDevice, uCurrencyType);
+						cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.RunCommandOnly, uCurrencyType);
 						Application.DoEvents();
 
 						SetApplicationBusy();
@@ -803,7 +803,7 @@ namespace MelriNix
 
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uCurrencyType);
+                                    cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uCurrencyType);
                                 }
 							}
 
@@ -842,10 +842,10 @@ namespace MelriNix
 					{
 						oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-						cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID);
+						cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID);
 					}
 
-					cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.AllDevice);
+					cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					SetApplicationBusy();
@@ -867,7 +867,7 @@ namespace MelriNix
 
                             if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 							{
-                                cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
+                                cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID);
                             }
 						}
 
@@ -919,12 +919,12 @@ namespace MelriNix
 						{
 							oDeviceProperty = (CDeviceClientManagement.SDeviceProperty) oDevProp.Value;
 
-							cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.AllTheGroup, oDeviceProperty.usDeviceID, uTopicType);
+							cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.CashCommandOnly, oDeviceProperty.usDeviceID, uTopicType);
 						}
 
 						// The final broadcast reaches every device at once, after each stored
 						// device has been addressed individually.
-						cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.AllDevice, uTopicType);
+						cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.RunCommandOnly, uTopicType);
 						Application.DoEvents();
 
 						SetApplicationBusy();
@@ -946,7 +946,7 @@ namespace MelriNix
 
                                 if (htDeviceProperty.Value(strSelectedKey, ref oDevicePropObj))
 								{
-                                    cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.ActiveDevice, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uTopicType);
+                                    cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.CashAndRunCommand, ((CDeviceClientManagement.SDeviceProperty)oDevicePropObj).usDeviceID, uTopicType);
                                 }
 							}
 

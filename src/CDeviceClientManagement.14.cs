@@ -34,11 +34,11 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     CDeviceClientManagement.SDeviceProperty sDevice = (CDeviceClientManagement.SDeviceProperty)de.Value;
-                    cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.AllDevice, sDevice.usDeviceID);
+                    cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.CashCommandOnly, sDevice.usDeviceID);
                 }//foreach (DictionaryEntry de in htDeviceProperty)
                 // The database target takes no device ID; it is queued after the per-device
                 // commands.
-                cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.MysqlDatabase);
+                cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.RunCommandOnly);
                 System.Windows.Forms.Application.DoEvents();
 
                 //Run Task
@@ -61,11 +61,11 @@ namespace MelriNix
                         bSelectedDevice = true;
                         object key = dr.Cells["DeviceID"].Value.ToString().Trim();
                         object objDeviceProperty = null;
-                        if (htDeviceProperty.Value(key, out objDeviceProperty))
+                        if (htDeviceProperty.Value(key, ref objDeviceProperty))
                         {
-                            cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.SelectedDevice,
+                            cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.CashAndRunCommand,
                                                               ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).usDeviceID);
-                        }//if (htDeviceProperty.Value(key, out objDeviceProperty))
+                        }//if (htDeviceProperty.Value(key, ref objDeviceProperty))
                     }//if ((bool)dr.Cells["Selection"].Value == true)
                     System.Windows.Forms.Application.DoEvents();
                 }//foreach (DataGridViewRow dr in grdDeviceList.Rows)
@@ -122,10 +122,10 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         CDeviceClientManagement.SDeviceProperty sDevice = (CDeviceClientManagement.SDeviceProperty)de.Value;
-                        cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.AllDevice, sDevice.usDeviceID, bRepeatCount);
+                        cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.CashCommandOnly, sDevice.usDeviceID, bRepeatCount);
                     }//foreach (DictionaryEntry de in htDeviceProperty)
                     // The database target also gets the same count, after all devices.
-                    cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.MysqlDatabase, bRepeatCount);
+                    cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.RunCommandOnly, bRepeatCount);
                     System.Windows.Forms.Application.DoEvents();
 
                     //Run Task
@@ -147,12 +147,12 @@ namespace MelriNix
                             bSelectedDevice = true;
                             object key = dr.Cells["DeviceID"].Value.ToString().Trim();
                             object objDeviceProperty = null;
-                            if (htDeviceProperty.Value(key, out objDeviceProperty))
+                            if (htDeviceProperty.Value(key, ref objDeviceProperty))
                             {
-                                cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.SelectedDevice,
+                                cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.CashAndRunCommand,
                                                                   ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).usDeviceID,
                                                                   bRepeatCount);
-                            }//if (htDeviceProperty.Value(key, out objDeviceProperty))
+                            }//if (htDeviceProperty.Value(key, ref objDeviceProperty))
                         }//if ((bool)dr.Cells["Selection"].Value == true)
                         System.Windows.Forms.Application.DoEvents();
                     }//foreach (DataGridViewRow dr in grdDeviceList.Rows)
@@ -185,9 +185,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     CDeviceClientManagement.SDeviceProperty sDevice = (CDeviceClientManagement.SDeviceProperty)de.Value;
-                    cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.AllDevice, sDevice.usDeviceID);
+                    cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.CashCommandOnly, sDevice.usDeviceID);
                 }//foreach (DictionaryEntry de in htDeviceProperty)
-                cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.MysqlDatabase);
+                cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.RunCommandOnly);
                 System.Windows.Forms.Application.DoEvents();
 
                 //Run Task
@@ -207,11 +207,11 @@ namespace MelriNix
                         bSelectedDevice = true;
                         object key = dr.Cells["DeviceID"].Value.ToString().Trim();
                         object objDeviceProperty = null;
-                        if (htDeviceProperty.Value(key, out objDeviceProperty))
+                        if (htDeviceProperty.Value(key, ref objDeviceProperty))
                         {
-                            cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.SelectedDevice,
+                            cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.CashAndRunCommand,
                                                               ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).usDeviceID);
-                        }//if (htDeviceProperty.Value(key, out objDeviceProperty))
+                        }//if (htDeviceProperty.Value(key, ref objDeviceProperty))
                     }//if ((bool)dr.Cells["Selection"].Value == true)
                     System.Windows.Forms.Application.DoEvents();
                 }//foreach (DataGridViewRow dr in grdDeviceList.Rows)
@@ -398,7 +398,7 @@ namespace MelriNix
             // uses.
             object key = record.usDeviceID.ToString().Trim();
             object objDeviceProperty = null;
-            if (htDeviceProperty.Value(key, out objDeviceProperty))
+            if (htDeviceProperty.Value(key, ref objDeviceProperty))
             {
                 switch (record.enCommand)
                 {
@@ -532,7 +532,7 @@ namespace MelriNix
                         }//case  CCalviTroPacket.CalviTroCommand.GetDeviceDateTime:
                         break;
                 }//switch (record.enCommand)
-            }//if (htDeviceProperty.Value(key, out objDeviceProperty))
+            }//if (htDeviceProperty.Value(key, ref objDeviceProperty))
         }//private void cCommands_ReceivedRecordEvent(CRunCommands.CReceivedRecord record)
 
         #endregion
@@ -569,7 +569,7 @@ namespace MelriNix
                     {
                         object key = _CDeviceListResponse.usDeviceID.ToString().Trim();
                         object objDeviceProperty = null;
-                        if (htDeviceProperty.Value(key, out objDeviceProperty))
+                        if (htDeviceProperty.Value(key, ref objDeviceProperty))
                         {
                             // sMessageCommand and sMessage are resource keys ("message_" plus an
                             // enum name), not display text; they are looked up here on the UI
@@ -641,7 +641,7 @@ namespace MelriNix
                                                                 _CDeviceListResponse.sResponseMessage);
                             }
 
-                        }//if (htDeviceProperty.Value(key, out objDeviceProperty))
+                        }//if (htDeviceProperty.Value(key, ref objDeviceProperty))
                     }//if (_CDeviceListResponse.bInitializeProgressBar == false &&
                     // The busy flag is cleared for any response marked as ending the task, even
                     // when the device is not in htDeviceProperty.

@@ -1,3 +1,5 @@
+using PADeviceClient;
+
 namespace MelriNix
 {
 	using LicenseManager;
@@ -10,7 +12,6 @@ namespace MelriNix
 	using System.Windows.Forms;
 	using System.Collections;
 		
-	using PADeviceClient;
 
 	using DataGridViewProgressBarElements;
 

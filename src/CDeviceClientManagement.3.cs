@@ -89,8 +89,6 @@ namespace MelriNix
 		}
 		#region Definition of Event
 
-		public delegate void ShowReceivedDataDelegate(string sDeviceName, byte[] aData);
-
 		public event ShowReceivedDataDelegate ShowReceivedDataEvent;
 		public event EventHandler FingerPrintManagementEvent;
 		#endregion
@@ -314,9 +312,9 @@ namespace MelriNix
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
 					{
 						SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-						cCommands.GetVersion(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID);
+						cCommands.GetVersion(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
-					cCommands.GetVersion(CDeviceCommands.ERunOption.System);
+					cCommands.GetVersion(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 					// Busy is set after the commands are queued. Nothing in this file clears it,
 					// so the code that handles the replies has to call SetApplicationUnBusy, or
@@ -340,7 +338,7 @@ namespace MelriNix
 							// set when no command went out.
 							if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 							{
-								cCommands.GetVersion(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+								cCommands.GetVersion(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -369,9 +367,9 @@ namespace MelriNix
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
 					{
 						SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-						cCommands.GetTime(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID);
+						cCommands.GetTime(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
-					cCommands.GetTime(CDeviceCommands.ERunOption.System);
+					cCommands.GetTime(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 					SetApplicationBusy();
 					Application.DoEvents();
@@ -387,7 +385,7 @@ namespace MelriNix
 							object oDeviceProperty = null;
 							if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 							{
-								cCommands.GetTime(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+								cCommands.GetTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -452,9 +450,9 @@ namespace MelriNix
 						foreach (DictionaryEntry dEntry in htDeviceProperty)
 						{
 							SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-							cCommands.SetTime(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID, bHour, bMinute, bSecond);
+							cCommands.SetTime(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID, bHour, bMinute, bSecond);
 						}
-						cCommands.SetTime(CDeviceCommands.ERunOption.System, bHour, bMinute, bSecond);
+						cCommands.SetTime(CDeviceCommands.ERunOption.RunCommandOnly, bHour, bMinute, bSecond);
 						Application.DoEvents();
 						SetApplicationBusy();
 						Application.DoEvents();
@@ -471,7 +469,7 @@ namespace MelriNix
 								object oDeviceProperty = null;
 								if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 								{
-									cCommands.SetTime(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID, bHour, bMinute, bSecond);
+									cCommands.SetTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bHour, bMinute, bSecond);
 								}
 							}
 							Application.DoEvents();
@@ -512,9 +510,9 @@ namespace MelriNix
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
 					{
 						SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-						cCommands.GetDate(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID);
+						cCommands.GetDate(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
-					cCommands.GetDate(CDeviceCommands.ERunOption.System);
+					cCommands.GetDate(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 					SetApplicationBusy();
 					Application.DoEvents();
@@ -530,7 +528,7 @@ namespace MelriNix
 							object oDeviceProperty = null;
 							if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 							{
-								cCommands.GetDate(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+								cCommands.GetDate(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -629,9 +627,9 @@ namespace MelriNix
 						foreach (DictionaryEntry dEntry in htDeviceProperty)
 						{
 							SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-							cCommands.SetDate(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID, bYear, bMonth, bDay, bDayOfWeek);
+							cCommands.SetDate(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID, bYear, bMonth, bDay, bDayOfWeek);
 						}
-						cCommands.SetDate(CDeviceCommands.ERunOption.System, bYear, bMonth, bDay, bDayOfWeek);
+						cCommands.SetDate(CDeviceCommands.ERunOption.RunCommandOnly, bYear, bMonth, bDay, bDayOfWeek);
 						Application.DoEvents();
 						SetApplicationBusy();
 						Application.DoEvents();
@@ -648,7 +646,7 @@ namespace MelriNix
 								object oDeviceProperty = null;
 								if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 								{
-									cCommands.SetDate(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID, bYear, bMonth, bDay, bDayOfWeek);
+									cCommands.SetDate(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bYear, bMonth, bDay, bDayOfWeek);
 								}
 							}
 							Application.DoEvents();
@@ -689,9 +687,9 @@ namespace MelriNix
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
 					{
 						SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-						cCommands.GetTimeView(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID);
+						cCommands.GetTimeView(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
-					cCommands.GetTimeView(CDeviceCommands.ERunOption.System);
+					cCommands.GetTimeView(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 					SetApplicationBusy();
 					Application.DoEvents();
@@ -707,7 +705,7 @@ namespace MelriNix
 							object oDeviceProperty = null;
 							if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 							{
-								cCommands.GetTimeView(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+								cCommands.GetTimeView(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -747,9 +745,9 @@ namespace MelriNix
 						foreach (DictionaryEntry dEntry in htDeviceProperty)
 						{
 							SDeviceProperty CDeviceProperty = (SDeviceProperty)dEntry.Value;
-							cCommands.SetTimeView(CDeviceCommands.ERunOption.AllInClients, CDeviceProperty.usDeviceID, bDisplayStyle);
+							cCommands.SetTimeView(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID, bDisplayStyle);
 						}
-						cCommands.SetTimeView(CDeviceCommands.ERunOption.System, bDisplayStyle);
+						cCommands.SetTimeView(CDeviceCommands.ERunOption.RunCommandOnly, bDisplayStyle);
 						Application.DoEvents();
 						SetApplicationBusy();
 						Application.DoEvents();
@@ -766,7 +764,7 @@ namespace MelriNix
 								object oDeviceProperty = null;
 								if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 								{
-									cCommands.SetTimeView(CDeviceCommands.ERunOption.InClient, ((SDeviceProperty)oDeviceProperty).usDeviceID, bDisplayStyle);
+									cCommands.SetTimeView(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bDisplayStyle);
 								}
 							}
 							Application.DoEvents();

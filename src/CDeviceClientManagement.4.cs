@@ -36,12 +36,12 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetDateType(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetDateType(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call without a device ID comes only after the loop has queued every
                     // device, so it has to stay after the foreach. If htDeviceProperty is empty,
                     // it is still made and the application is still marked busy.
-                    cCommands.GetDateType(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     // The busy flag is set only after the commands are queued. Until then, the
                     // DoEvents call above can still process other clicks, and IsApplicationBusy()
@@ -70,7 +70,7 @@ namespace MelriNix
                             // shown for it.
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetDateType(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetDateType(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         // DoEvents runs once per grid row so the form stays responsive on long
@@ -117,11 +117,11 @@ namespace MelriNix
                         foreach(DictionaryEntry tempEntry in htDeviceProperty)
                         {
                             SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                            cCommands.SetDateType(CDeviceCommands.ERunOption.YES, temp.usDeviceID, DateType);
+                            cCommands.SetDateType(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, DateType);
                         }
                         // This call without a device ID follows the per-device YES calls, as in
                         // the get handler, and it carries the same DateType value.
-                        cCommands.SetDateType(CDeviceCommands.ERunOption.NOT, DateType);
+                        cCommands.SetDateType(CDeviceCommands.ERunOption.RunCommandOnly, DateType);
                         Application.DoEvents();
                         SetApplicationBusy();
                         Application.DoEvents();
@@ -141,7 +141,7 @@ namespace MelriNix
                                 temp = null;
                                 if(htDeviceProperty.Value(DeviceID, ref temp))
                                 {
-                                    cCommands.SetDateType(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, DateType);
+                                    cCommands.SetDateType(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, DateType);
                                 }
                             }
                             Application.DoEvents();
@@ -173,11 +173,11 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetCulture(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetCulture(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call comes after every per-device YES call. It runs even when
                     // htDeviceProperty is empty.
-                    cCommands.GetCulture(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetCulture(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -197,7 +197,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetCulture(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetCulture(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -238,11 +238,11 @@ namespace MelriNix
                         foreach (DictionaryEntry tempEntry in htDeviceProperty)
                         {
                             SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                            cCommands.SetCulture(CDeviceCommands.ERunOption.YES, temp.usDeviceID, Culture);
+                            cCommands.SetCulture(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, Culture);
                         }
                         // This call without a device ID comes last and carries the same Culture
                         // value as the per-device calls.
-                        cCommands.SetCulture(CDeviceCommands.ERunOption.NOT, Culture);
+                        cCommands.SetCulture(CDeviceCommands.ERunOption.RunCommandOnly, Culture);
                         Application.DoEvents();
                         SetApplicationBusy();
                         Application.DoEvents();
@@ -262,7 +262,7 @@ namespace MelriNix
                                 // skipped, but they still suppress the no-selection warning.
                                 if (htDeviceProperty.Value(DeviceID, ref temp))
                                 {
-                                    cCommands.SetCulture(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, Culture);
+                                    cCommands.SetCulture(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, Culture);
                                 }
                             }
                             Application.DoEvents();
@@ -294,10 +294,10 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call without a device ID must follow the per-device YES calls.
-                    cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -315,7 +315,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -360,10 +360,10 @@ namespace MelriNix
                         foreach (DictionaryEntry tempEntry in htDeviceProperty)
                         {
                             SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                            cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.YES, temp.usDeviceID, DatacenterSetting);
+                            cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, DatacenterSetting);
                         }
                         // This call comes last and uses the same mask as the per-device calls.
-                        cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.NOT, DatacenterSetting);
+                        cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.RunCommandOnly, DatacenterSetting);
                         Application.DoEvents();
                         SetApplicationBusy();
                         Application.DoEvents();
@@ -383,7 +383,7 @@ namespace MelriNix
                                 {
                                     // Every selected device gets the same mask. There is no
                                     // per-device merge with existing bits.
-                                    cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, DatacenterSetting);
+                                    cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, DatacenterSetting);
                                 }
                             }
                             Application.DoEvents();
@@ -415,11 +415,11 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call without a device ID follows the YES loop and runs even when no
                     // devices are known.
-                    cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -437,7 +437,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -484,11 +484,11 @@ namespace MelriNix
                         foreach (DictionaryEntry tempEntry in htDeviceProperty)
                         {
                             SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                            cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.YES, temp.usDeviceID, DataCenterStaticID);
+                            cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, DataCenterStaticID);
                         }
                         // This call comes last and carries the same validated ID as the per-device
                         // calls.
-                        cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.NOT, DataCenterStaticID);
+                        cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.RunCommandOnly, DataCenterStaticID);
                         Application.DoEvents();
                         SetApplicationBusy();
                         Application.DoEvents();
@@ -506,7 +506,7 @@ namespace MelriNix
                                 temp = null;
                                 if (htDeviceProperty.Value(DeviceID, ref temp))
                                 {
-                                    cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, DataCenterStaticID);
+                                    cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, DataCenterStaticID);
                                 }
                             }
                             Application.DoEvents();
@@ -546,10 +546,10 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call without a device ID must come after the per-device YES calls.
-                    cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -567,7 +567,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -601,10 +601,10 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.YES, temp.usDeviceID, OptoCoupler2Timeout);
+                        cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, OptoCoupler2Timeout);
                     }
                     // This call comes last, with the same byte as the per-device calls.
-                    cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.NOT, OptoCoupler2Timeout);
+                    cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, OptoCoupler2Timeout);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -622,7 +622,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, OptoCoupler2Timeout);
+                                cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, OptoCoupler2Timeout);
                             }
                         }
                         Application.DoEvents();
@@ -652,11 +652,11 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call without a device ID follows the YES loop and also runs when
                     // htDeviceProperty is empty.
-                    cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -674,7 +674,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -707,10 +707,10 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.YES, temp.usDeviceID, OptoCoupler1Timeout);
+                        cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, OptoCoupler1Timeout);
                     }
                     // This call comes last, with the same timeout byte.
-                    cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.NOT, OptoCoupler1Timeout);
+                    cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, OptoCoupler1Timeout);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -728,7 +728,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, OptoCoupler1Timeout);
+                                cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, OptoCoupler1Timeout);
                             }
                         }
                         Application.DoEvents();
@@ -758,10 +758,10 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.YES, temp.usDeviceID);
+                        cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID);
                     }
                     // This call without a device ID must follow the per-device YES calls.
-                    cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.NOT);
+                    cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -779,7 +779,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID);
+                                cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -812,11 +812,11 @@ namespace MelriNix
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
                     {
                         SDeviceProperty temp = (SDeviceProperty)tempEntry.Value;
-                        cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.YES, temp.usDeviceID, Relay2Timeout);
+                        cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, temp.usDeviceID, Relay2Timeout);
                     }
                     // This call comes last and carries the same Relay2Timeout as the per-device
                     // calls.
-                    cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.NOT, Relay2Timeout);
+                    cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, Relay2Timeout);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -834,7 +834,7 @@ namespace MelriNix
                             temp = null;
                             if (htDeviceProperty.Value(DeviceID, ref temp))
                             {
-                                cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.USERESPONCE, ((SDeviceProperty)temp).usDeviceID, Relay2Timeout);
+                                cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)temp).usDeviceID, Relay2Timeout);
                             }
                         }
                         Application.DoEvents();

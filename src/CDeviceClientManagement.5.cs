@@ -35,12 +35,12 @@ namespace MelriNix
                         // QueueForDevice only records the request for this device ID. The
                         // SendToAllDevices call after the loop is what dispatches it, so the
                         // queueing must finish before that call.
-                        cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     // This overload takes no device ID. It acts on whatever the loop above queued,
                     // so moving it above the loop would broadcast before any device had been
                     // queued.
-                    cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.RunCommandOnly);
                     // Lets pending window messages run before the busy state is set, so the UI
                     // repaints after a possibly long queueing loop.
                     Application.DoEvents();
@@ -75,7 +75,7 @@ namespace MelriNix
                             {
                                 // SendToDevice addresses one device directly. Nothing is queued
                                 // here, so there is no follow-up broadcast on this path.
-                                cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         // Runs once per grid row, ticked or not, so the window keeps handling
@@ -119,9 +119,9 @@ namespace MelriNix
                         // The relay 2 option button's Checked value is read again on each call.
                         // Every queued entry and the broadcast carry whatever that control showed
                         // at that moment.
-                        cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, optRelay2StateOpen.Checked);
+                        cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optRelay2StateOpen.Checked);
                     }
-                    cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.SendToAllDevices, optRelay2StateOpen.Checked);
+                    cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.RunCommandOnly, optRelay2StateOpen.Checked);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -140,7 +140,7 @@ namespace MelriNix
                             {
                                 // Passes true when the relay 2 "open" option is checked, and false
                                 // for any other choice.
-                                cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, optRelay2StateOpen.Checked);
+                                cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, optRelay2StateOpen.Checked);
                             }
                         }
                         Application.DoEvents();
@@ -173,9 +173,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
-                    cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -192,7 +192,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -231,10 +231,10 @@ namespace MelriNix
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
                         // Each queued entry carries the same V_Timeout, so changing the box during
                         // the DoEvents calls cannot change the value sent.
-                        cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, V_Timeout);
+                        cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, V_Timeout);
                     }
                     // This broadcast carries the timeout itself as well as the queued entries.
-                    cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.SendToAllDevices, V_Timeout);
+                    cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, V_Timeout);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -251,7 +251,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, V_Timeout);
+                                cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, V_Timeout);
                             }
                         }
                         Application.DoEvents();
@@ -283,9 +283,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
-                    cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -302,7 +302,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -336,9 +336,9 @@ namespace MelriNix
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
                         // optRelay1StateOpen is read per call, not captured once the way the
                         // timeout is.
-                        cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, optRelay1StateOpen.Checked);
+                        cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optRelay1StateOpen.Checked);
                     }
-                    cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.SendToAllDevices, optRelay1StateOpen.Checked);
+                    cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.RunCommandOnly, optRelay1StateOpen.Checked);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -355,7 +355,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, optRelay1StateOpen.Checked);
+                                cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, optRelay1StateOpen.Checked);
                             }
                         }
                         Application.DoEvents();
@@ -420,9 +420,9 @@ namespace MelriNix
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
                         // The activation flag comes from the option control at call time, and the
                         // same value is queued for every known device.
-                        cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, optExternalCardReaderActive.Checked);
+                        cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optExternalCardReaderActive.Checked);
                     }
-                    cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices, optExternalCardReaderActive.Checked);
+                    cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optExternalCardReaderActive.Checked);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -439,7 +439,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, optExternalCardReaderActive.Checked);
+                                cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, optExternalCardReaderActive.Checked);
                             }
                         }
                         Application.DoEvents();
@@ -472,9 +472,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
-                    cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -491,7 +491,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -535,9 +535,9 @@ namespace MelriNix
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
                         // true when optSmartCardReaderActive is checked.
-                        cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, optSmartCardReaderActive.Checked);
+                        cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optSmartCardReaderActive.Checked);
                     }
-                    cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices, optSmartCardReaderActive.Checked);
+                    cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optSmartCardReaderActive.Checked);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -554,7 +554,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, optSmartCardReaderActive.Checked);
+                                cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, optSmartCardReaderActive.Checked);
                             }
                         }
                         Application.DoEvents();
@@ -586,9 +586,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
-                    cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -605,7 +605,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -638,9 +638,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, optFingerPrintReaderActive.Checked);
+                        cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optFingerPrintReaderActive.Checked);
                     }
-                    cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices, optFingerPrintReaderActive.Checked);
+                    cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optFingerPrintReaderActive.Checked);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -657,7 +657,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, optFingerPrintReaderActive.Checked);
+                                cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, optFingerPrintReaderActive.Checked);
                             }
                         }
                         Application.DoEvents();
@@ -689,9 +689,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
-                    cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -708,7 +708,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -741,9 +741,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID, optInternalCardReadersActive.Checked);
+                        cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optInternalCardReadersActive.Checked);
                     }
-                    cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices, optInternalCardReadersActive.Checked);
+                    cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optInternalCardReadersActive.Checked);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -762,7 +762,7 @@ namespace MelriNix
                             {
                                 // A single flag is sent per device, not a separate value for each
                                 // internal reader.
-                                cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID, optInternalCardReadersActive.Checked);
+                                cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID, optInternalCardReadersActive.Checked);
                             }
                         }
                         Application.DoEvents();
@@ -796,9 +796,9 @@ namespace MelriNix
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
                         SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.QueueForDevice, V_deviceproerpty.usDeviceID);
+                        cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
-                    cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.SendToAllDevices);
+                    cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -815,7 +815,7 @@ namespace MelriNix
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
                             {
-                                cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.SendToDevice, ((SDeviceProperty)V_element).usDeviceID);
+                                cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)V_element).usDeviceID);
                             }
                         }
                         Application.DoEvents();

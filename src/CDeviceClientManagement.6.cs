@@ -71,11 +71,11 @@ namespace MelriNix
 						foreach (DictionaryEntry eD in htDeviceProperty)
 						{
 							SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-							cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID, bLen, bPsw);
+							cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bLen, bPsw);
 						}
 						// The all-devices call is queued after the per-device calls. The shown
 						// code keeps this order in every send-to-all branch.
-						cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.RUN_FOR_ALL, bLen, bPsw);
+						cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.RunCommandOnly, bLen, bPsw);
 						Application.DoEvents();
 
 						// The busy flag is set only after the commands are queued. Until then
@@ -98,9 +98,9 @@ namespace MelriNix
 								// The DeviceID text is trimmed to match the table keys. A checked
 								// row whose key is missing still counts as selected but sends
 								// nothing.
-								if (htDeviceProperty.Value(k, out v) == true)
+								if (htDeviceProperty.Value(k, ref v) == true)
 								{
-									cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID, bLen, bPsw);
+									cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID, bLen, bPsw);
 								}
 							}
 							// DoEvents keeps the form responsive while long grids are walked.
@@ -161,9 +161,9 @@ namespace MelriNix
 						foreach (DictionaryEntry eD in htDeviceProperty)
 						{
 							SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-							cCommands.SetMenuPassword(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID, bLen, bPsw);
+							cCommands.SetMenuPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bLen, bPsw);
 						}
-						cCommands.SetMenuPassword(CDeviceCommands.ERunOption.RUN_FOR_ALL, bLen, bPsw);
+						cCommands.SetMenuPassword(CDeviceCommands.ERunOption.RunCommandOnly, bLen, bPsw);
 						Application.DoEvents();
 
 						this.SetApplicationBusy();
@@ -179,9 +179,9 @@ namespace MelriNix
 								bSelectOn							= true;
 								string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 								Object v								= null;
-								if (htDeviceProperty.Value(k, out v) == true)
+								if (htDeviceProperty.Value(k, ref v) == true)
 								{
-									cCommands.SetMenuPassword(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID, bLen, bPsw);
+									cCommands.SetMenuPassword(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID, bLen, bPsw);
 								}
 							}
 							Application.DoEvents();
@@ -213,9 +213,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID);
+						cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
-					cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.RUN_FOR_ALL);
+					cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -231,9 +231,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID);
+								cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -263,9 +263,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID);
+						cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
-					cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.RUN_FOR_ALL);
+					cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -281,9 +281,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID);
+								cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -313,9 +313,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID);
+						cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
-					cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_ALL);
+					cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -331,9 +331,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID);
+								cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -363,9 +363,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID, bPswErrorDetect);
+						cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bPswErrorDetect);
 					}
-					cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_ALL, bPswErrorDetect);
+					cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly, bPswErrorDetect);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -381,9 +381,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID, bPswErrorDetect);
+								cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID, bPswErrorDetect);
 							}
 						}
 						Application.DoEvents();
@@ -410,9 +410,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID);
+						cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
-					cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.RUN_FOR_ALL);
+					cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -428,9 +428,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID);
+								cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -457,9 +457,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID);
+						cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
-					cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_ALL);
+					cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -475,9 +475,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID);
+								cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID);
 							}
 						}
 						Application.DoEvents();
@@ -511,9 +511,9 @@ namespace MelriNix
 					foreach (DictionaryEntry eD in htDeviceProperty)
 					{
 						SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-						cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID, bPswErrorDetect);
+						cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bPswErrorDetect);
 					}
-					cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_ALL, bPswErrorDetect);
+					cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly, bPswErrorDetect);
 					Application.DoEvents();
 
 					this.SetApplicationBusy();
@@ -529,9 +529,9 @@ namespace MelriNix
 							bSelectOn							= true;
 							string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 							Object v								= null;
-							if (htDeviceProperty.Value(k, out v) == true)
+							if (htDeviceProperty.Value(k, ref v) == true)
 							{
-								cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID, bPswErrorDetect);
+								cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID, bPswErrorDetect);
 							}
 						}
 						Application.DoEvents();
@@ -680,9 +680,9 @@ namespace MelriNix
 				foreach (DictionaryEntry eD in htDeviceProperty)
 				{
 					SDeviceProperty		sProp		= (SDeviceProperty)eD.Value;
-					cCommands.AbortCardData(CDeviceCommands.ERunOption.RUN_FOR_OBJECT, sProp.usDeviceID);
+					cCommands.AbortCardData(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 				}
-				cCommands.AbortCardData(CDeviceCommands.ERunOption.RUN_FOR_ALL);
+				cCommands.AbortCardData(CDeviceCommands.ERunOption.RunCommandOnly);
 				Application.DoEvents();
 
 				this.SetApplicationBusy();
@@ -698,9 +698,9 @@ namespace MelriNix
 						bSelectOn							= true;
 						string k								= row.Cells["DeviceID"].Value.ToString().Trim();
 						Object v								= null;
-						if (htDeviceProperty.Value(k, out v) == true)
+						if (htDeviceProperty.Value(k, ref v) == true)
 						{
-							cCommands.AbortCardData(CDeviceCommands.ERunOption.RUN_FOR_SELECTED_LIST_ITEM, ((SDeviceProperty)v).usDeviceID);
+							cCommands.AbortCardData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)v).usDeviceID);
 						}
 					}
 					Application.DoEvents();

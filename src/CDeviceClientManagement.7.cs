@@ -334,9 +334,9 @@ namespace MelriNix
                             foreach (DictionaryEntry de in htDeviceProperty)
                             {
                                 SDeviceProperty dp = (SDeviceProperty)de.Value;
-                                cCommands.GetTotalCardData(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
+                                cCommands.GetTotalCardData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             }
-                            cCommands.GetTotalCardData(CDeviceCommands.ERunOption.AllDevice, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
+                            cCommands.GetTotalCardData(CDeviceCommands.ERunOption.RunCommandOnly, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             Application.DoEvents();
                             // The busy state is set only after the commands are issued. The
                             // DoEvents calls around it keep the form responsive while the send
@@ -353,9 +353,9 @@ namespace MelriNix
                                 // does not mix with data from an earlier one. The total-count path
                                 // does not clear them.
                                 dp.aReceivedData.Clear();
-                                cCommands.GetCardData(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
+                                cCommands.GetCardData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             }
-                            cCommands.GetCardData(CDeviceCommands.ERunOption.AllDevice, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
+                            cCommands.GetCardData(CDeviceCommands.ERunOption.RunCommandOnly, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             Application.DoEvents();
                             SetApplicationBusy();
                             Application.DoEvents();
@@ -386,12 +386,12 @@ namespace MelriNix
                                 {
                                     if (optCardDataTaskGetTotal.Checked == true)
                                     {
-                                        cCommands.GetTotalCardData(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
+                                        cCommands.GetTotalCardData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                                     }
                                     else
                                     {
                                         ((SDeviceProperty)objValue).aReceivedData.Clear();
-                                        cCommands.GetCardData(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
+                                        cCommands.GetCardData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                                     }
                                 }
                             }
@@ -436,11 +436,11 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         SDeviceProperty dp = (SDeviceProperty)de.Value;
-                        cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID);
+                        cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                     }
                     // A SpecReq is queued per device before the single AllDevice broadcast,
                     // following the same pattern as the card-data request.
-                    cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.AllDevice);
+                    cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -462,7 +462,7 @@ namespace MelriNix
                             object objValue = null;
                             if (htDeviceProperty.Value(objKey, ref objValue) == true)
                             {
-                                cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID);
+                                cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -549,9 +549,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         SDeviceProperty objMyValue = (SDeviceProperty)de.Value;
-                        cCommands.GetCardIDLength(CDeviceCommands.ERunOption.SpecReq, objMyValue.usDeviceID);
+                        cCommands.GetCardIDLength(CDeviceCommands.ERunOption.CashCommandOnly, objMyValue.usDeviceID);
                     }
-                    cCommands.GetCardIDLength(CDeviceCommands.ERunOption.AllDevice);
+                    cCommands.GetCardIDLength(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                     SetApplicationBusy();
                     Application.DoEvents();
@@ -572,7 +572,7 @@ namespace MelriNix
                             object objValue = null;
                             if (htDeviceProperty.Value(objKey, ref objValue) == true)
                             {
-                                cCommands.GetCardIDLength(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID);
+                                cCommands.GetCardIDLength(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                             }
                         }
                         Application.DoEvents();
@@ -625,9 +625,9 @@ namespace MelriNix
                         foreach (DictionaryEntry de in htDeviceProperty)
                         {
                             SDeviceProperty objMyValue = (SDeviceProperty)de.Value;
-                            cCommands.SetCardIDLength(CDeviceCommands.ERunOption.SpecReq, objMyValue.usDeviceID, bCardIDLength);
+                            cCommands.SetCardIDLength(CDeviceCommands.ERunOption.CashCommandOnly, objMyValue.usDeviceID, bCardIDLength);
                         }
-                        cCommands.SetCardIDLength(CDeviceCommands.ERunOption.AllDevice, bCardIDLength);
+                        cCommands.SetCardIDLength(CDeviceCommands.ERunOption.RunCommandOnly, bCardIDLength);
                         Application.DoEvents();
                         SetApplicationBusy();
                         Application.DoEvents();
@@ -648,7 +648,7 @@ namespace MelriNix
                                 object objValue = null;
                                 if (htDeviceProperty.Value(objKey, ref objValue) == true)
                                 {
-                                    cCommands.SetCardIDLength(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID, bCardIDLength);
+                                    cCommands.SetCardIDLength(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, bCardIDLength);
                                 }
                             }
                             Application.DoEvents();
@@ -729,9 +729,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     SDeviceProperty dp = (SDeviceProperty)de.Value;
-                    cCommands.AbortFingerPrintData(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID);
+                    cCommands.AbortFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                 }
-                cCommands.AbortFingerPrintData(CDeviceCommands.ERunOption.AllDevice);
+                cCommands.AbortFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
                 SetApplicationBusy();
                 Application.DoEvents();
@@ -753,7 +753,7 @@ namespace MelriNix
                         object objValue = null;
                         if (htDeviceProperty.Value(objKey, ref objValue) == true)
                         {
-                            cCommands.AbortFingerPrintData(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID);
+                            cCommands.AbortFingerPrintData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();
@@ -840,9 +840,9 @@ namespace MelriNix
                             foreach (DictionaryEntry de in htDeviceProperty)
                             {
                                 SDeviceProperty dp = (SDeviceProperty)de.Value;
-                                cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID);
+                                cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                             }
-                            cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.AllDevice);
+                            cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly);
                             Application.DoEvents();
                             SetApplicationBusy();
                             Application.DoEvents();
@@ -855,9 +855,9 @@ namespace MelriNix
                             foreach (DictionaryEntry de in htDeviceProperty)
                             {
                                 SDeviceProperty dp = (SDeviceProperty)de.Value;
-                                cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID);
+                                cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                             }
-                            cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.AllDevice);
+                            cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.RunCommandOnly);
                             Application.DoEvents();
                             SetApplicationBusy();
                             Application.DoEvents();
@@ -870,9 +870,9 @@ namespace MelriNix
                                 dp.aReceivedData.Clear();
                                 // A null card ID asks each device for all fingerprint data, not
                                 // one ID.
-                                cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID, null);
+                                cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, null);
                             }
-                            cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.AllDevice, null);
+                            cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly, null);
                             Application.DoEvents();
                             SetApplicationBusy();
                             Application.DoEvents();
@@ -883,9 +883,9 @@ namespace MelriNix
                             {
                                 SDeviceProperty dp = (SDeviceProperty)de.Value;
                                 dp.aReceivedData.Clear();
-                                cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID);
+                                cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                             }
-                            cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.AllDevice);
+                            cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.RunCommandOnly);
                             Application.DoEvents();
                             SetApplicationBusy();
                             Application.DoEvents();
@@ -898,9 +898,9 @@ namespace MelriNix
                             {
                                 SDeviceProperty dp = (SDeviceProperty)de.Value;
                                 dp.aReceivedData.Clear();
-                                cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.SpecReq, dp.usDeviceID, bCardID);
+                                cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, bCardID);
                             }
-                            cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.AllDevice, bCardID);
+                            cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly, bCardID);
                             Application.DoEvents();
                             SetApplicationBusy();
                             Application.DoEvents();
@@ -930,26 +930,26 @@ namespace MelriNix
                                     // all-device mode, sent as OneDevice.
                                     if (optFingerPrintTaskGetTotal.Checked == true)
                                     {
-                                        cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID);
+                                        cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                                     }
                                     else if (optFingerPrintTaskGetTotalIDs.Checked == true)
                                     {
-                                        cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID);
+                                        cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                                     }
                                     else if (optFingerPrintTaskGetData.Checked == true)
                                     {
                                         ((SDeviceProperty)objValue).aReceivedData.Clear();
-                                        cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID, null);
+                                        cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, null);
                                     }
                                     else if (optFingerPrintTaskGetIDs.Checked == true)
                                     {
                                         ((SDeviceProperty)objValue).aReceivedData.Clear();
-                                        cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID);
+                                        cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID);
                                     }
                                     else
                                     {
                                         ((SDeviceProperty)objValue).aReceivedData.Clear();
-                                        cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.OneDevice, ((SDeviceProperty)objValue).usDeviceID, bCardID);
+                                        cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)objValue).usDeviceID, bCardID);
                                     }
                                 }
                             }

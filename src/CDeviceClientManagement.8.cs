@@ -58,9 +58,9 @@ namespace MelriNix
                             // Received data is cleared before the request, so anything collected
                             // afterwards for this device comes from this command.
                             sdpDevice.aReceivedData.Clear();
-                            cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, bs);
+                            cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                         }
-                        cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, bs);
+                        cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                         System.Windows.Forms.Application.DoEvents();
                         // The busy flag is set only after all commands are issued. The
                         // IsApplicationBusy check at the top then blocks other actions until it is
@@ -88,7 +88,7 @@ namespace MelriNix
                             if (htDeviceProperty.Value(oDeviceID, ref oValue))
                             {
                                 ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, bs);
+                                cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bs);
                             }
                         }
                         System.Windows.Forms.Application.DoEvents();
@@ -112,7 +112,7 @@ namespace MelriNix
         {
             // Delegates to the shared handler, which is also used by the mixed-mode management
             // button.
-            ax(sender, e);
+            FingerPrintManagementEvent(sender, e);
         }
 
         private void btnSelectFingerPrintData_Click(object sender, EventArgs e)
@@ -172,9 +172,9 @@ namespace MelriNix
                         {
                             SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
                             sdpDevice.aReceivedData.Clear();
-                            cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, alTemp);
+                            cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, alTemp);
                         }
-                        cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, alTemp);
+                        cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly, alTemp);
                         System.Windows.Forms.Application.DoEvents();
                         SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
@@ -193,7 +193,7 @@ namespace MelriNix
                             if (htDeviceProperty.Value(oDeviceID, ref oValue))
                             {
                                 ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, alTemp);
+                                cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, alTemp);
                             }
                         }
                         System.Windows.Forms.Application.DoEvents();
@@ -276,9 +276,9 @@ namespace MelriNix
                             {
                                 SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
                                 sdpDevice.aReceivedData.Clear();
-                                cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, null);
+                                cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, null);
                             }
-                            cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, null);
+                            cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.RunCommandOnly, null);
                             System.Windows.Forms.Application.DoEvents();
                             SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
@@ -289,9 +289,9 @@ namespace MelriNix
                             {
                                 SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
                                 sdpDevice.aReceivedData.Clear();
-                                cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, bs);
+                                cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                             }
-                            cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, bs);
+                            cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                             System.Windows.Forms.Application.DoEvents();
                             SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
@@ -313,12 +313,12 @@ namespace MelriNix
                                 if (optFingerPrintTaskRemoveAllIDs.Checked)
                                 {
                                     ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                    cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, null);
+                                    cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, null);
                                 }
                                 else
                                 {
                                     ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                    cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, bs);
+                                    cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bs);
                                 }
                             }
                         }
@@ -382,9 +382,9 @@ namespace MelriNix
                         {
                             SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
                             sdpDevice.aReceivedData.Clear();
-                            cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, bs);
+                            cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                         }
-                        cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, bs);
+                        cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                         System.Windows.Forms.Application.DoEvents();
                         SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
@@ -403,7 +403,7 @@ namespace MelriNix
                             if (htDeviceProperty.Value(oDeviceID, ref oValue))
                             {
                                 ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, bs);
+                                cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bs);
                             }
                         }
                         System.Windows.Forms.Application.DoEvents();
@@ -508,9 +508,9 @@ namespace MelriNix
                             {
                                 SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
                                 sdpDevice.aReceivedData.Clear();
-                                cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID);
+                                cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID);
                             }
-                            cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN);
+                            cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.RunCommandOnly);
                             System.Windows.Forms.Application.DoEvents();
                             SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
@@ -522,9 +522,9 @@ namespace MelriNix
                             foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
                             {
                                 SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
-                                cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, bs);
+                                cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                             }
-                            cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, bs);
+                            cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                             System.Windows.Forms.Application.DoEvents();
                             SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
@@ -534,9 +534,9 @@ namespace MelriNix
                             foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
                             {
                                 SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
-                                cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, bs);
+                                cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                             }
-                            cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, bs);
+                            cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                             System.Windows.Forms.Application.DoEvents();
                             SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
@@ -546,9 +546,9 @@ namespace MelriNix
                             foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
                             {
                                 SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
-                                cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID);
+                                cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID);
                             }
-                            cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN);
+                            cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.RunCommandOnly);
                             System.Windows.Forms.Application.DoEvents();
                             SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
@@ -571,19 +571,19 @@ namespace MelriNix
                                 if (optMixedModeGetCards.Checked)
                                 {
                                     ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                    cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID);
+                                    cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                                 }
                                 else if (optMixedModeAddCard.Checked)
                                 {
-                                    cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, bs);
+                                    cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bs);
                                 }
                                 else if (optMixedModeDeleteCard.Checked)
                                 {
-                                    cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, bs);
+                                    cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bs);
                                 }
                                 else
                                 {
-                                    cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID);
+                                    cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                                 }
                             }
                         }
@@ -631,9 +631,9 @@ namespace MelriNix
                         foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
                         {
                             SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
-                            cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, bValue);
+                            cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bValue);
                         }
-                        cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, bValue);
+                        cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                         System.Windows.Forms.Application.DoEvents();
                         SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
@@ -651,7 +651,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oDeviceID, ref oValue))
                             {
-                                cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         System.Windows.Forms.Application.DoEvents();
@@ -683,9 +683,9 @@ namespace MelriNix
                     foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
                     {
                         SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
-                        cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID);
+                        cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID);
                     }
-                    cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN);
+                    cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                     System.Windows.Forms.Application.DoEvents();
                     SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
@@ -703,7 +703,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oDeviceID, ref oValue))
                         {
-                            cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     System.Windows.Forms.Application.DoEvents();
@@ -722,7 +722,7 @@ namespace MelriNix
 
         private void btnMixedModeFingerPrintManagement_Click(object sender, EventArgs e)
         {
-            ax(sender, e);
+            FingerPrintManagementEvent(sender, e);
         }
 
         private void btnSelectExemptCards_Click(object sender, EventArgs e)
@@ -780,9 +780,9 @@ namespace MelriNix
                         {
                             SDeviceProperty sdpDevice = (SDeviceProperty)dicEntry.Value;
                             sdpDevice.aReceivedData.Clear();
-                            cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.MULTIPLE, sdpDevice.usDeviceID, alTemp);
+                            cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, alTemp);
                         }
-                        cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.MULTIPULE_ALL_RUN, alTemp);
+                        cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.RunCommandOnly, alTemp);
                         System.Windows.Forms.Application.DoEvents();
                         SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
@@ -801,7 +801,7 @@ namespace MelriNix
                             if (htDeviceProperty.Value(oDeviceID, ref oValue))
                             {
                                 ((SDeviceProperty)oValue).aReceivedData.Clear();
-                                cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.MULTIPLE_SELECTED, ((SDeviceProperty)oValue).usDeviceID, alTemp);
+                                cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, alTemp);
                             }
                         }
                         System.Windows.Forms.Application.DoEvents();

@@ -36,10 +36,10 @@ namespace MelriNix
                     foreach (DictionaryEntry deDictionaryEntry in htDeviceProperty)
                     {
                         _sDeviceProperty = (SDeviceProperty)deDictionaryEntry.Value;
-                        cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.roRangeSelection, _sDeviceProperty.usDeviceID);
+                        cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.CashCommandOnly, _sDeviceProperty.usDeviceID);
                     }
 
-                    cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.roSomeDevices);
+                    cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.RunCommandOnly);
 
                     Application.DoEvents();
                     // The busy state is set only after the commands are issued. The DoEvents calls
@@ -63,7 +63,7 @@ namespace MelriNix
                             // A selected row whose ID is not in the table is skipped with no
                             // message, yet it still counts as a selection, so no warning appears.
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
-                                cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.roSpecialDevice, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                                cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                         }
 
                         // The form is pumped once per row so the interface stays responsive on
@@ -124,10 +124,10 @@ namespace MelriNix
                         foreach (DictionaryEntry deDictionaryEntry in htDeviceProperty)
                         {
                             _sDeviceProperty = (SDeviceProperty)deDictionaryEntry.Value;
-                            cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.roRangeSelection, _sDeviceProperty.usDeviceID, uiFixChangeValue);
+                            cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.CashCommandOnly, _sDeviceProperty.usDeviceID, uiFixChangeValue);
                         }
 
-                        cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.roSomeDevices, uiFixChangeValue);
+                        cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.RunCommandOnly, uiFixChangeValue);
 
                         Application.DoEvents();
                         SetApplicationBusy();
@@ -149,7 +149,7 @@ namespace MelriNix
                                 // A selected row with an unknown ID is skipped, yet it still
                                 // counts as a selection.
                                 if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
-                                    cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.roSpecialDevice, ((SDeviceProperty)oDeviceProperty).usDeviceID, uiFixChangeValue);
+                                    cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, uiFixChangeValue);
                             }
 
                             Application.DoEvents();
@@ -189,10 +189,10 @@ namespace MelriNix
                     foreach (DictionaryEntry deDictionaryEntry in htDeviceProperty)
                     {
                         _sDeviceProperty = (SDeviceProperty)deDictionaryEntry.Value;
-                        cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.roRangeSelection, _sDeviceProperty.usDeviceID);
+                        cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.CashCommandOnly, _sDeviceProperty.usDeviceID);
                     }
 
-                    cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.roSomeDevices);
+                    cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.RunCommandOnly);
 
                     Application.DoEvents();
                     SetApplicationBusy();
@@ -214,7 +214,7 @@ namespace MelriNix
                             // A selected row with an unknown ID is skipped, yet it still counts as
                             // a selection.
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
-                                cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.roSpecialDevice, ((SDeviceProperty)oDeviceProperty).usDeviceID);
+                                cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID);
                         }
 
                         Application.DoEvents();
@@ -280,10 +280,10 @@ namespace MelriNix
                         foreach (DictionaryEntry deDictionaryEntry in htDeviceProperty)
                         {
                             _sDeviceProperty = (SDeviceProperty)deDictionaryEntry.Value;
-                            cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.roRangeSelection, _sDeviceProperty.usDeviceID, bSetting);
+                            cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.CashCommandOnly, _sDeviceProperty.usDeviceID, bSetting);
                         }
 
-                        cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.roSomeDevices, bSetting);
+                        cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.RunCommandOnly, bSetting);
 
                         Application.DoEvents();
                         SetApplicationBusy();
@@ -305,7 +305,7 @@ namespace MelriNix
                                 // A selected row with an unknown ID is skipped, yet it still
                                 // counts as a selection.
                                 if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
-                                    cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.roSpecialDevice, ((SDeviceProperty)oDeviceProperty).usDeviceID, bSetting);
+                                    cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, bSetting);
                             }
 
                             Application.DoEvents();
@@ -514,10 +514,10 @@ namespace MelriNix
                         foreach (DictionaryEntry deDictionaryEntry in htDeviceProperty)
                         {
                             _sDeviceProperty = (SDeviceProperty)deDictionaryEntry.Value;
-                            cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.roRangeSelection, _sDeviceProperty.usDeviceID, cKeysData);
+                            cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashCommandOnly, _sDeviceProperty.usDeviceID, cKeysData);
                         }
 
-                        cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.roSomeDevices, cKeysData);
+                        cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, cKeysData);
 
                         Application.DoEvents();
                         SetApplicationBusy();
@@ -539,7 +539,7 @@ namespace MelriNix
                                 // A selected row with an unknown ID is skipped, yet it still
                                 // counts as a selection.
                                 if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
-                                    cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.roSpecialDevice, ((SDeviceProperty)oDeviceProperty).usDeviceID, cKeysData);
+                                    cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, cKeysData);
                             }
 
                             Application.DoEvents();
@@ -747,10 +747,10 @@ namespace MelriNix
                         foreach (DictionaryEntry deDictionaryEntry in htDeviceProperty)
                         {
                             _sDeviceProperty = (SDeviceProperty)deDictionaryEntry.Value;
-                            cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.roRangeSelection, _sDeviceProperty.usDeviceID, cKeysData);
+                            cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashCommandOnly, _sDeviceProperty.usDeviceID, cKeysData);
                         }
 
-                        cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.roSomeDevices, cKeysData);
+                        cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, cKeysData);
 
                         Application.DoEvents();
                         SetApplicationBusy();
@@ -772,7 +772,7 @@ namespace MelriNix
                                 // A selected row with an unknown ID is skipped, yet it still
                                 // counts as a selection.
                                 if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
-                                    cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.roSpecialDevice, ((SDeviceProperty)oDeviceProperty).usDeviceID, cKeysData);
+                                    cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oDeviceProperty).usDeviceID, cKeysData);
                             }
 
                             Application.DoEvents();

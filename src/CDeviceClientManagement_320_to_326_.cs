@@ -39,11 +39,11 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 // The broadcast follows the per-device requests. Each device may therefore receive
                 // the request twice.
-                cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 // The busy flag is raised only after every request has been queued.
@@ -69,7 +69,7 @@ namespace MelriNix
                         // busy flag is set.
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     // Pumps the message loop once per row so the window stays responsive across
@@ -121,9 +121,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         sProperty = (SDeviceProperty)de.Value;
-                        cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.TO_ONE_DEVICE,  sProperty.usDeviceID, bValue);
+                        cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly,  sProperty.usDeviceID, bValue);
                     }
-                    cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.TO_ALL_DEVICES, bValue);
+                    cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -143,7 +143,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oKey, ref oValue))
                             {
-                                cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         Application.DoEvents();
@@ -179,9 +179,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
-                cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 SetApplicationBusy();
@@ -200,7 +200,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();
@@ -246,9 +246,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         sProperty = (SDeviceProperty)de.Value;
-                        cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID, bValue);
+                        cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
-                    cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.TO_ALL_DEVICES, bValue);
+                    cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -267,7 +267,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oKey, ref oValue))
                             {
-                                cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         Application.DoEvents();
@@ -302,9 +302,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
-                cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 SetApplicationBusy();
@@ -323,7 +323,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();
@@ -366,9 +366,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         sProperty = (SDeviceProperty)de.Value;
-                        cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID, bValue);
+                        cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
-                    cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.TO_ALL_DEVICES, bValue);
+                    cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -388,7 +388,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oKey, ref oValue))
                             {
-                                cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         Application.DoEvents();
@@ -423,9 +423,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
-                cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 SetApplicationBusy();
@@ -444,7 +444,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();
@@ -488,9 +488,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         sProperty = (SDeviceProperty)de.Value;
-                        cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID, bValue);
+                        cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
-                    cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.TO_ALL_DEVICES, bValue);
+                    cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -509,7 +509,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oKey, ref oValue))
                             {
-                                cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         Application.DoEvents();
@@ -545,9 +545,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
-                cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 SetApplicationBusy();
@@ -566,7 +566,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();
@@ -613,9 +613,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         sProperty = (SDeviceProperty)de.Value;
-                        cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID, bValue);
+                        cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
-                    cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.TO_ALL_DEVICES, bValue);
+                    cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -634,7 +634,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oKey, ref oValue))
                             {
-                                cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         Application.DoEvents();
@@ -669,9 +669,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
-                cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 SetApplicationBusy();
@@ -690,7 +690,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();
@@ -736,9 +736,9 @@ namespace MelriNix
                     foreach (DictionaryEntry de in htDeviceProperty)
                     {
                         sProperty = (SDeviceProperty)de.Value;
-                        cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID, bValue);
+                        cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
-                    cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.TO_ALL_DEVICES, bValue);
+                    cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
                     Application.DoEvents();
 
                     SetApplicationBusy();
@@ -757,7 +757,7 @@ namespace MelriNix
                             object oValue = null;
                             if (htDeviceProperty.Value(oKey, ref oValue))
                             {
-                                cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID, bValue);
+                                cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID, bValue);
                             }
                         }
                         Application.DoEvents();
@@ -792,9 +792,9 @@ namespace MelriNix
                 foreach (DictionaryEntry de in htDeviceProperty)
                 {
                     sProperty = (SDeviceProperty)de.Value;
-                    cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.TO_ONE_DEVICE, sProperty.usDeviceID);
+                    cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
-                cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.TO_ALL_DEVICES);
+                cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
 
                 SetApplicationBusy();
@@ -813,7 +813,7 @@ namespace MelriNix
                         object oValue = null;
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
-                            cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.TO_SELECTED_DEVICES, ((SDeviceProperty)oValue).usDeviceID);
+                            cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
                         }
                     }
                     Application.DoEvents();

@@ -1486,7 +1486,7 @@ namespace MelriNix
 								    // sub-command is queued with the total just read.
 								    if (enErrorMessage == EErrorMessage.None)
 								    {
-									    k.Invoke(cResponseData);
+									    DeviceResponse.Invoke(cResponseData);
 									    Application.DoEvents();
 						                if (bTerminateCommand)
 						                {
@@ -1539,7 +1539,7 @@ namespace MelriNix
 									    }
 								    if (enErrorMessage == EErrorMessage.None)
 								    {
-									    k.Invoke(cResponseError);
+									    DeviceResponse.Invoke(cResponseError);
 									    Application.DoEvents();
 									    if (bTerminateCommand)
 									    {
@@ -2323,7 +2323,7 @@ namespace MelriNix
 								    // ErrorOccurred.
 								    if (enErrorMessage == EErrorMessage.None)
 								    {
-									    k.Invoke(cResponseAck);
+									    DeviceResponse.Invoke(cResponseAck);
 									    Application.DoEvents();
 									    if (bTerminateCommand)
 									    {
@@ -2367,7 +2367,7 @@ namespace MelriNix
 						    cResponseData.enCommand = cC.enCommand;
 						    cResponseData.enResponseType = EResponseType.TaskDone;
 						    cResponseData.sMessage = "";
-						    k.Invoke(cResponseData);
+						    DeviceResponse.Invoke(cResponseData);
 						    Application.DoEvents();
 						    TerminateCommand(parameters.usDeviceID);
 						    Application.DoEvents();
@@ -2413,7 +2413,7 @@ namespace MelriNix
 						    break;
 					    }
 				    }
-				    k.Invoke(cResponseData);
+				    DeviceResponse.Invoke(cResponseData);
 				    Application.DoEvents();
 			    }
 	    }

@@ -45,7 +45,7 @@ namespace MelriNix
             // Overwrite only affects cached run options. A command sent without caching never
             // touches aProgressedCommands, so there is nothing to replace.
             if (bOverwriteLastCommand) {
-                if (cCommandProperty.enRunOption == ERunOption.CashAndRunCommand || cCommandProperty.enRunOption == ERunOption.CashCommand)
+                if (cCommandProperty.enRunOption == ERunOption.CashAndRunCommand || cCommandProperty.enRunOption == ERunOption.CashCommandOnly)
                 {
                     if (cCommandProperty.bApplyToAllDevice)
                     {
@@ -82,7 +82,7 @@ namespace MelriNix
 
             // The new command is recorded and announced only for the two cached run options. Other
             // run options go straight to RunCommand with no StartingCommand response.
-            if (cCommandProperty.enRunOption == ERunOption.CashAndRunCommand || cCommandProperty.enRunOption == ERunOption.CashCommand)
+            if (cCommandProperty.enRunOption == ERunOption.CashAndRunCommand || cCommandProperty.enRunOption == ERunOption.CashCommandOnly)
             {
                 aProgressedCommands.Add(cCommandProperty);
                 Application.DoEvents();
@@ -93,7 +93,7 @@ namespace MelriNix
                 cRes.usDeviceID = cCommandProperty.usDeviceID;
                 cRes.enResponseType = EResponseType.StartingCommand;
                 cRes.enCommand = cCommandProperty.enCommand;
-                k(cRes);
+                DeviceResponse(cRes);
 
                 Application.DoEvents();
             }

@@ -5,7 +5,7 @@ namespace MelriNix
     public partial class CDeviceCommands : CRunCommands
     {
         // Public Functions
-        public void SetExternalCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void SetExternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
                                                    ushort usDeviceID, bool bActive)
         {
             // Builds a one-byte payload: 1 when active, 0 when inactive.
@@ -27,7 +27,7 @@ namespace MelriNix
         /// <summary>
         /// Overload for every terminal: passes true for apply-to-all and 0 as the device ID.
         /// </summary>
-        public void GetInternalCardReaderActivation(CRunCommands.ERunOption enRunOption)
+        public void GetInternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption)
         {
             GetInternalCardReaderActivation(enRunOption, true, 0);
         }
@@ -35,7 +35,7 @@ namespace MelriNix
         /// <summary>
         /// Overload for a single terminal: passes false for apply-to-all and the given device ID.
         /// </summary>
-        public void GetInternalCardReaderActivation(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetInternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetInternalCardReaderActivation(enRunOption, false, usDeviceID);
         }
@@ -43,7 +43,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a read of the internal card reader's state. Get commands carry a null payload.
         /// </summary>
-        public void GetInternalCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void GetInternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
                                                    ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -56,12 +56,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetInternalCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bActive)
+        public void SetInternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bActive)
         {
             SetInternalCardReaderActivation(enRunOption, true, 0, bActive);
         }
 
-        public void SetInternalCardReaderActivation(CRunCommands.ERunOption enRunOption, ushort usDeviceID,
+        public void SetInternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID,
                                                         bool bActive)
         {
             SetInternalCardReaderActivation(enRunOption, false, usDeviceID, bActive);
@@ -70,7 +70,7 @@ namespace MelriNix
         /// <summary>
         /// Queues the internal card reader switch with a one-byte payload of 1 or 0.
         /// </summary>
-        public void SetInternalCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void SetInternalCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
                                                    ushort usDeviceID, bool bActive)
         {
             byte[] d;
@@ -87,12 +87,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void GetSmartCardReaderActivation(CRunCommands.ERunOption enRunOption)
+        public void GetSmartCardReaderActivation(CDeviceCommands.ERunOption enRunOption)
         {
             GetSmartCardReaderActivation(enRunOption, true, 0);
         }
 
-        public void GetSmartCardReaderActivation(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetSmartCardReaderActivation(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetSmartCardReaderActivation(enRunOption, false, usDeviceID);
         }
@@ -100,7 +100,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a read of the smart-card reader state with a null payload.
         /// </summary>
-        public void GetSmartCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void GetSmartCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
                                          ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -113,12 +113,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetSmartCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bActive)
+        public void SetSmartCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bActive)
         {
             SetSmartCardReaderActivation(enRunOption, true, 0, bActive);
         }
 
-        public void SetSmartCardReaderActivation(CRunCommands.ERunOption enRunOption, ushort usDeviceID,
+        public void SetSmartCardReaderActivation(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID,
             bool bActive)
         {
             SetSmartCardReaderActivation(enRunOption, false, usDeviceID, bActive);
@@ -128,7 +128,7 @@ namespace MelriNix
         /// Queues the smart-card reader switch; same one-byte 1 or 0 encoding as the other reader
         /// switches.
         /// </summary>
-        public void SetSmartCardReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void SetSmartCardReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
             ushort usDeviceID, bool bActive)
         {
             byte[] d;
@@ -145,12 +145,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void GetFingerPrintReaderActivation(CRunCommands.ERunOption enRunOption)
+        public void GetFingerPrintReaderActivation(CDeviceCommands.ERunOption enRunOption)
         {
             GetFingerPrintReaderActivation(enRunOption, true, 0);
         }
 
-        public void GetFingerPrintReaderActivation(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetFingerPrintReaderActivation(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetFingerPrintReaderActivation(enRunOption, false, usDeviceID);
         }
@@ -158,7 +158,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a read of the fingerprint reader state with a null payload.
         /// </summary>
-        public void GetFingerPrintReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void GetFingerPrintReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
                                                  ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -171,12 +171,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetFingerPrintReaderActivation(CRunCommands.ERunOption enRunOption, bool bActive)
+        public void SetFingerPrintReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bActive)
         {
             SetFingerPrintReaderActivation(enRunOption, true, 0, bActive);
         }
 
-        public void SetFingerPrintReaderActivation(CRunCommands.ERunOption enRunOption, ushort usDeviceID,
+        public void SetFingerPrintReaderActivation(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID,
             bool bActive)
         {
             SetFingerPrintReaderActivation(enRunOption, false, usDeviceID, bActive);
@@ -185,7 +185,7 @@ namespace MelriNix
         /// <summary>
         /// Queues the fingerprint reader switch; same one-byte 1 or 0 encoding.
         /// </summary>
-        public void SetFingerPrintReaderActivation(CRunCommands.ERunOption enRunOption, bool bApplyToAllDevice,
+        public void SetFingerPrintReaderActivation(CDeviceCommands.ERunOption enRunOption, bool bApplyToAllDevice,
             ushort usDeviceID, bool bActive)
         {
             byte[] d;
@@ -208,7 +208,7 @@ namespace MelriNix
         /// Every-terminal overload: forwards with apply-to-all true and device ID 0, all other
         /// arguments unchanged.
         /// </summary>
-        public void GetTotalCardData(CRunCommands.ERunOption enRunOption, byte byCardDataType, byte byCardDataFlag,
+        public void GetTotalCardData(CDeviceCommands.ERunOption enRunOption, byte byCardDataType, byte byCardDataFlag,
                               byte byYearFrom, byte byMonthFrom, byte byDayFrom,
                               byte byYearTo, byte byMonthTo, byte byDayTo,
                               byte byHourFrom, byte byMinuteFrom, byte bySecondFrom,
@@ -224,7 +224,7 @@ namespace MelriNix
         /// <summary>
         /// Single-terminal overload: forwards with apply-to-all false and the given device ID.
         /// </summary>
-        public void GetTotalCardData(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte byCardDataType, byte byCardDataFlag,
+        public void GetTotalCardData(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte byCardDataType, byte byCardDataFlag,
                               byte byYearFrom, byte byMonthFrom, byte byDayFrom,
                               byte byYearTo, byte byMonthTo, byte byDayTo,
                               byte byHourFrom, byte byMinuteFrom, byte bySecondFrom,
@@ -241,7 +241,7 @@ namespace MelriNix
         /// Queues a request for the total count of card records matching the type, flag and
         /// date-time window. The arguments are copied byte for byte with no validation.
         /// </summary>
-        public void GetTotalCardData(CRunCommands.ERunOption enRunOption,
+        public void GetTotalCardData(CDeviceCommands.ERunOption enRunOption,
                                bool bApplyToAllDevice, ushort usDeviceID, byte byCardDataType, byte byCardDataFlag,
                               byte byYearFrom, byte byMonthFrom, byte byDayFrom,
                               byte byYearTo, byte byMonthTo, byte byDayTo,
@@ -281,7 +281,7 @@ namespace MelriNix
         }
 
 
-        public void GetCardData(CRunCommands.ERunOption enRunOption, byte byCardDataType, byte byCardDataFlag,
+        public void GetCardData(CDeviceCommands.ERunOption enRunOption, byte byCardDataType, byte byCardDataFlag,
                      byte byYearFrom, byte byMonthFrom, byte byDayFrom,
                      byte byYearTo, byte byMonthTo, byte byDayTo,
                      byte byHourFrom, byte byMinuteFrom, byte bySecondFrom,
@@ -294,7 +294,7 @@ namespace MelriNix
                         byHourTo, byMinuteTo, bySecondTo);
         }
 
-        public void GetCardData(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte byCardDataType, byte byCardDataFlag,
+        public void GetCardData(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte byCardDataType, byte byCardDataFlag,
                      byte byYearFrom, byte byMonthFrom, byte byDayFrom,
                      byte byYearTo, byte byMonthTo, byte byDayTo,
                      byte byHourFrom, byte byMinuteFrom, byte bySecondFrom,
@@ -311,7 +311,7 @@ namespace MelriNix
         /// Queues a request for the card records themselves that match the type, flag and date-time
         /// window.
         /// </summary>
-        public void GetCardData(CRunCommands.ERunOption enRunOption,
+        public void GetCardData(CDeviceCommands.ERunOption enRunOption,
                         bool bApplyToAllDevice, ushort usDeviceID, byte byCardDataType, byte byCardDataFlag,
                      byte byYearFrom, byte byMonthFrom, byte byDayFrom,
                      byte byYearTo, byte byMonthTo, byte byDayTo,
@@ -347,12 +347,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void AbortCardData(CRunCommands.ERunOption enRunOption)
+        public void AbortCardData(CDeviceCommands.ERunOption enRunOption)
         {
             AbortCardData(enRunOption, true, 0);
         }
 
-        public void AbortCardData(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void AbortCardData(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             AbortCardData(enRunOption, false, usDeviceID);
         }
@@ -360,7 +360,7 @@ namespace MelriNix
         /// <summary>
         /// Queues an abort of a running card-data transfer. No payload is sent.
         /// </summary>
-        public void AbortCardData(CRunCommands.ERunOption enRunOption,
+        public void AbortCardData(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -376,12 +376,12 @@ namespace MelriNix
             AddCommandToList(cmd, 1, true);
         }
 
-        public void GetCardIDLength(CRunCommands.ERunOption enRunOption)
+        public void GetCardIDLength(CDeviceCommands.ERunOption enRunOption)
         {
             GetCardIDLength(enRunOption, true, 0);
         }
 
-        public void GetCardIDLength(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetCardIDLength(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetCardIDLength(enRunOption, false, usDeviceID);
         }
@@ -389,7 +389,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a read of the card ID length with a null payload.
         /// </summary>
-        public void GetCardIDLength(CRunCommands.ERunOption enRunOption,
+        public void GetCardIDLength(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -402,12 +402,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void GetSynchronizationStatus(CRunCommands.ERunOption enRunOption)
+        public void GetSynchronizationStatus(CDeviceCommands.ERunOption enRunOption)
         {
             GetSynchronizationStatus(enRunOption, true, 0);
         }
 
-        public void GetSynchronizationStatus(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetSynchronizationStatus(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetSynchronizationStatus(enRunOption, false, usDeviceID);
         }
@@ -415,7 +415,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a request for the card synchronisation status. No payload is sent.
         /// </summary>
-        public void GetSynchronizationStatus(CRunCommands.ERunOption enRunOption,
+        public void GetSynchronizationStatus(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -430,12 +430,12 @@ namespace MelriNix
             AddCommandToList(cmd, 1, true);
         }
 
-        public void SetCardIDLength(CRunCommands.ERunOption enRunOption, byte byLength)
+        public void SetCardIDLength(CDeviceCommands.ERunOption enRunOption, byte byLength)
         {
             SetCardIDLength(enRunOption, true, 0, byLength);
         }
 
-        public void SetCardIDLength(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte byLength)
+        public void SetCardIDLength(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte byLength)
         {
             SetCardIDLength(enRunOption, false, usDeviceID, byLength);
         }
@@ -443,7 +443,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a change of the card ID length on the terminal.
         /// </summary>
-        public void SetCardIDLength(CRunCommands.ERunOption enRunOption,
+        public void SetCardIDLength(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID, byte byLength)
         {
             byte[] d;
@@ -464,12 +464,12 @@ namespace MelriNix
         #endregion
 
         #region Security Configuration
-        public void ResetSecurityPassword(CRunCommands.ERunOption enRunOption)
+        public void ResetSecurityPassword(CDeviceCommands.ERunOption enRunOption)
         {
             ResetSecurityPassword(enRunOption, true, 0);
         }
 
-        public void ResetSecurityPassword(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void ResetSecurityPassword(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             ResetSecurityPassword(enRunOption, false, usDeviceID);
         }
@@ -477,7 +477,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a reset of the security password; no payload is sent.
         /// </summary>
-        public void ResetSecurityPassword(CRunCommands.ERunOption enRunOption,
+        public void ResetSecurityPassword(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -490,12 +490,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void ResetMenuPassword(CRunCommands.ERunOption enRunOption)
+        public void ResetMenuPassword(CDeviceCommands.ERunOption enRunOption)
         {
             ResetMenuPassword(enRunOption, true, 0);
         }
 
-        public void ResetMenuPassword(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void ResetMenuPassword(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             ResetMenuPassword(enRunOption, false, usDeviceID);
         }
@@ -503,7 +503,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a reset of the menu password; no payload is sent.
         /// </summary>
-        public void ResetMenuPassword(CRunCommands.ERunOption enRunOption,
+        public void ResetMenuPassword(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -516,12 +516,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetSecurityPassword(CRunCommands.ERunOption enRunOption, byte byPasswordLength, byte[] byPassword)
+        public void SetSecurityPassword(CDeviceCommands.ERunOption enRunOption, byte byPasswordLength, byte[] byPassword)
         {
             SetSecurityPassword(enRunOption, true, 0, byPasswordLength, byPassword);
         }
 
-        public void SetSecurityPassword(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte byPasswordLength, byte[] byPassword)
+        public void SetSecurityPassword(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte byPasswordLength, byte[] byPassword)
         {
             SetSecurityPassword(enRunOption, false, usDeviceID, byPasswordLength, byPassword);
         }
@@ -531,7 +531,7 @@ namespace MelriNix
         /// so the length tells how many of the ten password bytes count; padding unused bytes is
         /// left to the caller.
         /// </summary>
-        public void SetSecurityPassword(CRunCommands.ERunOption enRunOption,
+        public void SetSecurityPassword(CDeviceCommands.ERunOption enRunOption,
                                   bool bApplyToAllDevice, ushort usDeviceID,
                                   byte byPasswordLength, byte[] byPassword)
         {
@@ -566,12 +566,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetMenuPassword(CRunCommands.ERunOption enRunOption, byte byPasswordLength, byte[] byPassword)
+        public void SetMenuPassword(CDeviceCommands.ERunOption enRunOption, byte byPasswordLength, byte[] byPassword)
         {
             SetMenuPassword(enRunOption, true, 0, byPasswordLength, byPassword);
         }
 
-        public void SetMenuPassword(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte byPasswordLength, byte[] byPassword)
+        public void SetMenuPassword(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte byPasswordLength, byte[] byPassword)
         {
             SetMenuPassword(enRunOption, false, usDeviceID, byPasswordLength, byPassword);
         }
@@ -580,7 +580,7 @@ namespace MelriNix
         /// Queues a new menu password using the same eleven-byte layout as SetSecurityPassword: a
         /// masked length byte, then ten password bytes.
         /// </summary>
-        public void SetMenuPassword(CRunCommands.ERunOption enRunOption,
+        public void SetMenuPassword(CDeviceCommands.ERunOption enRunOption,
                                   bool bApplyToAllDevice, ushort usDeviceID,
                                   byte byPasswordLength, byte[] byPassword)
         {
@@ -615,12 +615,12 @@ namespace MelriNix
         /// <summary>
         /// Every-terminal overload: one call resets all terminals.
         /// </summary>
-        public void SetToFactoryDefault(CRunCommands.ERunOption enRunOption)
+        public void SetToFactoryDefault(CDeviceCommands.ERunOption enRunOption)
         {
             SetToFactoryDefault(enRunOption, true, 0);
         }
 
-        public void SetToFactoryDefault(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void SetToFactoryDefault(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             SetToFactoryDefault(enRunOption, false, usDeviceID);
         }
@@ -629,7 +629,7 @@ namespace MelriNix
         /// Queues a factory reset. Used with the every-terminal overload it targets all terminals,
         /// so the overload chosen decides the reach of the reset.
         /// </summary>
-        public void SetToFactoryDefault(CRunCommands.ERunOption enRunOption,
+        public void SetToFactoryDefault(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -642,12 +642,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void GetSecurityPasswordErrorDetection(CRunCommands.ERunOption enRunOption)
+        public void GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption)
         {
             GetSecurityPasswordErrorDetection(enRunOption, true, 0);
         }
 
-        public void GetSecurityPasswordErrorDetection(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetSecurityPasswordErrorDetection(enRunOption, false, usDeviceID);
         }
@@ -655,7 +655,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a read of the security password error detection flag with a null payload.
         /// </summary>
-        public void GetSecurityPasswordErrorDetection(CRunCommands.ERunOption enRunOption,
+        public void GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption,
                                                     bool bApplyToAllDevice,
                                                     ushort usDeviceID)
         {
@@ -669,12 +669,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetSecurityPasswordErrorDetection(CRunCommands.ERunOption enRunOption, bool bEnable)
+        public void SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption, bool bEnable)
         {
             SetSecurityPasswordErrorDetection(enRunOption, true, 0, bEnable);
         }
 
-        public void SetSecurityPasswordErrorDetection(CRunCommands.ERunOption enRunOption, ushort usDeviceID, bool bEnable)
+        public void SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, bool bEnable)
         {
             SetSecurityPasswordErrorDetection(enRunOption, false, usDeviceID, bEnable);
         }
@@ -682,7 +682,7 @@ namespace MelriNix
         /// <summary>
         /// Queues the on or off switch for security password error detection as a single flag byte.
         /// </summary>
-        public void SetSecurityPasswordErrorDetection(CRunCommands.ERunOption enRunOption,
+        public void SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption,
                                   bool bApplyToAllDevice, ushort usDeviceID, bool bEnable)
         {
             byte[] d;
@@ -701,12 +701,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void GetMenuPasswordErrorDetection(CRunCommands.ERunOption enRunOption)
+        public void GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption)
         {
             GetMenuPasswordErrorDetection(enRunOption, true, 0);
         }
 
-        public void GetMenuPasswordErrorDetection(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetMenuPasswordErrorDetection(enRunOption, false, usDeviceID);
         }
@@ -714,7 +714,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a read of the menu password error detection flag with a null payload.
         /// </summary>
-        public void GetMenuPasswordErrorDetection(CRunCommands.ERunOption enRunOption,
+        public void GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption,
                                                     bool bApplyToAllDevice,
                                                     ushort usDeviceID)
         {
@@ -728,12 +728,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void SetMenuPasswordErrorDetection(CRunCommands.ERunOption enRunOption, bool bEnable)
+        public void SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption, bool bEnable)
         {
             SetMenuPasswordErrorDetection(enRunOption, true, 0, bEnable);
         }
 
-        public void SetMenuPasswordErrorDetection(CRunCommands.ERunOption enRunOption, ushort usDeviceID, bool bEnable)
+        public void SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, bool bEnable)
         {
             SetMenuPasswordErrorDetection(enRunOption, false, usDeviceID, bEnable);
         }
@@ -741,7 +741,7 @@ namespace MelriNix
         /// <summary>
         /// Queues the on or off switch for menu password error detection as a single flag byte.
         /// </summary>
-        public void SetMenuPasswordErrorDetection(CRunCommands.ERunOption enRunOption,
+        public void SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption enRunOption,
                                   bool bApplyToAllDevice, ushort usDeviceID, bool bEnable)
         {
             byte[] d;
@@ -761,12 +761,12 @@ namespace MelriNix
 
         #endregion
         #region FingerPrint
-        public void GetTotalFingerPrintData(CRunCommands.ERunOption enRunOption)
+        public void GetTotalFingerPrintData(CDeviceCommands.ERunOption enRunOption)
         {
             GetTotalFingerPrintData(enRunOption, true, 0);
         }
 
-        public void GetTotalFingerPrintData(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetTotalFingerPrintData(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetTotalFingerPrintData(enRunOption, false, usDeviceID);
         }
@@ -775,7 +775,7 @@ namespace MelriNix
         /// Queues a request for the total count of fingerprint records; no filter or payload is
         /// sent.
         /// </summary>
-        public void GetTotalFingerPrintData(CRunCommands.ERunOption enRunOption,
+        public void GetTotalFingerPrintData(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -788,12 +788,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void GetFingerPrintData(CRunCommands.ERunOption enRunOption, byte[] byCardID)
+        public void GetFingerPrintData(CDeviceCommands.ERunOption enRunOption, byte[] byCardID)
         {
             GetFingerPrintData(enRunOption, true, 0, byCardID);
         }
 
-        public void GetFingerPrintData(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte[] byCardID)
+        public void GetFingerPrintData(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte[] byCardID)
         {
             GetFingerPrintData(enRunOption, false, usDeviceID, byCardID);
         }
@@ -801,7 +801,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a request for the fingerprint data stored for one card ID.
         /// </summary>
-        public void GetFingerPrintData(CRunCommands.ERunOption enRunOption,
+        public void GetFingerPrintData(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID, byte[] byCardID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -817,12 +817,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void AbortFingerPrintData(CRunCommands.ERunOption enRunOption)
+        public void AbortFingerPrintData(CDeviceCommands.ERunOption enRunOption)
         {
             AbortFingerPrintData(enRunOption, true, 0);
         }
 
-        public void AbortFingerPrintData(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void AbortFingerPrintData(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             AbortFingerPrintData(enRunOption, false, usDeviceID);
         }
@@ -830,7 +830,7 @@ namespace MelriNix
         /// <summary>
         /// Queues an abort of a running fingerprint-data transfer. No payload is sent.
         /// </summary>
-        public void AbortFingerPrintData(CRunCommands.ERunOption enRunOption,
+        public void AbortFingerPrintData(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -845,12 +845,12 @@ namespace MelriNix
             AddCommandToList(cmd, 1, true);
         }
 
-        public void GetTotalFingerPrintID(CRunCommands.ERunOption enRunOption)
+        public void GetTotalFingerPrintID(CDeviceCommands.ERunOption enRunOption)
         {
             GetTotalFingerPrintID(enRunOption, true, 0);
         }
 
-        public void GetTotalFingerPrintID(CRunCommands.ERunOption enRunOption, ushort usDeviceID)
+        public void GetTotalFingerPrintID(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID)
         {
             GetTotalFingerPrintID(enRunOption, false, usDeviceID);
         }
@@ -858,7 +858,7 @@ namespace MelriNix
         /// <summary>
         /// Queues a request for the total count of fingerprint IDs; no payload is sent.
         /// </summary>
-        public void GetTotalFingerPrintID(CRunCommands.ERunOption enRunOption,
+        public void GetTotalFingerPrintID(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -871,12 +871,12 @@ namespace MelriNix
             AddCommandToList(cmd);
         }
 
-        public void RemoveFingerPrintID(CRunCommands.ERunOption enRunOption, byte[] byCardID)
+        public void RemoveFingerPrintID(CDeviceCommands.ERunOption enRunOption, byte[] byCardID)
         {
             RemoveFingerPrintID(enRunOption, true, 0, byCardID);
         }
 
-        public void RemoveFingerPrintID(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte[] byCardID)
+        public void RemoveFingerPrintID(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte[] byCardID)
         {
             RemoveFingerPrintID(enRunOption, false, usDeviceID, byCardID);
         }
@@ -884,7 +884,7 @@ namespace MelriNix
         /// <summary>
         /// Queues removal of the fingerprint registered for one card ID.
         /// </summary>
-        public void RemoveFingerPrintID(CRunCommands.ERunOption enRunOption,
+        public void RemoveFingerPrintID(CDeviceCommands.ERunOption enRunOption,
             bool bApplyToAllDevice, ushort usDeviceID, byte[] byCardID)
         {
             CCommandProperty cmd = new CCommandProperty();
@@ -903,7 +903,7 @@ namespace MelriNix
         /// <summary>
         /// Every-terminal overload: forwards the card ID with apply-to-all true and device ID 0.
         /// </summary>
-        public void IsFingerPrintIDRegistered(CRunCommands.ERunOption enRunOption, byte[] byCardID)
+        public void IsFingerPrintIDRegistered(CDeviceCommands.ERunOption enRunOption, byte[] byCardID)
         {
             IsFingerPrintIDRegistered(enRunOption, true, 0, byCardID);
         }
@@ -912,7 +912,7 @@ namespace MelriNix
         /// Single-terminal overload: forwards the card ID with apply-to-all false and the given
         /// device ID.
         /// </summary>
-        public void IsFingerPrintIDRegistered(CRunCommands.ERunOption enRunOption, ushort usDeviceID, byte[] byCardID)
+        public void IsFingerPrintIDRegistered(CDeviceCommands.ERunOption enRunOption, ushort usDeviceID, byte[] byCardID)
         {
             IsFingerPrintIDRegistered(enRunOption, false, usDeviceID, byCardID);
         }

@@ -527,8 +527,6 @@ namespace MelriNix
             DeviceResponse = 5
         }
 
-        public delegate void DDeviceResponse(CResponse response);
-
         /// <summary>
         /// This is passed to DDeviceResponse handlers. Its constructor starts every field at its
         /// zero or empty value, so unset fields read as Unspecified or None rather than null, and

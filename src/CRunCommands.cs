@@ -184,7 +184,7 @@ namespace MelriNix
 	 {
 	  if(bOverwriteLastCommand == true)
 	  {
-	   if(enRunOption == CDeviceCommands.ERunOption.CashAndRunCommand || enRunOption == CDeviceCommands.ERunOption.CashCommand)
+	   if(enRunOption == CDeviceCommands.ERunOption.CashAndRunCommand || enRunOption == CDeviceCommands.ERunOption.CashCommandOnly)
 	   {
 		if(bApplyToAllDevice == true) TerminateCommand();
 		else                          TerminateCommand(usDeviceID);
@@ -198,7 +198,7 @@ namespace MelriNix
 	  if(bApplyToAllDevice   == true) cCalviTroPacket.usReceiverID    = 65534;
 	  else                            cCalviTroPacket.usReceiverID    = usDeviceID;
 	  cCalviTroPacket.enCommandID = enCommandID;
-	  if(enRunOption == CDeviceCommands.ERunOption.CashAndRunCommand || enRunOption == CDeviceCommands.ERunOption.CashCommand)
+	  if(enRunOption == CDeviceCommands.ERunOption.CashAndRunCommand || enRunOption == CDeviceCommands.ERunOption.CashCommandOnly)
 	  {
 	   // With a broadcast, state is still kept under usDeviceID, not under the receiver ID 65534.
 	   nThreadTimeout[usDeviceID] = (nTimeout > 500? nTimeout : 500);

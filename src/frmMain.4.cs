@@ -70,13 +70,13 @@ namespace MelriNix
                 // The r handler gets a chance to set TabControl. If it comes back null, no page is
                 // open yet, and o adds the panel as a new tab. Otherwise the page already exists
                 // and is only prepared again.
-                r(this, eArgs);
+                GetWorkspaceControl(this, eArgs);
                 if (eArgs.TabControl == null)
                 {
                     frmFingerPrintManagement.FingerPrintManagementPanel.Tag = sName;
                     eArgs.TabControl = frmFingerPrintManagement.FingerPrintManagementPanel;
                     eArgs.ControlText = sName;
-                    o(this, eArgs);
+                    AddWorkspaceControl(this, eArgs);
                 }
                 frmFingerPrintManagement.PageName = sName;
                 frmFingerPrintManagement.PrepareFingerPrintManagement();
@@ -94,7 +94,7 @@ namespace MelriNix
             frmFingerPrintManagement.FingerPrintManagementPanel.Name += sender.ToString().Trim();
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
             eArgs.TabControl = frmFingerPrintManagement.FingerPrintManagementPanel;
-            p(this, eArgs);
+            DeleteWorkspaceControl(this, eArgs);
         }
 
         /// <summary>
@@ -118,14 +118,14 @@ namespace MelriNix
 
                 CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
                 eArgs.TabControl = frmShowReceivedData.ReceivedDataPanel;
-                r(this, eArgs);
+                GetWorkspaceControl(this, eArgs);
                 if (eArgs.TabControl == null)
                 {
                     // The Tag on the grid holds the device name for a newly created page.
                     frmShowReceivedData.ReceivedDataGrid.Tag = sDeviceName;
                     eArgs.TabControl = frmShowReceivedData.ReceivedDataPanel;
                     eArgs.ControlText = sDeviceName;
-                    o(this, eArgs);
+                    AddWorkspaceControl(this, eArgs);
                 }
                 else
                 {
@@ -150,7 +150,7 @@ namespace MelriNix
             frmShowReceivedData.ReceivedDataPanel.Name += sender.ToString().Trim();
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
             eArgs.TabControl = frmShowReceivedData.ReceivedDataPanel;
-            p(this, eArgs);
+            DeleteWorkspaceControl(this, eArgs);
         }
 
         /// <summary>
@@ -161,22 +161,22 @@ namespace MelriNix
         private void mnuEmbeddedMelriNix_Click(object sender, EventArgs e)
         {
             CNavigatorWorkspacePropertiesEventArgs NavigatorWorkspacePropertiesEventArgs = new CNavigatorWorkspacePropertiesEventArgs(true);
-            y(this, NavigatorWorkspacePropertiesEventArgs);
+            SetNavigatorWorkspaceProperties(this, NavigatorWorkspacePropertiesEventArgs);
 
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
             eArgs.TabPage = pagWorkspaceDevices;
-            m(this, eArgs);
+            AddWorkspaceTabPage(this, eArgs);
             // DoEvents after each host call lets the host's UI update before the next page is
             // added.
             Application.DoEvents();
             eArgs.TabPage = pagNavigatorCommands;
-            s(this, eArgs);
+            AddNavigatorTabPage(this, eArgs);
             Application.DoEvents();
 
             if (CProfileProccessing.IsKeyEnable(this.sProfile, "In Out Control Management") == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsIOC;
-                s(this, eArgs);
+                AddNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
                 // These flags record which optional pages were added, so the close handler removes
                 // exactly those pages. They are never reset to false here.
@@ -185,21 +185,21 @@ namespace MelriNix
             if (CProfileProccessing.IsKeyEnable(this.sProfile, "Electronic Purse Management") == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsEP;
-                s(this, eArgs);
+                AddNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
                 bElectronicPurseManagementIsEnable = true;
             }
             if (CProfileProccessing.IsKeyEnable(this.sProfile, "Parking Management") == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsPK;
-                s(this, eArgs);
+                AddNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
                 bParkingManagementIsEnable = true;
             }
             if (CProfileProccessing.IsKeyEnable(this.sProfile, "Small LED Display Board") == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsSLEDDB;
-                s(this, eArgs);
+                AddNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
                 bSmallLEDDisplayBoardIsEnable = true;
             }
@@ -207,7 +207,7 @@ namespace MelriNix
 
             CApplicationStatusBarEventArgs eStsArgs = new CApplicationStatusBarEventArgs();
             eStsArgs.ToolStripObject = stsMainConnectionStatusMessage;
-            au(this, eStsArgs);
+            AddMainStatusBarPad(this, eStsArgs);
             Application.DoEvents();
 
             cDeviceClientManagement.Start();
@@ -223,40 +223,40 @@ namespace MelriNix
         {
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
             eArgs.TabPage = pagWorkspaceDevices;
-            n(this, eArgs);
+            DeleteWorkspaceTabPage(this, eArgs);
             Application.DoEvents();
             eArgs.TabPage = pagNavigatorCommands;
-            t(this, eArgs);
+            DeleteNavigatorTabPage(this, eArgs);
             Application.DoEvents();
 
             if (bInOutControlManagementIsEnable == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsIOC;
-                t(this, eArgs);
+                DeleteNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
             }
             if (bElectronicPurseManagementIsEnable == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsEP;
-                t(this, eArgs);
+                DeleteNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
             }
             if (bParkingManagementIsEnable == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsPK;
-                t(this, eArgs);
+                DeleteNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
             }
             if (bSmallLEDDisplayBoardIsEnable == true)
             {
                 eArgs.TabPage = pagNavigatorCommandsSLEDDB;
-                t(this, eArgs);
+                DeleteNavigatorTabPage(this, eArgs);
                 Application.DoEvents();
             }
 
             CApplicationStatusBarEventArgs eStsArgs = new CApplicationStatusBarEventArgs();
             eStsArgs.ToolStripObject = stsMainConnectionStatusMessage;
-            av(this, eStsArgs);
+            DeleteMainStatusBarPad(this, eStsArgs);
             Application.DoEvents();
 
             cDeviceClientManagement.Stop();

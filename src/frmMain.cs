@@ -1497,17 +1497,5 @@ namespace MelriNix
         }
         #endregion
 
-        #region IApplication Constructor
-
-        /// <summary>
-        /// Only builds the designer controls. Delegates, license values, the connection string and
-        /// the access-level DataSet are left for other code to set.
-        /// </summary>
-        public frmMain()
-        {
-            InitializeComponent();
-        }
-
-        #endregion
     }
 }

@@ -1,0 +1,358 @@
+// Stand-in for the outside PADeviceClient library: the packet, collection and enum types that
+// src/ uses, and the client that talks to the device server (stubs/DeviceServer).
+using System;
+using System.Collections;
+
+namespace PADeviceClient
+{
+    public enum DeviceType : ushort { Unknown = 0, Unspecified = 1, PAC_520, PAC_900, FC_800, ES3000,
+        CalviTro_CalviTro_RS485_RS232_CF_Version_2001, CalviTro_CalviTro_StaticCountDisplay_RS485_Version_100,
+        CalviTro_SmartCardTrafficControl_RS485_Version_800, CalviTro_StateLedExcell_RS485_Version_900 }
+
+    public enum CommunicationProtocol : byte { Unknown = 0, TCP_IP = 1, RS485 = 2, USB = 3 }
+
+    public enum CommunicationCurrentState { Connecting, Dialing, Connected, Disconnecting, Disconnected, Failed, Timeout }
+
+    public enum ReaderType : byte { MagneticCardReader, ProximityCardReader, SmartCardReader, FingerPrintReader }
+
+    public enum EntryType : byte { AllEntryType, Entry, Exit }
+
+    public class CCalviTroPacket
+    {
+        public enum CalviTroCommand : ushort
+        {
+            Unknown = 0,
+            CMD_DEVICE_AC_GET_COLOR_MODE,
+            CMD_DEVICE_AC_GET_SHOWING_DATE,
+            CMD_DEVICE_AC_GET_SHOWING_TIME,
+            CMD_DEVICE_AC_GET_SHOWING_TIME_BACKGROUND_COLOR,
+            CMD_DEVICE_AC_GET_SHOWING_TIME_DIRECTION,
+            CMD_DEVICE_AC_GET_SHOWING_TIME_FOREGROUND_COLOR,
+            CMD_DEVICE_AC_GET_SHOWING_TIME_FORMAT,
+            CMD_DEVICE_AC_GET_SWAP_COLOR,
+            CMD_DEVICE_AC_SET_COLOR_MODE,
+            CMD_DEVICE_AC_SET_SHOWING_DATE,
+            CMD_DEVICE_AC_SET_SHOWING_TIME,
+            CMD_DEVICE_AC_SET_SHOWING_TIME_BACKGROUND_COLOR,
+            CMD_DEVICE_AC_SET_SHOWING_TIME_DIRECTION,
+            CMD_DEVICE_AC_SET_SHOWING_TIME_FOREGROUND_COLOR,
+            CMD_DEVICE_AC_SET_SHOWING_TIME_FORMAT,
+            CMD_DEVICE_AC_SET_SWAP_COLOR,
+            CMD_DEVICE_ADD_MIXED_MODE_CARD_IDS,
+            CMD_DEVICE_FINGERPRINT_DATA,
+            CMD_DEVICE_FINGERPRINT_ID_IS_EXIST,
+            CMD_DEVICE_FINGERPRINT_ID_LIST,
+            CMD_DEVICE_FIXCHANGE_GET_VALUE,
+            CMD_DEVICE_FIXCHANGE_SET_GETMETHOD,
+            CMD_DEVICE_FIXCHANGE_SET_SETMETHOD,
+            CMD_DEVICE_FIXCHANGE_SET_VALUE,
+            CMD_DEVICE_GET_MIXED_MODES,
+            CMD_DEVICE_GET_MIXED_MODE_CARD_IDS,
+            CMD_DEVICE_REMOVE_ALL_MIXED_MODE_IDS,
+            CMD_DEVICE_REMOVE_MIXED_MODE_CARD_IDS,
+            CMD_DEVICE_SET_MIXED_MODE,
+            CMD_DEVICE_SET_MIXED_MODE_CARD_IDS,
+            CMD_DEVICE_SET_SMARTCARD_KEYS,
+            CMD_GET_SHOWDATA_DATE_BACKGROUND_COLOR,
+            CMD_GET_SHOWDATA_DATE_DIRECTION,
+            CMD_GET_SHOWDATA_DATE_FOREGROUND_COLOR,
+            CMD_GET_SHOWDATA_DATE_FORMAT,
+            CMD_GET_SHOWID_BACKGROUND_COLOR,
+            CMD_GET_SHOWID_DIRECTION,
+            CMD_GET_SHOWID_FOREGROUND_COLOR,
+            CMD_GET_SHOWID_SETTING,
+            CMD_GET_SHOWMESSAGE_BACKGROUND_COLOR,
+            CMD_GET_SHOWMESSAGE_DIRECTION,
+            CMD_GET_SHOWMESSAGE_FOREGROUND_COLOR,
+            CMD_GET_SHOWMESSAGE_SETTING,
+            CMD_GET_SHOWPARKCAP_DIRECTION,
+            CMD_GET_SHOWPARKCAP_GENERAL,
+            CMD_GET_SHOWPARKCAP_SETTING,
+            CMD_SET_SHOWDATA_DATE_BACKGROUND_COLOR,
+            CMD_SET_SHOWDATA_DATE_DIRECTION,
+            CMD_SET_SHOWDATA_DATE_FOREGROUND_COLOR,
+            CMD_SET_SHOWDATA_DATE_FORMAT,
+            CMD_SET_SHOWID_BACKGROUND_COLOR,
+            CMD_SET_SHOWID_DIRECTION,
+            CMD_SET_SHOWID_FOREGROUND_COLOR,
+            CMD_SET_SHOWID_SETTING,
+            CMD_SET_SHOWMESSAGE_BACKGROUND_COLOR,
+            CMD_SET_SHOWMESSAGE_DIRECTION,
+            CMD_SET_SHOWMESSAGE_FOREGROUND_COLOR,
+            CMD_SET_SHOWMESSAGE_SETTING,
+            CMD_SET_SHOWPARKCAP_DIRECTION,
+            CMD_SET_SHOWPARKCAP_GENERAL,
+            CMD_SET_SHOWPARKCAP_SETTING,
+            CompareDeviceDateTime,
+            CopyDeviceDateTime,
+            DownloadGroupItems,
+            DownloadLayoutItems,
+            DownloadProductImageRecord,
+            DownloadProductRecord,
+            GET_CULTURE,
+            GET_DATA_CENTER,
+            GET_DATA_CENTER_STATION_ID,
+            GET_DATE,
+            GET_DATE_TYPE,
+            GET_EXTERNAL_CARD_READER_ACTIVTION,
+            GET_OPTO_COUPLER_1_ACTTIVE_TIME,
+            GET_OPTO_COUPLER_2_ACTIVE_TIME,
+            GET_RELAY_1_ACTIVE_TIME,
+            GET_RELAY_1_SETTING,
+            GET_RELAY_2_ACTIVE_TIME,
+            GET_RELAY_2_SETTING,
+            GET_TIME,
+            GET_TIME_VIEW,
+            GetDeviceDateTime,
+            GetFingerprintData,
+            GetMixedModeData,
+            GetNetworkSetting,
+            GetShowingParkingCapacityBackgroundColor,
+            GetShowingParkingCapacityForegroundColor,
+            GetShowingPriceBackgroundColor,
+            GetShowingPriceCurrencyType,
+            GetShowingPriceDirection,
+            GetShowingPriceForegroundColor,
+            GetShowingPriceRepeatCount,
+            GetShowingPriceSetting,
+            GetShowingPriceTopicType,
+            PA_ABORT_CARD,
+            PA_ABORT_FINGER_PRINT,
+            PA_AISG_GET_ACTIVE,
+            PA_AISG_SET_ACTIVE,
+            PA_FPR_GET_ACTIVE,
+            PA_FPR_SET_ACTIVE,
+            PA_GET_ACTIVE,
+            PA_GET_CARD_DATA,
+            PA_GET_CARD_LENGTH,
+            PA_GET_CARD_SYNC_STATUS,
+            PA_GET_FINGER_PRINT_DATA,
+            PA_GET_MENU_PWD_ERR_DET,
+            PA_GET_SEC_PWD_ERR_DET,
+            PA_GET_TOTAL_CARD_DATA,
+            PA_GET_TOTAL_FINGER_PRINT_DATA,
+            PA_GET_TOTAL_FINGER_PRINT_ID,
+            PA_REMOVE_FINGER_PRINT_ID,
+            PA_RESET_MENU_PWD,
+            PA_RESET_SEC_PWD,
+            PA_SET_ACTIVE,
+            PA_SET_CARD_LENGTH,
+            PA_SET_DEFAULT,
+            PA_SET_L2STATUS,
+            PA_SET_MENU_PWD,
+            PA_SET_MENU_PWD_ERR_DET,
+            PA_SET_SEC_PWD,
+            PA_SET_SEC_PWD_ERR_DET,
+            ReceiveBackgroundImage,
+            ReceiveGroupItems,
+            ReceiveLayoutItems,
+            ReceivePriceRequest,
+            ReceiveProductImageRecord,
+            ReceiveProductRecord,
+            SET_CULTURE,
+            SET_DATA_CENTER,
+            SET_DATA_CENTER_STATION_ID,
+            SET_DATE,
+            SET_DATE_TYPE,
+            SET_OPTO_COUPLER_1_ACTIVE_TIME,
+            SET_OPTO_COUPLER_2_ACTIVE_TIME,
+            SET_RELAY_1_ACTIVE_TIME,
+            SET_RELAY_1_SETTING,
+            SET_RELAY_2_ACTIVE_TIME,
+            SET_RELAY_2_SETTING,
+            SET_TIME,
+            SET_TIME_VIEW,
+            SendGroupItems,
+            SendLayoutItems,
+            SendMessage,
+            SendNewVersion,
+            SendProductImageRecord,
+            SendProductRecord,
+            SendShowingPriceRepeatCount,
+            SendShowingPriceTopicType,
+            SetShowingParkingCapacityBackgroundColor,
+            SetShowingParkingCapacityForegroundColor,
+            SetShowingPriceBackgroundColor,
+            SetShowingPriceCurrencyType,
+            SetShowingPriceDirection,
+            SetShowingPriceForegroundColor,
+            SetShowingPriceRepeatCount,
+            SetShowingPriceSetting,
+            SetShowingPriceTopicType,
+            SynchronizeWithServerProductRecord,
+            VERSION,
+            api_GetEvaluateAccessoryState,
+            bu_TEST_GetRelayActivateTimeInSecondExit,
+            cu_GetCalviTroBoardHardwareVersion,
+            cu_GetClockMode,
+            cu_GetComputerCulture,
+            cu_GetDate,
+            cu_GetDateType,
+            cu_GetDisplayStyle,
+            cu_GetNetworkState,
+            cu_GetStaticID,
+            cu_GetSwapColor,
+            cu_GetTime,
+            cu_SetPinCode,
+            cu_SetUseCard,
+            de_GetDebugColor,
+            de_GetDebugMode,
+            df_GetDataFormatType,
+            dk_FetchMixedModeCardID,
+            dk_GetMixedMode,
+            f1_GET_FINGER_STUDIO_COUNT,
+            f2_FETCH_FINGER_STUDIO_COUNT,
+            f3_CHECK_FINGER_ID,
+            f4_GET_CARD_ID_COUNT,
+            f5_SEND_FINGER_STUDIO,
+            f6_FETCH_CARD_ID,
+            f9_Open_Shared_Lock_With_Finger_Print,
+            fp_GetChangeValueFingerBrinter,
+            fp_GetLengthInformation,
+            fp_SetUseFingerPrint,
+            ie_GetEvaluateState_V3_4_Only,
+            ir_GetEntry,
+            ir_GetEntryCount,
+            mw_MoveParkingList,
+            nr_GetErrorColor,
+            nr_GetNewEnteryColor,
+            nr_GetNewExitColor,
+            nr_GetOldEnteryColor,
+            nr_GetOldExitColor,
+            pi_GetIndicatorColor,
+            pp_GetEvaluateAccessoryState,
+            pp_GetPutInParamsAccessoryState,
+            rc_GetRemoteActivationAccessoryColor,
+            rc_GetRemoteActivationAccessoryState,
+            re_GetRelayActivateTimeInSecond,
+            re_GetRelayActivateTimeInSecondExit,
+            re_SetRelayEntryMode,
+            re_SetRelayExitMode,
+            rr_ExitGetReaderDataLength,
+            rr_GetReaderDataLength,
+            rr_GetWiegandStatus,
+            sc_GetShowCardToAuthorize,
+            sh_SetUseShortCut,
+            si_GetBackgroundColor,
+            si_GetBrightnessOfLEDDotMatrix,
+            si_GetCaptionColor,
+            si_GetRefreshInterval,
+            si_GetScrollDirections,
+            sw_GetCurrencyType,
+            sw_GetDateFormatType,
+            sw_GetFreeParkingCapacityColor,
+            sw_GetNumberOfReservedParkings,
+            sw_GetOnlineOfflineState,
+            sw_GetOperationalMode,
+            sw_GetParkingCapacityMode,
+            sw_GetRepeatCountOfPriceAndOverloadMessages,
+            sw_GetShowCardForParking,
+            sw_GetShowDate,
+            sw_GetShowPriceColor,
+            sw_GetShowPriceState,
+            sw_GetShowPriceTopicType,
+            sw_GetShowTime,
+            sw_GetSoftwareSettings,
+            sw_GetTimeFormatType,
+            sw_GetUseRemoteActivationAccessory,
+        }
+
+        public enum CalviTroResponse : byte { None = 0, Ack, Data, ErrorOccurred }
+
+        public ushort usTransmitterID;
+        public ushort usReceiverID;
+        public CalviTroCommand enCommandID;
+        public CalviTroResponse enResponseID;
+        public byte[] byData;
+    }
+
+    /// <summary>A list that several threads may use at once.</summary>
+    public class CARRAYLIST : ArrayList
+    {
+        /// <summary>The items, each a byte, as one array.</summary>
+        public byte[] ReadAllToByte()
+        {
+            lock (SyncRoot)
+            {
+                byte[] byData = new byte[Count];
+                for (int i = 0; i < Count; i++)
+                    byData[i] = (byte)this[i];
+                return byData;
+            }
+        }
+
+        public override int Add(object value) { lock (SyncRoot) return base.Add(value); }
+        public override void Clear() { lock (SyncRoot) base.Clear(); }
+        public override void Remove(object obj) { lock (SyncRoot) base.Remove(obj); }
+    }
+
+    /// <summary>A queue for several threads: setting Data enqueues, reading it dequeues (null when empty).</summary>
+    public class CQUEUE
+    {
+        private readonly Queue queue = new Queue();
+
+        public int Count { get { lock (queue) return queue.Count; } }
+
+        public object Data
+        {
+            get { lock (queue) return queue.Count > 0 ? queue.Dequeue() : null; }
+            set { lock (queue) queue.Enqueue(value); }
+        }
+
+        public void Clear() { lock (queue) queue.Clear(); }
+    }
+
+    /// <summary>A table for several threads; enumerating it walks a copy as DictionaryEntry items.</summary>
+    public class CHASHTABLE : IEnumerable
+    {
+        private readonly Hashtable table = new Hashtable();
+
+        public int Count { get { lock (table) return table.Count; } }
+
+        public void Add(object sKey, object oValue) { lock (table) table.Add(sKey, oValue); }
+
+        public void Remove(object sKey) { lock (table) table.Remove(sKey); }
+
+        public void Clear() { lock (table) table.Clear(); }
+
+        public IEnumerator GetEnumerator()
+        {
+            lock (table)
+                return new Hashtable(table).GetEnumerator();
+        }
+
+        /// <summary>Gives the value under sKey in oValue; false (and oValue untouched) when there is none.</summary>
+        public bool Value(object sKey, ref object oValue)
+        {
+            lock (table)
+            {
+                if (!table.ContainsKey(sKey))
+                    return false;
+                oValue = table[sKey];
+                return true;
+            }
+        }
+    }
+
+    public delegate void DPacketReceived(CCalviTroPacket cCalviTroPacket);
+    public delegate void DClientStateChanged(CommunicationCurrentState enNewState);
+
+    public class PADeviceClient
+    {
+        public string ServerIP;
+        public ushort ServerPort;
+        public int ReconnectingTimeout;
+        public bool ResolveConnectionMigraine;
+
+        public event DPacketReceived PacketReceivedEvent;
+        public event DClientStateChanged ClientStateChangedEvent;
+
+        public bool Running { get; set; }
+
+        public void GetClientID() { }
+
+        public void GetDeviceIDList() { }
+
+        public void SendCommand(CCalviTroPacket cCalviTroPacket) { }
+    }
+}
