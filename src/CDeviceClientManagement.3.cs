@@ -35,6 +35,15 @@ namespace MelriNix
 		}
 
 		/// <summary>
+		/// The server asked this client to leave (message 1022). Runs on the client's receive
+		/// thread, so it only stops the client.
+		/// </summary>
+		private void Disconnect()
+		{
+			_PADeviceClient.Running = false;
+		}
+
+		/// <summary>
 		/// Background workers go first, then the status-bar event, then the command object, and
 		/// DoEvents between each step lets queued UI messages drain.
 		/// </summary>

@@ -269,6 +269,10 @@ namespace PADeviceClient
     /// <summary>A list that several threads may use at once.</summary>
     public class CARRAYLIST : ArrayList
     {
+        public CARRAYLIST() { }
+
+        public CARRAYLIST(ICollection items) : base(items) { }
+
         /// <summary>The items, each a byte, as one array.</summary>
         public byte[] ReadAllToByte()
         {
