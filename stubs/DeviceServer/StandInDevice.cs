@@ -6,7 +6,7 @@ using PADeviceClient;
 
 namespace DeviceServer
 {
-    public class StandInDevice
+    public partial class StandInDevice
     {
         public readonly ushort usDeviceID;
         public readonly DeviceType enDeviceType;
@@ -25,7 +25,10 @@ namespace DeviceServer
         /// </summary>
         public List<CCalviTroPacket> Handle(CCalviTroPacket request)
         {
-            return new List<CCalviTroPacket>();
+            List<CCalviTroPacket> replies = new List<CCalviTroPacket>();
+            if (HandleRecordCommand(request, replies))
+                return replies;
+            return replies;
         }
     }
 }
