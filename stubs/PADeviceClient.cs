@@ -2,6 +2,10 @@
 // src/ uses, and the client that talks to the device server (stubs/DeviceServer).
 using System;
 using System.Collections;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 
 namespace PADeviceClient
 {
@@ -341,22 +345,276 @@ namespace PADeviceClient
     public delegate void DPacketReceived(CCalviTroPacket cCalviTroPacket);
     public delegate void DClientStateChanged(CommunicationCurrentState enNewState);
 
+    /// <summary>
+    /// The wire format shared by the client and the stand-in device server: each packet is one
+    /// frame, a 4-byte little-endian length of what follows, then transmitter id (LE16),
+    /// receiver id (LE16), command (LE16), response (1 byte) and the data bytes.
+    /// </summary>
+    public static class CCalviTroFrame
+    {
+        private const int nHeaderLength = 7;
+        private const int nMaximumFrameLength = 16 * 1024 * 1024;
+
+        public static void Write(Stream stream, CCalviTroPacket cCalviTroPacket)
+        {
+            byte[] byData = cCalviTroPacket.byData ?? new byte[0];
+            byte[] byFrame = new byte[4 + nHeaderLength + byData.Length];
+            PutLE32(byFrame, 0, nHeaderLength + byData.Length);
+            PutLE16(byFrame, 4, cCalviTroPacket.usTransmitterID);
+            PutLE16(byFrame, 6, cCalviTroPacket.usReceiverID);
+            PutLE16(byFrame, 8, (ushort)cCalviTroPacket.enCommandID);
+            byFrame[10] = (byte)cCalviTroPacket.enResponseID;
+            Buffer.BlockCopy(byData, 0, byFrame, 4 + nHeaderLength, byData.Length);
+            stream.Write(byFrame, 0, byFrame.Length);
+            stream.Flush();
+        }
+
+        /// <summary>The next packet on the stream; null when the stream ends.</summary>
+        public static CCalviTroPacket Read(Stream stream)
+        {
+            byte[] byLength = ReadExactly(stream, 4);
+            if (byLength == null)
+                return null;
+            int nLength = byLength[0] | (byLength[1] << 8) | (byLength[2] << 16) | (byLength[3] << 24);
+            if (nLength < nHeaderLength || nLength > nMaximumFrameLength)
+                throw new IOException("Bad frame length " + nLength);
+            byte[] byFrame = ReadExactly(stream, nLength);
+            if (byFrame == null)
+                return null;
+            CCalviTroPacket cCalviTroPacket = new CCalviTroPacket();
+            cCalviTroPacket.usTransmitterID = (ushort)(byFrame[0] | (byFrame[1] << 8));
+            cCalviTroPacket.usReceiverID = (ushort)(byFrame[2] | (byFrame[3] << 8));
+            cCalviTroPacket.enCommandID = (CCalviTroPacket.CalviTroCommand)(byFrame[4] | (byFrame[5] << 8));
+            cCalviTroPacket.enResponseID = (CCalviTroPacket.CalviTroResponse)byFrame[6];
+            cCalviTroPacket.byData = new byte[nLength - nHeaderLength];
+            Buffer.BlockCopy(byFrame, nHeaderLength, cCalviTroPacket.byData, 0, cCalviTroPacket.byData.Length);
+            return cCalviTroPacket;
+        }
+
+        private static byte[] ReadExactly(Stream stream, int nCount)
+        {
+            byte[] byBuffer = new byte[nCount];
+            int nRead = 0;
+            while (nRead < nCount)
+            {
+                int n = stream.Read(byBuffer, nRead, nCount - nRead);
+                if (n <= 0)
+                    return null;
+                nRead += n;
+            }
+            return byBuffer;
+        }
+
+        private static void PutLE16(byte[] byBuffer, int nIndex, ushort usValue)
+        {
+            byBuffer[nIndex] = (byte)usValue;
+            byBuffer[nIndex + 1] = (byte)(usValue >> 8);
+        }
+
+        private static void PutLE32(byte[] byBuffer, int nIndex, int nValue)
+        {
+            PutLE16(byBuffer, nIndex, (ushort)nValue);
+            PutLE16(byBuffer, nIndex + 2, (ushort)(nValue >> 16));
+        }
+    }
+
+    /// <summary>
+    /// Server message ids. From the server to a client they are the transmitter id of a control
+    /// message; from a client to the server they are the receiver id of a request.
+    /// </summary>
+    public static class CServerMessage
+    {
+        public const ushort LoopTest = 0;
+        public const ushort NoClient = 1;
+        public const ushort DeviceList = 508;
+        public const ushort DeviceListOldFormat = 1021;
+        public const ushort Disconnect = 1022;
+        public const ushort ClientID = 1023;
+        public const ushort LastServerID = 1023;
+    }
+
+    /// <summary>
+    /// The console's connection to the device server. Setting Running to true connects over TCP
+    /// on a background thread and connects again ReconnectingTimeout seconds after the server
+    /// goes away or cannot be reached; false closes the connection. Events are raised on the
+    /// client's own thread (or on the thread that sets Running to false).
+    /// </summary>
     public class PADeviceClient
     {
-        public string ServerIP;
+        public string ServerIP = "127.0.0.1";
         public ushort ServerPort;
-        public int ReconnectingTimeout;
+        /// <summary>Seconds to wait before connecting again.</summary>
+        public int ReconnectingTimeout = 3;
+        /// <summary>Turns on TCP keep-alive, so a connection whose server vanished is noticed.</summary>
         public bool ResolveConnectionMigraine;
 
         public event DPacketReceived PacketReceivedEvent;
         public event DClientStateChanged ClientStateChangedEvent;
 
-        public bool Running { get; set; }
+        private class CSession
+        {
+            internal readonly ManualResetEvent evStop = new ManualResetEvent(false);
+            internal TcpClient tcpClient;
+        }
 
-        public void GetClientID() { }
+        private readonly object oSync = new object();
+        private readonly object oSendSync = new object();
+        private CSession cSession;
 
-        public void GetDeviceIDList() { }
+        public bool Running
+        {
+            get { lock (oSync) return cSession != null; }
+            set
+            {
+                CSession cStopped;
+                lock (oSync)
+                {
+                    if (value == (cSession != null))
+                        return;
+                    if (value)
+                    {
+                        CSession cNew = new CSession();
+                        cSession = cNew;
+                        Thread thread = new Thread(() => Run(cNew));
+                        thread.IsBackground = true;
+                        thread.Name = "PADeviceClient";
+                        thread.Start();
+                        return;
+                    }
+                    cStopped = cSession;
+                    cSession = null;
+                    cStopped.evStop.Set();
+                }
+                // The old session's thread is not waited for: this may run on that very thread,
+                // from a PacketReceivedEvent handler.
+                RaiseState(CommunicationCurrentState.Disconnecting);
+                lock (cStopped)
+                {
+                    if (cStopped.tcpClient != null)
+                        cStopped.tcpClient.Close();
+                }
+                RaiseState(CommunicationCurrentState.Disconnected);
+            }
+        }
 
-        public void SendCommand(CCalviTroPacket cCalviTroPacket) { }
+        /// <summary>Asks the server for this client's id; it answers with server message 1023.</summary>
+        public void GetClientID()
+        {
+            SendServerRequest(CServerMessage.ClientID);
+        }
+
+        /// <summary>Asks the server for its devices; it answers with server message 508.</summary>
+        public void GetDeviceIDList()
+        {
+            SendServerRequest(CServerMessage.DeviceList);
+        }
+
+        /// <summary>Sends a packet to the server; dropped when not connected.</summary>
+        public void SendCommand(CCalviTroPacket cCalviTroPacket)
+        {
+            TcpClient tcpClient;
+            lock (oSync)
+            {
+                if (cSession == null)
+                    return;
+                tcpClient = cSession.tcpClient;
+            }
+            if (tcpClient == null)
+                return;
+            try
+            {
+                lock (oSendSync)
+                    CCalviTroFrame.Write(tcpClient.GetStream(), cCalviTroPacket);
+            }
+            catch (Exception)
+            {
+                // The receive thread notices the broken connection and reconnects.
+            }
+        }
+
+        private void SendServerRequest(ushort usServerMessage)
+        {
+            CCalviTroPacket cCalviTroPacket = new CCalviTroPacket();
+            cCalviTroPacket.usTransmitterID = 65535;
+            cCalviTroPacket.usReceiverID = usServerMessage;
+            SendCommand(cCalviTroPacket);
+        }
+
+        private bool IsCurrent(CSession cThis)
+        {
+            lock (oSync) return cSession == cThis;
+        }
+
+        private void Run(CSession cThis)
+        {
+            while (IsCurrent(cThis))
+            {
+                RaiseState(cThis, CommunicationCurrentState.Connecting);
+                TcpClient tcpClient = new TcpClient();
+                bool bConnected = false;
+                try
+                {
+                    lock (cThis)
+                    {
+                        if (!IsCurrent(cThis))
+                            break;
+                        cThis.tcpClient = tcpClient;
+                    }
+                    tcpClient.Connect(ParseServerIP(ServerIP), ServerPort);
+                    tcpClient.NoDelay = true;
+                    if (ResolveConnectionMigraine)
+                        tcpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
+                    bConnected = true;
+                    RaiseState(cThis, CommunicationCurrentState.Connected);
+                    NetworkStream stream = tcpClient.GetStream();
+                    CCalviTroPacket cCalviTroPacket;
+                    while (IsCurrent(cThis) && (cCalviTroPacket = CCalviTroFrame.Read(stream)) != null)
+                    {
+                        DPacketReceived handler = PacketReceivedEvent;
+                        if (handler != null)
+                            handler(cCalviTroPacket);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                lock (cThis)
+                {
+                    cThis.tcpClient = null;
+                    tcpClient.Close();
+                }
+                RaiseState(cThis, bConnected ? CommunicationCurrentState.Disconnected : CommunicationCurrentState.Failed);
+                cThis.evStop.WaitOne(Math.Max(1, ReconnectingTimeout) * 1000);
+            }
+        }
+
+        /// <summary>Accepts the dotted form with padding a masked text box gives, e.g. "127.000.000.001" or "127.0  .0  .1  ".</summary>
+        private static IPAddress ParseServerIP(string sServerIP)
+        {
+            string[] sParts = (sServerIP ?? "").Split('.');
+            if (sParts.Length == 4)
+            {
+                byte[] byAddress = new byte[4];
+                bool bValid = true;
+                for (int i = 0; i < 4 && bValid; i++)
+                    bValid = byte.TryParse(sParts[i].Trim(), out byAddress[i]);
+                if (bValid)
+                    return new IPAddress(byAddress);
+            }
+            return Dns.GetHostAddresses(sServerIP.Trim())[0];
+        }
+
+        private void RaiseState(CSession cThis, CommunicationCurrentState enNewState)
+        {
+            if (IsCurrent(cThis))
+                RaiseState(enNewState);
+        }
+
+        private void RaiseState(CommunicationCurrentState enNewState)
+        {
+            DClientStateChanged handler = ClientStateChangedEvent;
+            if (handler != null)
+                handler(enNewState);
+        }
     }
 }
