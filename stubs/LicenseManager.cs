@@ -4,7 +4,7 @@ using System;
 
 namespace LicenseManager
 {
-    public enum enProductEdition { Unknown, Customer, Professional, Enterprise }
+    public enum enProductEdition { Customer, Professional, Enterprise, Unknown }
 
     public enum enVersionType { Release, Test, Enterprise }
 
