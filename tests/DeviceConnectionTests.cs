@@ -10,6 +10,8 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 
+using Timer = System.Windows.Forms.Timer;
+
 using DeviceServer;
 using MelriNix;
 using Xunit;
@@ -111,22 +113,47 @@ namespace MelriNix.Tests
         [Fact]
         public void SaveWritesTheConnectionPropertiesBesideTheProgram()
         {
-            ConnectThroughConnectionBox();
+            ConnectThroughConnectionBox(() =>
+            {
+                // Advanced is a modal dialog: a UI timer fills it in and presses OK.
+                Timer timer = new Timer();
+                timer.Interval = 50;
+                timer.Tick += (sender, e) =>
+                {
+                    frmServerConnectionAdvanced advanced = Application.OpenForms.OfType<frmServerConnectionAdvanced>().FirstOrDefault();
+                    if (advanced == null)
+                        return;
+                    timer.Stop();
+                    advanced.ReconnectingTimeout = 7;
+                    advanced.ResolveConnectionMigraine = true;
+                    advanced.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                Button(form, "btnAdvancedServerConnectionProperties").PerformClick();
+                timer.Dispose();
+            });
 
             Assert.True(File.Exists(sPropertiesFile), sPropertiesFile + " missing (under Mono run with MONO_IOMAP=all)");
             CClientConnectionProperties read = new CClientConnectionProperties();
             Assert.True(new CConnectionProperty().ReadClientConnectionPropertyFile(Application.StartupPath, read));
             Assert.Equal(server.Port, read.usServerPort);
             Assert.Equal("127.000.000.001", read.sServerIP);
+            Assert.Equal(7, read.nReconnectingTimeout);
+            Assert.True(read.bResolveConnectionMigraine);
+            PADeviceClient.PADeviceClient client = Field<PADeviceClient.PADeviceClient>("_PADeviceClient");
+            Assert.Equal(7, client.ReconnectingTimeout);
+            Assert.True(client.ResolveConnectionMigraine);
         }
 
-        /// <summary>Change, type the server's address and port, Save: the console connects.</summary>
-        private void ConnectThroughConnectionBox()
+        /// <summary>Change, type the server's address and port, (beforeSave,) Save: the console connects.</summary>
+        private void ConnectThroughConnectionBox(Action beforeSave = null)
         {
             Button(form, "btnChangeServerConnectionProperties").PerformClick();
             Pump();
             Field<MaskedTextBox>("mtxServerIP").Text = "127.000.000.001";
             Field<MaskedTextBox>("mtxServerPortNumber").Text = server.Port.ToString();
+            if (beforeSave != null)
+                beforeSave();
             Button(form, "btnChangeServerConnectionPropertiesSave").PerformClick();
             WaitFor(() => server.ClientIDs.Length == 1, "the console to connect");
             Label status = Field<Label>("lblConnectionStatusValue");
