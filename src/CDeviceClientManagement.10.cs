@@ -35,10 +35,10 @@ namespace MelriNix
 
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                // CXMLManagement receives the folder of the chosen file, everything before the
-                // last backslash, not the full path. It fills _CSmartCard, which is passed by
+                // CXMLManagement receives the folder of the chosen file (Path.GetDirectoryName,
+                // so any separator of this machine works), not the full path. It fills _CSmartCard, which is passed by
                 // reference, so the read overwrites the shared card state in place.
-                CXMLManagement cXML = new CXMLManagement(ofd.FileName.Substring(0, ofd.FileName.LastIndexOf('\\')), ref _CSmartCard);
+                CXMLManagement cXML = new CXMLManagement(System.IO.Path.GetDirectoryName(ofd.FileName), ref _CSmartCard);
                 bNoError = cXML.CheckSmartCardFileExist(ref sError);
                 if (bNoError)
                 {

@@ -351,7 +351,7 @@ namespace MelriNix
                 // Only the folder of the chosen file is passed in. CXMLManagement locates the
                 // smart-card file itself, so the existence check that follows is what decides
                 // whether loading goes on.
-                CXMLManagement _CXMLManagement = new CXMLManagement(ofdLic.FileName.Substring(0, ofdLic.FileName.LastIndexOf('\\')), ref _CSmartCard);
+                CXMLManagement _CXMLManagement = new CXMLManagement(System.IO.Path.GetDirectoryName(ofdLic.FileName), ref _CSmartCard);
 
                 bIsOk = _CXMLManagement.CheckSmartCardFileExist(ref oMessage);
                 if (bIsOk)
@@ -584,7 +584,7 @@ namespace MelriNix
             {
                 // Only the folder of the chosen file is passed in, and the existence check that
                 // follows decides whether loading goes on.
-                CXMLManagement _CXMLManagement = new CXMLManagement(ofdLic.FileName.Substring(0, ofdLic.FileName.LastIndexOf('\\')), ref _CSmartCard);
+                CXMLManagement _CXMLManagement = new CXMLManagement(System.IO.Path.GetDirectoryName(ofdLic.FileName), ref _CSmartCard);
 
                 bIsOk = _CXMLManagement.CheckSmartCardFileExist(ref oMessage);
                 if (bIsOk)

@@ -29,7 +29,7 @@ namespace MelriNix
 		}
 		public CXMLManagement(string sPathTemp, ref CSmartCard CSmartCardTemp)
 		{
-			sFileName = sPathTemp + "\\SmartCard.lic";
+			sFileName = System.IO.Path.Combine(sPathTemp, "SmartCard.lic");
 			_CSmartCard = CSmartCardTemp;
 		}
 		/////Client Connection Property /////

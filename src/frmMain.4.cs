@@ -57,6 +57,8 @@ namespace MelriNix
                 frmFingerPrintManagement.PageName = sName;
                 frmFingerPrintManagement.PrepareFingerPrintManagement();
                 frmFingerPrintManagement.Text = sName;
+                // The Tag, handed back as sender on Close, is the window itself here.
+                frmFingerPrintManagement.FingerPrintManagementPanel.Tag = frmFingerPrintManagement;
                 frmFingerPrintManagement.Show(this);
             }
             else
@@ -84,12 +86,14 @@ namespace MelriNix
         }
 
         /// <summary>
-        /// A new form is built only to rebuild the panel name: the base name plus the trimmed
-        /// sender text. p then works on the host's tab with that name. The name must be built the
-        /// same way as when the tab was opened.
+        /// In standalone mode the sender is the window, which is closed. Hosted, a new form is
+        /// built only to rebuild the panel name: the base name plus the trimmed sender text. p
+        /// then works on the host's tab with that name. The name must be built the same way as
+        /// when the tab was opened.
         /// </summary>
         private void _frmFingerPrintManagement_FingerPrintManagementViewCloseEvent(object sender, EventArgs e)
         {
+            if (sender is Form) { ((Form)sender).Close(); return; }
             frmFingerPrintManagement frmFingerPrintManagement = new frmFingerPrintManagement(this.sConnectionString);
             frmFingerPrintManagement.FingerPrintManagementPanel.Name += sender.ToString().Trim();
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
@@ -110,6 +114,8 @@ namespace MelriNix
                 frmShowReceivedData.DeviceName = sDeviceName;
                 frmShowReceivedData.ShowReceivedData(records);
                 frmShowReceivedData.Text = sDeviceName;
+                // The grid's Tag, handed back as sender on Close, is the window itself here.
+                frmShowReceivedData.ReceivedDataGrid.Tag = frmShowReceivedData;
                 frmShowReceivedData.Show(this);
             }
             else
@@ -141,11 +147,13 @@ namespace MelriNix
         }
 
         /// <summary>
-        /// Same scheme as the fingerprint close handler. The panel name rebuilt from the sender
-        /// text must equal the name given when the tab was opened.
+        /// Same scheme as the fingerprint close handler: a window sender (standalone) is closed;
+        /// otherwise the panel name rebuilt from the sender text must equal the name given when
+        /// the tab was opened.
         /// </summary>
         private void _frmShowReceivedData_ReceivedDataViewCloseEvent(object sender, EventArgs e)
         {
+            if (sender is Form) { ((Form)sender).Close(); return; }
             frmShowReceivedData frmShowReceivedData = new frmShowReceivedData();
             frmShowReceivedData.ReceivedDataPanel.Name += sender.ToString().Trim();
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
