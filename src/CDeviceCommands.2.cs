@@ -1474,6 +1474,78 @@ namespace MelriNix
                                                 cResponseData.sMessage = cResponseData.sMessage + sValue;
                                             };
                                         break;
+									    // A Set, reset or remove command is answered with a Data reply that
+									    // only confirms it; there is nothing to decode.
+									    case CCalviTroPacket.CalviTroCommand.SET_TIME:
+									    case CCalviTroPacket.CalviTroCommand.SET_DATE:
+									    case CCalviTroPacket.CalviTroCommand.SET_TIME_VIEW:
+									    case CCalviTroPacket.CalviTroCommand.SET_DATE_TYPE:
+									    case CCalviTroPacket.CalviTroCommand.SET_CULTURE:
+									    case CCalviTroPacket.CalviTroCommand.SET_DATA_CENTER:
+									    case CCalviTroPacket.CalviTroCommand.SET_DATA_CENTER_STATION_ID:
+									    case CCalviTroPacket.CalviTroCommand.SET_RELAY_1_ACTIVE_TIME:
+									    case CCalviTroPacket.CalviTroCommand.SET_RELAY_1_SETTING:
+									    case CCalviTroPacket.CalviTroCommand.SET_RELAY_2_ACTIVE_TIME:
+									    case CCalviTroPacket.CalviTroCommand.SET_RELAY_2_SETTING:
+									    case CCalviTroPacket.CalviTroCommand.SET_OPTO_COUPLER_1_ACTIVE_TIME:
+									    case CCalviTroPacket.CalviTroCommand.SET_OPTO_COUPLER_2_ACTIVE_TIME:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_L2STATUS:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_ACTIVE:
+									    case CCalviTroPacket.CalviTroCommand.PA_AISG_SET_ACTIVE:
+									    case CCalviTroPacket.CalviTroCommand.PA_FPR_SET_ACTIVE:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_CARD_LENGTH:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_SEC_PWD:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_MENU_PWD:
+									    case CCalviTroPacket.CalviTroCommand.PA_RESET_SEC_PWD:
+									    case CCalviTroPacket.CalviTroCommand.PA_RESET_MENU_PWD:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_SEC_PWD_ERR_DET:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_MENU_PWD_ERR_DET:
+									    case CCalviTroPacket.CalviTroCommand.PA_SET_DEFAULT:
+									    case CCalviTroPacket.CalviTroCommand.PA_ABORT_CARD:
+									    case CCalviTroPacket.CalviTroCommand.PA_ABORT_FINGER_PRINT:
+									    case CCalviTroPacket.CalviTroCommand.PA_REMOVE_FINGER_PRINT_ID:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_SET_MIXED_MODE:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_ADD_MIXED_MODE_CARD_IDS:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_REMOVE_MIXED_MODE_CARD_IDS:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_REMOVE_ALL_MIXED_MODE_IDS:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_SET_SMARTCARD_KEYS:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_FIXCHANGE_SET_SETMETHOD:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_FIXCHANGE_SET_VALUE:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SWAP_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_COLOR_MODE:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SHOWING_TIME:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SHOWING_TIME_FORMAT:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SHOWING_TIME_DIRECTION:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SHOWING_TIME_BACKGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SHOWING_TIME_FOREGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_DEVICE_AC_SET_SHOWING_DATE:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWDATA_DATE_FORMAT:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWDATA_DATE_DIRECTION:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWDATA_DATE_BACKGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWDATA_DATE_FOREGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWID_SETTING:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWID_DIRECTION:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWID_BACKGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWID_FOREGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWMESSAGE_SETTING:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWMESSAGE_DIRECTION:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWMESSAGE_BACKGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWMESSAGE_FOREGROUND_COLOR:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWPARKCAP_GENERAL:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWPARKCAP_SETTING:
+									    case CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWPARKCAP_DIRECTION:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingParkingCapacityBackgroundColor:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingParkingCapacityForegroundColor:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceSetting:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceDirection:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceBackgroundColor:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceForegroundColor:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceCurrencyType:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceTopicType:
+									    case CCalviTroPacket.CalviTroCommand.SetShowingPriceRepeatCount:
+                                            cResponseData.enResponseType = EResponseType.TaskDone;
+                                            cResponseData.sMessage = "";
+                                        break;
 									    // An unlisted command gets no reply. It stays in the
 									    // progress list until the error path below removes it.
 									    default:
