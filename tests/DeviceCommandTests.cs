@@ -1,0 +1,370 @@
+// The device commands end to end: the real frmMain in standalone mode (the xunit AppDomain is
+// named after the test assembly, which contains "MelriNix") against the stand-in device server on
+// a loopback port; buttons are clicked by Name and each device's Message cell is read.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Threading;
+using System.Windows.Forms;
+
+using DeviceServer;
+using MelriNix;
+using PADeviceClient;
+using Xunit;
+
+namespace MelriNix.Tests
+{
+    public class DeviceCommandTests
+    {
+        private const ushort usGate = 1024, usDisplay = 1030;
+
+        private static readonly ResourceManager rm = new ResourceManager("MelriNix.Properties.MelriNix", typeof(frmMain).Assembly);
+
+        /// <summary>One console connected to a stand-in server with two devices.</summary>
+        private sealed class CConsole : IDisposable
+        {
+            public CDeviceServer server;
+            public frmMain form;
+            public object oManagement;
+            public readonly List<CDeviceCommands.CResponse> lstResponses = new List<CDeviceCommands.CResponse>();
+
+            public CConsole()
+            {
+                server = new CDeviceServer(0, new[]
+                {
+                    new StandInDevice(usGate, DeviceType.PAC_520, "Front gate"),
+                    new StandInDevice(usDisplay, DeviceType.CalviTro_StateLedExcell_RS485_Version_900, "Lobby display"),
+                });
+                server.Start();
+                form = new frmMain();
+                form.Show();
+                Pump(500);
+                oManagement = Field(form, "cDeviceClientManagement");
+                // The decoded answers, as the decoder hands them to the device manager.
+                CDeviceCommands cCommands = (CDeviceCommands)Field(oManagement, "cCommands");
+                cCommands.DeviceResponse += r => { lock (lstResponses) lstResponses.Add(r); };
+
+                Click("btnChangeServerConnectionProperties");
+                Find<MaskedTextBox>("mtxServerIP").Text = "127.000.000.001";
+                Find<MaskedTextBox>("mtxServerPortNumber").Text = server.Port.ToString().PadLeft(5, '0');
+                Click("btnChangeServerConnectionPropertiesSave");
+                Assert.True(WaitFor(() => Grid.Rows.Count == 2, 15000), "the device list did not arrive");
+            }
+
+            public DataGridView Grid { get { return Find<DataGridView>("grdDeviceList"); } }
+
+            public T Find<T>(string sName) where T : Control
+            {
+                Control[] found = form.Controls.Find(sName, true);
+                Assert.True(found.Length > 0, sName + " not found");
+                return (T)found[0];
+            }
+
+            public void Click(string sName)
+            {
+                Find<Button>(sName).PerformClick();
+                Pump(50);
+            }
+
+            public bool Busy { get { return (bool)Field(oManagement, "bBusy"); } }
+
+            /// <summary>Clicks a command button and waits until the command has ended.</summary>
+            public void Run(string sButton, int nTimeout = 15000)
+            {
+                Assert.True(WaitFor(() => !Busy, nTimeout), "still busy before " + sButton);
+                lock (lstResponses) lstResponses.Clear();
+                Click(sButton);
+                Assert.True(WaitFor(() => !Busy, nTimeout), sButton + " did not end");
+                Pump(100);
+            }
+
+            public void SelectOnly(params ushort[] usDevices)
+            {
+                Find<CheckBox>("chkSendToAllDevice").Checked = false;
+                foreach (DataGridViewRow row in Grid.Rows)
+                    row.Cells["Selection"].Value = usDevices.Contains(ushort.Parse(row.Cells["DeviceID"].Value.ToString()));
+                Pump(50);
+            }
+
+            public string Message(ushort usDevice)
+            {
+                foreach (DataGridViewRow row in Grid.Rows)
+                    if (row.Cells["DeviceID"].Value.ToString().Trim() == usDevice.ToString())
+                        return Convert.ToString(row.Cells["Message"].Value);
+                return null;
+            }
+
+            /// <summary>The decoded text of the last finished answer of a device.</summary>
+            public string Decoded(ushort usDevice)
+            {
+                lock (lstResponses)
+                    return lstResponses.Where(r => r.usDeviceID == usDevice && r.enResponseType == CDeviceCommands.EResponseType.TaskDone)
+                        .Select(r => r.sMessage).LastOrDefault();
+            }
+
+            public void Dispose()
+            {
+                try { form.Close(); form.Dispose(); } catch { }
+                server.Stop();
+            }
+        }
+
+        // ------------------------------------------------------------------ helpers
+
+        private static object Field(object o, string sName)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, sName);
+        }
+
+        private static void Pump(int nMilliseconds)
+        {
+            DateTime dtEnd = DateTime.Now.AddMilliseconds(nMilliseconds);
+            while (DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        private static bool WaitFor(Func<bool> fnDone, int nMilliseconds)
+        {
+            DateTime dtEnd = DateTime.Now.AddMilliseconds(nMilliseconds);
+            while (DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                if (fnDone())
+                    return true;
+                Thread.Sleep(10);
+            }
+            return fnDone();
+        }
+
+        /// <summary>Runs a test body on its own STA thread, as a WinForms program runs.</summary>
+        private static void Sta(Action<CConsole> body)
+        {
+            Exception exception = null;
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    using (CConsole console = new CConsole())
+                        body(console);
+                }
+                catch (Exception e) { exception = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(180000))
+                throw new TimeoutException("the test did not end");
+            if (exception != null)
+                throw new Exception(exception.Message, exception);
+        }
+
+        private static string Text(string sKey) { return rm.GetString(sKey); }
+
+        /// <summary>What DisplayDeviceResponse shows for a finished command.</summary>
+        private static string Done(CCalviTroPacket.CalviTroCommand enCommand)
+        {
+            return Text("message_" + enCommand) + " - " + Text("message_task_done");
+        }
+
+        private static void AssertDone(CConsole c, ushort usDevice, CCalviTroPacket.CalviTroCommand enCommand)
+        {
+            Assert.StartsWith(Done(enCommand), c.Message(usDevice));
+        }
+
+        // ------------------------------------------------------------------ one group of each page
+
+        [Fact]
+        public void General_DataCenter_SetThenGet()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usGate);
+                c.Find<CheckBox>("chkAutoSendCardData").Checked = true;
+                c.Find<CheckBox>("chkMonitoring").Checked = false;
+                c.Run("btnSetDataCenterSetting");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.SET_DATA_CENTER);
+                c.Run("btnGetDataCenterSetting");
+                // The data centre answer is one the device manager shows in the cell.
+                Assert.Equal(Done(CCalviTroPacket.CalviTroCommand.GET_DATA_CENTER) + " [" + Text("message_auto_send_active") + ", " + Text("message_monitoring_off") + "]",
+                             c.Message(usGate));
+            });
+        }
+
+        [Fact]
+        public void General_Time_SetThenGet()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usGate);
+                c.Find<RadioButton>("optThisTime").Checked = true;
+                c.Find<MaskedTextBox>("mtxThisTime").Text = "07:08:09";
+                c.Run("btnSetTime");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.SET_TIME);
+                c.Run("btnGetTime");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.GET_TIME);
+                Assert.StartsWith("07:08:", c.Decoded(usGate));
+            });
+        }
+
+        [Fact]
+        public void ElectronicPurse_FixChangeSetting_SetThenGet()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usGate);
+                c.Find<CheckBox>("chkFixChangeActivate").Checked = true;
+                c.Find<CheckBox>("chkFixChangeUseKeyboard").Checked = false;
+                c.Find<NumericUpDown>("nudFixChangeValueLength").Value = 5;
+                c.Run("btnSetFixChangeSetting");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.CMD_DEVICE_FIXCHANGE_SET_SETMETHOD);
+                c.Run("btnGetFixChangeSetting");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.CMD_DEVICE_FIXCHANGE_SET_GETMETHOD);
+                Assert.Equal("{message_fix_change_value_active}, {message_fix_change_value_keyboard_inactive}, {message_fix_change_value_length}: 5", c.Decoded(usGate));
+            });
+        }
+
+        [Fact]
+        public void SmallLedDisplayBoard_PriceTopicType_SetThenGet()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usDisplay);
+                c.Find<RadioButton>("optShowingPriceTopicPayable").Checked = true;
+                c.Run("btnSetShowingPriceTopicType");
+                AssertDone(c, usDisplay, CCalviTroPacket.CalviTroCommand.SetShowingPriceTopicType);
+                c.Run("btnGetShowingPriceTopicType");
+                Assert.Equal(Done(CCalviTroPacket.CalviTroCommand.GetShowingPriceTopicType) + " [" + Text("optShowingPriceTopicPayable") + "]", c.Message(usDisplay));
+            });
+        }
+
+        [Fact]
+        public void SmallLedDisplayBoard_ParkingCapacityDirection_KeptPerItem()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usDisplay);
+                c.Find<RadioButton>("optShowingParkingCapacityTasksReservedLots").Checked = true;
+                c.Find<RadioButton>("optShowingParkingCapacityDirectionTopDown").Checked = true;
+                c.Run("btnSetShowingParkingCapacityDirection");
+                AssertDone(c, usDisplay, CCalviTroPacket.CalviTroCommand.CMD_SET_SHOWPARKCAP_DIRECTION);
+                c.Run("btnGetShowingParkingCapacityDirection");
+                Assert.Equal("{message_direction_top_down}", c.Decoded(usDisplay));
+                c.Find<RadioButton>("optShowingParkingCapacityTasksTotalCapacity").Checked = true;
+                c.Run("btnGetShowingParkingCapacityDirection");
+                Assert.Equal("{message_direction_horizontal}", c.Decoded(usDisplay));
+            });
+        }
+
+        [Fact]
+        public void InOutControl_SecuritySetting_Set()
+        {
+            // The IOC page has one group, the smart card keys, which are only set.
+            Sta(c =>
+            {
+                c.SelectOnly(usGate);
+                object oSmartCard = Field(c.oManagement, "_CSmartCard");
+                oSmartCard.GetType().GetField("bKeysAreValid").SetValue(oSmartCard, true);
+                c.Run("btnIOCSetSecuritySetting");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.CMD_DEVICE_SET_SMARTCARD_KEYS);
+            });
+        }
+
+        [Fact]
+        public void Parking_SecuritySetting_Set()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usGate);
+                object oSmartCard = Field(c.oManagement, "_CSmartCard");
+                oSmartCard.GetType().GetField("bKeysAreValid").SetValue(oSmartCard, true);
+                c.Run("btnPKSetSecuritySetting");
+                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.CMD_DEVICE_SET_SMARTCARD_KEYS);
+            });
+        }
+
+        // ------------------------------------------------------------------ send to all devices
+
+        [Fact]
+        public void SendToAllDevices_EachDeviceAnswers()
+        {
+            Sta(c =>
+            {
+                c.Find<CheckBox>("chkSendToAllDevice").Checked = true;
+                c.Find<RadioButton>("optDateTypePersian").Checked = true;
+                c.Run("btnSetDateType");
+                Assert.True(WaitFor(() => c.Message(usGate) != null && c.Message(usDisplay) != null
+                    && c.Message(usGate).StartsWith(Done(CCalviTroPacket.CalviTroCommand.SET_DATE_TYPE))
+                    && c.Message(usDisplay).StartsWith(Done(CCalviTroPacket.CalviTroCommand.SET_DATE_TYPE)), 10000));
+                c.Run("btnGetDateType");
+                Assert.True(WaitFor(() => c.lstResponses.Count(r => r.enResponseType == CDeviceCommands.EResponseType.TaskDone
+                    && r.sMessage == "{message_date_type_persian}") == 2, 10000));
+            });
+        }
+
+        // ------------------------------------------------------------------ the rules
+
+        [Fact]
+        public void RunOptions_CashOnlyWaits_RunOnlyIsNotMatched_CashAndRunEnds()
+        {
+            Sta(c =>
+            {
+                CDeviceCommands cCommands = (CDeviceCommands)Field(c.oManagement, "cCommands");
+                // Cached only: nothing is sent, so the device says nothing and the command waits.
+                cCommands.GetDateType(CDeviceCommands.ERunOption.CashCommandOnly, usGate);
+                Pump(300);
+                Assert.Null(c.Decoded(usGate));
+                // Run only: the device answers, and the cached command takes the answer.
+                cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly, usGate);
+                Assert.True(WaitFor(() => c.Decoded(usGate) == "{message_date_type_georgian}", 5000));
+                // Run only with nothing cached: the answer matches no command and is dropped.
+                c.lstResponses.Clear();
+                cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly, usGate);
+                Pump(500);
+                Assert.Empty(c.lstResponses);
+                // Cached and run: started, then done.
+                cCommands.GetDateType(CDeviceCommands.ERunOption.CashAndRunCommand, usGate);
+                Assert.True(WaitFor(() => c.Decoded(usGate) == "{message_date_type_georgian}", 5000));
+                Assert.Equal(CDeviceCommands.EResponseType.StartingCommand, c.lstResponses[0].enResponseType);
+            });
+        }
+
+        [Fact]
+        public void DeviceThatDoesNotAnswer_EndsInNoResponseFromDevice()
+        {
+            Sta(c =>
+            {
+                c.server.Devices.First(d => d.usDeviceID == usGate).bMute = true;
+                c.SelectOnly(usGate);
+                c.Run("btnGetDateType", 30000);
+                Assert.Equal(Text("message_GET_DATE_TYPE") + " - " + Text("message_NoResponseFromDevice"), c.Message(usGate));
+            });
+        }
+
+        [Fact]
+        public void RefusedValue_EndsInErrorOccurred()
+        {
+            Sta(c =>
+            {
+                c.SelectOnly(usGate);
+                // A static id is any 16-bit value; a culture above 2 the device refuses.
+                CDeviceCommands cCommands = (CDeviceCommands)Field(c.oManagement, "cCommands");
+                cCommands.SetCulture(CDeviceCommands.ERunOption.CashAndRunCommand, usGate, (ushort)9);
+                Assert.True(WaitFor(() => c.lstResponses.Any(r => r.enResponseType == CDeviceCommands.EResponseType.ErrorOccurred), 5000));
+                CDeviceCommands.CResponse cError = c.lstResponses.Last();
+                Assert.Equal(CDeviceCommands.EErrorMessage.DeviceResponse, cError.enErrorMessage);
+                Assert.Equal(CCalviTroPacket.CalviTroResponse.ErrorOccurred, cError.enResponse);
+                Assert.True(WaitFor(() => c.Message(usGate) == Text("message_SET_CULTURE") + " - " + Text("message_ErrorOccurred"), 5000));
+            });
+        }
+    }
+}
