@@ -368,3 +368,104 @@ namespace MelriNix.Tests
         }
     }
 }
+
+namespace MelriNix.Tests
+{
+    /// <summary>
+    /// The decoder and the stand-in device without the form: the commands CDeviceCommands sends go
+    /// straight to a StandInDevice and its replies come back through ResponseFromDevice.
+    /// </summary>
+    public class DeviceCommandDecoderTests
+    {
+        private static List<CDeviceCommands.CResponse> Run(Action<CDeviceCommands> send, StandInDevice device)
+        {
+            List<CDeviceCommands.CResponse> responses = new List<CDeviceCommands.CResponse>();
+            CDeviceCommands cCommands = new CDeviceCommands("");
+            try
+            {
+                cCommands.DeviceResponse += r => { lock (responses) responses.Add(r); };
+                cCommands.SendCalviTroCommand += p =>
+                {
+                    List<CCalviTroPacket> replies;
+                    lock (device) replies = device.Handle(p);
+                    foreach (CCalviTroPacket reply in replies)
+                    {
+                        reply.usTransmitterID = device.usDeviceID;
+                        ThreadPool.QueueUserWorkItem(_ => { Thread.Sleep(20); cCommands.ResponseFromDevice(reply); });
+                    }
+                };
+                send(cCommands);
+                DateTime dtEnd = DateTime.Now.AddSeconds(15);
+                while (DateTime.Now < dtEnd)
+                {
+                    lock (responses)
+                        if (responses.Any(r => r.enResponseType == CDeviceCommands.EResponseType.TaskDone || r.enResponseType == CDeviceCommands.EResponseType.ErrorOccurred))
+                            break;
+                    Thread.Sleep(10);
+                }
+                Thread.Sleep(50);
+            }
+            finally { cCommands.Dispose(); }
+            lock (responses) return new List<CDeviceCommands.CResponse>(responses);
+        }
+
+        private static string Decoded(StandInDevice device, Action<CDeviceCommands> send)
+        {
+            CDeviceCommands.CResponse r = Run(send, device).Last();
+            Assert.Equal(CDeviceCommands.EResponseType.TaskDone, r.enResponseType);
+            return r.sMessage;
+        }
+
+        private const CDeviceCommands.ERunOption Both = CDeviceCommands.ERunOption.CashAndRunCommand;
+
+        [Fact]
+        public void EachSetIsReadBackByItsGet()
+        {
+            StandInDevice d = new StandInDevice(1024, DeviceType.PAC_520, "Front gate");
+            Assert.Equal("", Decoded(d, c => c.SetDataCenterSetting(Both, (ushort)1024, (byte)3)));
+            Assert.Equal("{message_auto_send_active}, {message_monitoring_on}", Decoded(d, c => c.GetDataCenterSetting(Both, (ushort)1024)));
+            Decoded(d, c => c.SetCulture(Both, (ushort)1024, (ushort)1));
+            Assert.Equal("{message_culture_Farsi_Iran}", Decoded(d, c => c.GetCulture(Both, (ushort)1024)));
+            Decoded(d, c => c.SetDataCenterStaticID(Both, (ushort)1024, (ushort)12345));
+            Assert.Equal("{lblStaticID}: 12345", Decoded(d, c => c.GetDataCenterStaticID(Both, (ushort)1024)));
+            Decoded(d, c => c.SetRelay2Setting(Both, (ushort)1024, false));
+            Assert.Equal("{message_relay_state_is_close}", Decoded(d, c => c.GetRelay2Setting(Both, (ushort)1024)));
+            Decoded(d, c => c.SetOptoCoupler2ActiveTime(Both, (ushort)1024, (byte)42));
+            Assert.Equal("{lblTimeout}: 042", Decoded(d, c => c.GetOptoCoupler2ActiveTime(Both, (ushort)1024)));
+            Decoded(d, c => c.SetSmartCardReaderActivation(Both, (ushort)1024, true));
+            Assert.Equal("{message_active}", Decoded(d, c => c.GetSmartCardReaderActivation(Both, (ushort)1024)));
+            Decoded(d, c => c.SetMenuPasswordErrorDetection(Both, (ushort)1024, true));
+            Assert.Equal("{message_error_detection_active}", Decoded(d, c => c.GetMenuPasswordErrorDetection(Both, (ushort)1024)));
+            Decoded(d, c => c.SetFixChangeValue(Both, false, 1024, 65537UL));
+            Assert.Equal("{lblFixChangeValue}: 00065537", Decoded(d, c => c.GetFixChangeValue(Both, false, 1024)));
+            Decoded(d, c => c.SetShowingTimeBackgroundColor(Both, false, 1024, (byte)8));
+            Assert.Equal("{message_color_green}", Decoded(d, c => c.GetShowingTimeBackgroundColor(Both, false, 1024)));
+            Decoded(d, c => c.SetShowingPriceCurrencyType(Both, false, 1024, (byte)4));
+            Assert.Equal("{optShowingPriceCurrencyEuro}", Decoded(d, c => c.GetShowingPriceCurrencyType(Both, false, 1024)));
+            Decoded(d, c => c.SetShowingParkingCapacityForegroundColor(Both, false, 1024, (byte)2, (byte)3));
+            Assert.Equal("{message_color_yellow}", Decoded(d, c => c.GetShowingParkingCapacityForegroundColor(Both, false, 1024, (byte)2)));
+            Assert.Equal("{message_color_blank}", Decoded(d, c => c.GetShowingParkingCapacityForegroundColor(Both, false, 1024, (byte)1)));
+        }
+
+        [Fact]
+        public void TimeAndDateFollowTheClockWithTheSetOffset()
+        {
+            StandInDevice d = new StandInDevice(1024, DeviceType.PAC_520, "Front gate");
+            Decoded(d, c => c.SetTime(Both, (ushort)1024, (byte)7, (byte)8, (byte)9));
+            Assert.StartsWith("07:08:", Decoded(d, c => c.GetTime(Both, (ushort)1024)));
+            Decoded(d, c => c.SetDate(Both, (ushort)1024, (byte)24, (byte)2, (byte)29, (byte)4));
+            string sDate = Decoded(d, c => c.GetDate(Both, (ushort)1024));
+            Assert.True(sDate.Contains("2024") || sDate.Contains("1402"), sDate);
+        }
+
+        [Fact]
+        public void OutOfRangeValueIsRefused()
+        {
+            StandInDevice d = new StandInDevice(1024, DeviceType.PAC_520, "Front gate");
+            CDeviceCommands.CResponse r = Run(c => c.SetShowingPriceTopicType(Both, false, 1024, (byte)9), d).Last();
+            Assert.Equal(CDeviceCommands.EResponseType.ErrorOccurred, r.enResponseType);
+            Assert.Equal(CDeviceCommands.EErrorMessage.DeviceResponse, r.enErrorMessage);
+            Assert.Equal(CCalviTroPacket.CalviTroResponse.ErrorOccurred, r.enResponse);
+        }
+    }
+}
