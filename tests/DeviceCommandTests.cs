@@ -161,6 +161,8 @@ namespace MelriNix.Tests
                 catch (Exception e) { exception = e; }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            // A modal box left open must not keep the test process alive.
+            thread.IsBackground = true;
             thread.Start();
             if (!thread.Join(180000))
                 throw new TimeoutException("the test did not end");
