@@ -464,6 +464,7 @@ namespace PADeviceClient
 
         private readonly object oSync = new object();
         private readonly object oSendSync = new object();
+        private readonly object oStateSync = new object();
         private CSession cSession;
 
         public bool Running
@@ -492,13 +493,16 @@ namespace PADeviceClient
                 }
                 // The old session's thread is not waited for: this may run on that very thread,
                 // from a PacketReceivedEvent handler.
-                RaiseState(CommunicationCurrentState.Disconnecting);
-                lock (cStopped)
+                lock (oStateSync)
                 {
-                    if (cStopped.tcpClient != null)
-                        cStopped.tcpClient.Close();
+                    RaiseState(CommunicationCurrentState.Disconnecting);
+                    lock (cStopped)
+                    {
+                        if (cStopped.tcpClient != null)
+                            cStopped.tcpClient.Close();
+                    }
+                    RaiseState(CommunicationCurrentState.Disconnected);
                 }
-                RaiseState(CommunicationCurrentState.Disconnected);
             }
         }
 
@@ -609,10 +613,14 @@ namespace PADeviceClient
             return Dns.GetHostAddresses(sServerIP.Trim())[0];
         }
 
+        /// <summary>Raises a state of a session only while it is current, so a stopped session's last state never follows a later one.</summary>
         private void RaiseState(CSession cThis, CommunicationCurrentState enNewState)
         {
-            if (IsCurrent(cThis))
-                RaiseState(enNewState);
+            lock (oStateSync)
+            {
+                if (IsCurrent(cThis))
+                    RaiseState(enNewState);
+            }
         }
 
         private void RaiseState(CommunicationCurrentState enNewState)

@@ -16,6 +16,10 @@ using DeviceServer;
 using MelriNix;
 using Xunit;
 
+// Every test class drives Windows Forms, which Mono's driver does not bear from several threads at
+// once: the classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MelriNix.Tests
 {
     public class DeviceConnectionTests : IDisposable
@@ -64,13 +68,16 @@ namespace MelriNix.Tests
             ConnectThroughConnectionBox();
             Assert.Equal(Text("message_connected"), Field<Label>("lblConnectionStatusValue").Text);
 
-            Field<ToolStripMenuItem>("cmnDeviceListRefresh").PerformClick();
+            // The server sends its device list to a console that connects; Refresh asks again.
             DataGridView grid = Field<DataGridView>("grdDeviceList");
-            WaitFor(() => grid.Rows.Count == server.Devices.Count, "the device list");
+            ToolStripStatusLabel status = Field<ToolStripStatusLabel>("stsMainConnectionStatusMessage");
+            WaitFor(() => grid.Rows.Count == server.Devices.Count, "the device list sent on connecting");
+            status.Text = "";
+            Field<ToolStripMenuItem>("cmnDeviceListRefresh").PerformClick();
+            WaitFor(() => status.Text == Text("message_getting_device_list_succeed"), "the refreshed device list");
 
             Assert.Equal(server.Devices.Select(d => d.usDeviceID + " " + d.sName).OrderBy(s => s),
                          grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DeviceID"].Value + " " + r.Cells["DeviceName"].Value).OrderBy(s => s));
-            Assert.Equal(Text("message_getting_device_list_succeed"), Field<ToolStripStatusLabel>("stsMainConnectionStatusMessage").Text);
 
             Field<ToolStripMenuItem>("cmnDeviceListSelectAll").PerformClick();
             Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Selection"].Value));
