@@ -219,6 +219,7 @@ namespace DeviceServer
                 {
                     cReply.usTransmitterID = device.usDeviceID;
                     cReply.usReceiverID = usClientID;
+                    WriteLog("  reply " + cReply.usTransmitterID + " -> " + usClientID + ": " + cReply.enCommandID + " " + cReply.enResponseID + " (" + (cReply.byData == null ? 0 : cReply.byData.Length) + " bytes)");
                     Send(usClientID, cReply);
                 }
             }
