@@ -24,7 +24,9 @@ namespace MelriNix.Tests
         private static HostForm NewHost()
         {
             Assert.DoesNotContain("MelriNix", System.AppDomain.CurrentDomain.FriendlyName);
-            return new HostForm("Server=localhost;Database=master;Integrated Security=False;");
+            HostForm host = new HostForm("Server=localhost;Database=master;Integrated Security=False;");
+            host.Show();
+            return host;
         }
 
         private static void Unload(HostForm host)
@@ -97,15 +99,16 @@ namespace MelriNix.Tests
             HostForm host = NewHost();
             try
             {
-                Button button = (Button)host.frmConsole.Controls.Find("btnFingerPrintTaskFingerPrintManagement", true).Single();
+                Embed(host);
+                Button button = (Button)host.tabNavigator.Controls.Find("btnFingerPrintTaskFingerPrintManagement", true).Single();
                 button.PerformClick();
 
-                TabPage page = host.tabWorkspace.TabPages.Cast<TabPage>().Single();
+                TabPage page = host.tabWorkspace.TabPages.Cast<TabPage>().Last();
                 Assert.StartsWith("pnlFingerPrintManagement", page.Name);
 
                 Control pagFingerPrintData = page.Controls.Find("pagFingerPrintData", true).Single();
                 MenuItem(pagFingerPrintData, "cmnFingerPrintManagementViewClose").PerformClick();
-                Assert.Empty(host.tabWorkspace.TabPages);
+                Assert.DoesNotContain(page, host.tabWorkspace.TabPages.Cast<TabPage>());
             }
             finally
             {
