@@ -349,7 +349,7 @@ namespace MelriNix
 			eventDumpDisplayServerPropertiesMessage = new System.Threading.AutoResetEvent(false);
 			// The wait has a 1 ms timeout and is not one-shot, so the pool polls the queue about
 			// every millisecond even if the event is never signalled.
-			System.Threading.ThreadPool.RegisterWaitForSingleObject(eventDumpDisplayServerPropertiesMessage, new System.Threading.WaitOrTimerCallback(DumpDisplayServerPropertiesMessage), null, 1, false);
+			rwhDumpDisplayServerPropertiesMessage = System.Threading.ThreadPool.RegisterWaitForSingleObject(eventDumpDisplayServerPropertiesMessage, new System.Threading.WaitOrTimerCallback(DumpDisplayServerPropertiesMessage), null, 1, false);
 		}
 
 		private void DumpDisplayServerPropertiesMessage(object state, bool timedOut)
@@ -604,7 +604,7 @@ namespace MelriNix
 			qDisplayStatusBarMessage = new PADeviceClient.CQUEUE();
 			eventDumpDisplayStatusBarMessage = new System.Threading.AutoResetEvent(false);
 			// Same 1 ms polling scheme as the server-properties queue.
-			System.Threading.ThreadPool.RegisterWaitForSingleObject(eventDumpDisplayStatusBarMessage, new System.Threading.WaitOrTimerCallback(DumpDisplayStatusBarMessage), null, 1, false);
+			rwhDumpDisplayStatusBarMessage = System.Threading.ThreadPool.RegisterWaitForSingleObject(eventDumpDisplayStatusBarMessage, new System.Threading.WaitOrTimerCallback(DumpDisplayStatusBarMessage), null, 1, false);
 		}
 
 		private void DumpDisplayStatusBarMessage(object state, bool timedOut)

@@ -49,6 +49,8 @@ namespace MelriNix
 		/// </summary>
 		public void Dispose()
 		{
+			rwhDumpDisplayServerPropertiesMessage.Unregister(null);
+			rwhDumpDisplayStatusBarMessage.Unregister(null);
 			bgwUpdateServerPropertiesView.Dispose();
 			Application.DoEvents();
 			eventDumpDisplayStatusBarMessage.Close();

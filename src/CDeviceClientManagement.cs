@@ -740,6 +740,7 @@ namespace MelriNix
         /// the next signal.
         /// </summary>
         AutoResetEvent eventDumpDisplayServerPropertiesMessage;
+        RegisteredWaitHandle rwhDumpDisplayServerPropertiesMessage, rwhDumpDisplayStatusBarMessage;
 
         /// <summary>
         /// A BackgroundWorker raises ProgressChanged and RunWorkerCompleted on the synchronization
