@@ -50,6 +50,9 @@ namespace MelriNix.Tests
                 Find<MaskedTextBox>("mtxServerIP").Text = "127.000.000.001";
                 Find<MaskedTextBox>("mtxServerPortNumber").Text = server.Port.ToString().PadLeft(5, '0');
                 Click("btnChangeServerConnectionPropertiesSave");
+                Label status = Find<Label>("lblConnectionStatusValue");
+                Assert.True(WaitFor(() => status.Text == rm.GetString("message_connected"), 15000), "the console did not connect");
+                ((ToolStripMenuItem)Field(oManagement, "cmnDeviceListRefresh")).PerformClick();
                 Assert.True(WaitFor(() => Grid.Rows.Count == 2, 15000), "the device list did not arrive");
             }
 

@@ -68,13 +68,11 @@ namespace MelriNix.Tests
             ConnectThroughConnectionBox();
             Assert.Equal(Text("message_connected"), Field<Label>("lblConnectionStatusValue").Text);
 
-            // The server sends its device list to a console that connects; Refresh asks again.
             DataGridView grid = Field<DataGridView>("grdDeviceList");
             ToolStripStatusLabel status = Field<ToolStripStatusLabel>("stsMainConnectionStatusMessage");
-            WaitFor(() => grid.Rows.Count == server.Devices.Count, "the device list sent on connecting");
-            status.Text = "";
+            Assert.Equal(0, grid.Rows.Count);
             Field<ToolStripMenuItem>("cmnDeviceListRefresh").PerformClick();
-            WaitFor(() => status.Text == Text("message_getting_device_list_succeed"), "the refreshed device list");
+            WaitFor(() => status.Text == Text("message_getting_device_list_succeed"), "the device list");
 
             Assert.Equal(server.Devices.Select(d => d.usDeviceID + " " + d.sName).OrderBy(s => s),
                          grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DeviceID"].Value + " " + r.Cells["DeviceName"].Value).OrderBy(s => s));

@@ -18,9 +18,6 @@ namespace DeviceServer
         /// <summary>Receiver id of a command meant for every device.</summary>
         public const ushort usAllDevices = 65534;
 
-        /// <summary>Milliseconds from a console's connecting to its being sent the device list.</summary>
-        private const int nDeviceListDelay = 300;
-
         private readonly IPAddress ipAddress;
         private readonly int nPort;
         private readonly List<StandInDevice> lstDevices;
@@ -154,11 +151,6 @@ namespace DeviceServer
         {
             try
             {
-                // A console that connects is sent the device list. It waits a moment, because the
-                // console clears its device list when it shows the connected state, which it
-                // does on another thread than the one that shows the list.
-                Thread.Sleep(nDeviceListDelay);
-                SendServerMessage(cClient.usClientID, CServerMessage.DeviceList, DeviceListRecords());
                 NetworkStream stream = cClient.tcpClient.GetStream();
                 CCalviTroPacket cRequest;
                 while ((cRequest = CCalviTroFrame.Read(stream)) != null)
