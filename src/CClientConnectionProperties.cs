@@ -8,7 +8,7 @@ namespace MelriNix
 	/// </summary>
 	public class CClientConnectionProperties
 	{
-		public string sServerIP = "127.0.0.1";
+		public string sServerIP = "127.000.000.001";
 		public ushort usServerPort = 0;
 		public int    nReconnectingTimeout = 3;
 		public bool   bResolveConnectionMigraine = false;
