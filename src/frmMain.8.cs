@@ -928,7 +928,7 @@ namespace MelriNix
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableLayoutPanel1.Controls.Add(this.mtxServerPortNumber, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.mtxServerPortNumber, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.lblServerPortNumber, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.mtxServerIP, 3, 0);
             this.tableLayoutPanel1.Controls.Add(this.lblServerIP, 2, 0);
