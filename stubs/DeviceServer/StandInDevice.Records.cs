@@ -1,5 +1,7 @@
 // Stand-in device of the stand-in device server: the records it keeps (card data, fingerprints,
-// exempted cards) and the commands that move them.
+// exempted cards) and the commands that move them. The card-id length and the mixed-mode setting
+// are settings, kept by StandInDevice.cs; the synchronisation status is answered here, from the
+// card records not yet fetched.
 //
 // Wire forms, as the console's decoder (src/CDeviceCommands.2.cs) reads them:
 // - counts are 4 bytes, high byte first, in a Data reply;
@@ -37,10 +39,8 @@ namespace DeviceServer
 
         private readonly object recordLock = new object();
         private List<CardRecord> lCards;
-        private byte byCardIDLength = 10;
         private readonly SortedDictionary<ulong, byte[]> dFingerPrints = new SortedDictionary<ulong, byte[]>();
         private readonly List<string> lExemptCards = new List<string>();
-        private byte byMixedModeSetting;
 
         // The stream of Ack packets still to send, and the command it answers.
         private readonly Queue<byte[]> qStream = new Queue<byte[]>();
@@ -51,13 +51,13 @@ namespace DeviceServer
         private int nIncomingLength = -1;
         private List<byte> lIncoming = new List<byte>();
 
-        /// <summary>The device's own card records, made once from its clock.</summary>
+        /// <summary>The device's own card records, made once from its clock (with its offset).</summary>
         private List<CardRecord> Cards()
         {
             if (lCards == null)
             {
                 lCards = new List<CardRecord>();
-                DateTime dtNow = DateTime.Now;
+                DateTime dtNow = DateTime.Now + tsClockOffset;
                 dtNow = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, dtNow.Hour, dtNow.Minute, dtNow.Second);
                 byte[] types = { 1, 2, 4 };
                 for (int i = 0; i < 6; i++)
@@ -123,15 +123,6 @@ namespace DeviceServer
                 {
                     replies.Add(Packet(c, Resp.Data, Count(Cards().FindAll(r => !r.bSynchronised).Count)));
                 }
-                else if (c == Cmd.PA_GET_CARD_LENGTH)
-                {
-                    replies.Add(Packet(c, Resp.Data, new byte[] { byCardIDLength }));
-                }
-                else if (c == Cmd.PA_SET_CARD_LENGTH)
-                {
-                    if (d.Length > 0) byCardIDLength = d[0];
-                    replies.Add(Packet(c, Resp.Data, new byte[] { byCardIDLength }));
-                }
                 else if (c == Cmd.PA_GET_TOTAL_FINGER_PRINT_DATA)
                 {
                     int nFingers = 0;
@@ -191,15 +182,6 @@ namespace DeviceServer
                             AddExemptCard(DigitString(item));
                     }
                     replies.Add(Packet(c, Resp.Data, new byte[] { 0 }));
-                }
-                else if (c == Cmd.CMD_DEVICE_GET_MIXED_MODES)
-                {
-                    replies.Add(Packet(c, Resp.Data, new byte[] { byMixedModeSetting }));
-                }
-                else if (c == Cmd.CMD_DEVICE_SET_MIXED_MODE)
-                {
-                    if (d.Length > 0) byMixedModeSetting = d[0];
-                    replies.Add(Packet(c, Resp.Data, new byte[] { byMixedModeSetting }));
                 }
                 else if (c == Cmd.CMD_DEVICE_GET_MIXED_MODE_CARD_IDS)
                 {
