@@ -368,6 +368,9 @@ namespace MelriNix
 	   switch(System.Threading.WaitHandle.WaitAny(_eventArray,1,true))
 	   {
 		case 0:
+		 // WaitAny reports the lowest signalled index, so a fast answer could be taken here before
+		 // case 3 had cleared its device's cached flag, and be dropped; a pending case 3 runs first.
+		 if(_commandCashedEvent.WaitOne(0)) { _dataReceivedEvent.Set(); goto case 3; }
 		 {
 		 CCalviTroPacket cCalviTroPacket = null;
 		 while(qResponse.Count > 0)
