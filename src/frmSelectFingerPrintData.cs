@@ -603,7 +603,8 @@ namespace MelriNix
                         dgvcolumnImgTemp.Name = "FingerPrintValue";
                         dgvcolumnImgTemp.DataPropertyName = "FingerPrintValue";
                         dgvcolumnImgTemp.HeaderText = "";
-                        dgvcolumnImgTemp.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                        // Not sized by its cells: sizing would format the bytes as an image.
+                        dgvcolumnImgTemp.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                         dgvcolumnImgTemp.ReadOnly = true;
                         dgvcolumnImgTemp.Visible = false;
                         grdFingerPrintData.Columns.Add(dgvcolumnImgTemp);
@@ -617,7 +618,8 @@ namespace MelriNix
                         dgvcolumnImgTemp.Name = "MixedModeCardsValue";
                         dgvcolumnImgTemp.DataPropertyName = "MixedModeCardsValue";
                         dgvcolumnImgTemp.HeaderText = "";
-                        dgvcolumnImgTemp.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                        // Not sized by its cells: sizing would format the bytes as an image.
+                        dgvcolumnImgTemp.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                         dgvcolumnImgTemp.ReadOnly = true;
                         dgvcolumnImgTemp.Visible = false;
                         grdFingerPrintData.Columns.Add(dgvcolumnImgTemp);

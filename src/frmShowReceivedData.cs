@@ -425,7 +425,9 @@ namespace MelriNix
                         FingerPrintValue.Name = "FingerPrintValue";
                         FingerPrintValue.DataPropertyName = "FingerPrintValue";
                         FingerPrintValue.HeaderText = "";
-                        FingerPrintValue.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                        // Not sized by its cells: sizing formats the bytes as an image, which
+                        // throws for template bytes (on Mono when the rows are added).
+                        FingerPrintValue.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                         FingerPrintValue.ReadOnly = true;
                         FingerPrintValue.Visible = false;
                         grdReceivedData.Columns.Add(FingerPrintValue);
