@@ -69,8 +69,8 @@ namespace MelriNix
 
                 CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
                 eArgs.TabControl = frmFingerPrintManagement.FingerPrintManagementPanel;
-                // The r handler gets a chance to set TabControl. If it comes back null, no page is
-                // open yet, and o adds the panel as a new tab. Otherwise the page already exists
+                // The GetWorkspaceControl handler gets a chance to set TabControl. If it comes back null, no page is
+                // open yet, and AddWorkspaceControl adds the panel as a new tab. Otherwise the page already exists
                 // and is only prepared again.
                 GetWorkspaceControl(this, eArgs);
                 if (eArgs.TabControl == null)
@@ -87,8 +87,8 @@ namespace MelriNix
 
         /// <summary>
         /// In standalone mode the sender is the window, which is closed. Hosted, a new form is
-        /// built only to rebuild the panel name: the base name plus the trimmed sender text. p
-        /// then works on the host's tab with that name. The name must be built the same way as
+        /// built only to rebuild the panel name: the base name plus the trimmed sender text.
+        /// DeleteWorkspaceControl then works on the host's tab with that name. The name must be built the same way as
         /// when the tab was opened.
         /// </summary>
         private void _frmFingerPrintManagement_FingerPrintManagementViewCloseEvent(object sender, EventArgs e)
