@@ -355,7 +355,9 @@ namespace MelriNix
 		private void DumpDisplayServerPropertiesMessage(object state, bool timedOut)
 		{
 			// Only one message is taken per poll, and only while the worker is idle. Messages stay
-			// queued until the worker finishes, so they are shown in order.
+			// queued until the worker finishes, so they are shown in order. Polls may overlap on
+			// pool threads, so the check and the start are under one lock (a second start throws).
+			lock (bgwUpdateServerPropertiesView)
 			if (qDisplayServerPropertiesMessage.Count > 0)
 			{
 				if (!bgwUpdateServerPropertiesView.IsBusy)
@@ -609,6 +611,8 @@ namespace MelriNix
 
 		private void DumpDisplayStatusBarMessage(object state, bool timedOut)
 		{
+			// One check and start at a time, as in DumpDisplayServerPropertiesMessage.
+			lock (bgwUpdateDeviceListTreeView)
 			if (qDisplayStatusBarMessage.Count > 0)
 			{
 				if (!bgwUpdateDeviceListTreeView.IsBusy)

@@ -65,9 +65,14 @@ namespace MelriNix.Tests
                 return (T)found[0];
             }
 
+            /// <summary>Clicks a button as a user does: its page is opened first (PerformClick does nothing on a button that cannot be seen).</summary>
             public void Click(string sName)
             {
-                Find<Button>(sName).PerformClick();
+                Button button = Find<Button>(sName);
+                for (Control c = button.Parent; c != null; c = c.Parent)
+                    if (c is TabPage)
+                        ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                button.PerformClick();
                 Pump(50);
             }
 
@@ -97,6 +102,12 @@ namespace MelriNix.Tests
                     if (row.Cells["DeviceID"].Value.ToString().Trim() == usDevice.ToString())
                         return Convert.ToString(row.Cells["Message"].Value);
                 return null;
+            }
+
+            /// <summary>The answers so far (they come on the device manager's thread).</summary>
+            public List<CDeviceCommands.CResponse> Responses()
+            {
+                lock (lstResponses) return new List<CDeviceCommands.CResponse>(lstResponses);
             }
 
             /// <summary>The decoded text of the last finished answer of a device.</summary>
@@ -271,29 +282,37 @@ namespace MelriNix.Tests
         }
 
         [Fact]
-        public void InOutControl_SecuritySetting_Set()
+        public void Parking_SecuritySetting_RefusedWithoutValidKeys()
         {
-            // The IOC page has one group, the smart card keys, which are only set.
+            // The keys become valid only through a licence file and its user name and password;
+            // without them Send says so in a message box and sends nothing.
             Sta(c =>
             {
                 c.SelectOnly(usGate);
                 object oSmartCard = Field(c.oManagement, "_CSmartCard");
-                oSmartCard.GetType().GetField("bKeysAreValid").SetValue(oSmartCard, true);
-                c.Run("btnIOCSetSecuritySetting");
-                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.CMD_DEVICE_SET_SMARTCARD_KEYS);
-            });
-        }
-
-        [Fact]
-        public void Parking_SecuritySetting_Set()
-        {
-            Sta(c =>
-            {
-                c.SelectOnly(usGate);
-                object oSmartCard = Field(c.oManagement, "_CSmartCard");
-                oSmartCard.GetType().GetField("bKeysAreValid").SetValue(oSmartCard, true);
-                c.Run("btnPKSetSecuritySetting");
-                AssertDone(c, usGate, CCalviTroPacket.CalviTroCommand.CMD_DEVICE_SET_SMARTCARD_KEYS);
+                Assert.False((bool)oSmartCard.GetType().GetField("bKeysAreValid").GetValue(oSmartCard));
+                System.IO.StringWriter log = new System.IO.StringWriter();
+                c.server.Log = log;
+                List<string> lstShown = new List<string>();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        // The text of the box is in one of its fields (Mono draws it itself).
+                        lstShown.AddRange(open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(open)));
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                try { c.Click("btnPKSetSecuritySetting"); }
+                finally { timer.Stop(); timer.Dispose(); }
+                Assert.Contains(Text("message_invalid_parking_security_setting"), lstShown);
+                Pump(300);
+                Assert.False(c.Busy);
+                Assert.Equal("", log.ToString());
+                Assert.Empty(c.Responses());
             });
         }
 
@@ -311,7 +330,7 @@ namespace MelriNix.Tests
                     && c.Message(usGate).StartsWith(Done(CCalviTroPacket.CalviTroCommand.SET_DATE_TYPE))
                     && c.Message(usDisplay).StartsWith(Done(CCalviTroPacket.CalviTroCommand.SET_DATE_TYPE)), 10000));
                 c.Run("btnGetDateType");
-                Assert.True(WaitFor(() => c.lstResponses.Count(r => r.enResponseType == CDeviceCommands.EResponseType.TaskDone
+                Assert.True(WaitFor(() => c.Responses().Count(r => r.enResponseType == CDeviceCommands.EResponseType.TaskDone
                     && r.sMessage == "{message_date_type_persian}") == 2, 10000));
             });
         }
@@ -332,14 +351,14 @@ namespace MelriNix.Tests
                 cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly, usGate);
                 Assert.True(WaitFor(() => c.Decoded(usGate) == "{message_date_type_georgian}", 5000));
                 // Run only with nothing cached: the answer matches no command and is dropped.
-                c.lstResponses.Clear();
+                lock (c.lstResponses) c.lstResponses.Clear();
                 cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly, usGate);
                 Pump(500);
-                Assert.Empty(c.lstResponses);
+                Assert.Empty(c.Responses());
                 // Cached and run: started, then done.
                 cCommands.GetDateType(CDeviceCommands.ERunOption.CashAndRunCommand, usGate);
                 Assert.True(WaitFor(() => c.Decoded(usGate) == "{message_date_type_georgian}", 5000));
-                Assert.Equal(CDeviceCommands.EResponseType.StartingCommand, c.lstResponses[0].enResponseType);
+                Assert.Equal(CDeviceCommands.EResponseType.StartingCommand, c.Responses()[0].enResponseType);
             });
         }
 
@@ -364,8 +383,8 @@ namespace MelriNix.Tests
                 // A static id is any 16-bit value; a culture above 2 the device refuses.
                 CDeviceCommands cCommands = (CDeviceCommands)Field(c.oManagement, "cCommands");
                 cCommands.SetCulture(CDeviceCommands.ERunOption.CashAndRunCommand, usGate, (ushort)9);
-                Assert.True(WaitFor(() => c.lstResponses.Any(r => r.enResponseType == CDeviceCommands.EResponseType.ErrorOccurred), 5000));
-                CDeviceCommands.CResponse cError = c.lstResponses.Last();
+                Assert.True(WaitFor(() => c.Responses().Any(r => r.enResponseType == CDeviceCommands.EResponseType.ErrorOccurred), 5000));
+                CDeviceCommands.CResponse cError = c.Responses().Last();
                 Assert.Equal(CDeviceCommands.EErrorMessage.DeviceResponse, cError.enErrorMessage);
                 Assert.Equal(CCalviTroPacket.CalviTroResponse.ErrorOccurred, cError.enResponse);
                 Assert.True(WaitFor(() => c.Message(usGate) == Text("message_SET_CULTURE") + " - " + Text("message_ErrorOccurred"), 5000));

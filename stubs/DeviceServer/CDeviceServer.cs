@@ -56,6 +56,17 @@ namespace DeviceServer
             get { lock (dicClients) return new List<ushort>(dicClients.Keys).ToArray(); }
         }
 
+        /// <summary>
+        /// How long a device takes to act on a command (a packet with no response id) before it
+        /// answers, in milliseconds. A real device on its line takes some milliseconds; the console
+        /// relies on that: CRunCommands drops a reply that comes while the command is still cached
+        /// (its worker, TraceCommand, takes a pending reply before the cached command, case 0
+        /// before case 3), and the command buttons mark the console busy only after sending, so a
+        /// reply shown before that leaves it busy. Replies to the console's own answers (the
+        /// record transfers) are not held back.
+        /// </summary>
+        public int nReplyDelay = 50;
+
         /// <summary>Writes a line about what the server does; null for silence.</summary>
         public TextWriter Log;
 
@@ -202,6 +213,8 @@ namespace DeviceServer
                 SendServerMessage(usClientID, CServerMessage.NoClient, null);
                 return;
             }
+            if (cRequest.enResponseID == CCalviTroPacket.CalviTroResponse.None && nReplyDelay > 0)
+                Thread.Sleep(nReplyDelay);
             foreach (StandInDevice device in lstTargets)
             {
                 List<CCalviTroPacket> lstReplies;
