@@ -1029,6 +1029,11 @@ namespace MelriNix
             this.Text = "MelriNix";
             this.Load += new System.EventHandler(this.frmMain_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
+            // Under Mono an AutoSize group box measures its height from where its lowest child
+            // ends, so a box whose child is docked Bottom or Fill grows at every layout, and an
+            // AutoSize up-down box collapses. Before layout resumes, both keep the size stored here.
+            if (Type.GetType("Mono.Runtime") != null)
+                KeepDesignerSizes(this);
             this.buttonBarContainerControl7.ResumeLayout(false);
             this.buttonBarContainerControl7.PerformLayout();
             this.tableLayoutPanel30.ResumeLayout(false);
@@ -1320,6 +1325,20 @@ namespace MelriNix
             this.flowLayoutPanel101.ResumeLayout(false);
             this.tableLayoutPanel131.ResumeLayout(false);
             this.tableLayoutPanel131.PerformLayout();
+        }
+
+        /// <summary>
+        /// Turns AutoSize off for every group box and up-down box under the control, so each
+        /// keeps its designer size (used under Mono, see InitializeComponentPart12).
+        /// </summary>
+        private static void KeepDesignerSizes(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child is GroupBox || child is UpDownBase)
+                    child.AutoSize = false;
+                KeepDesignerSizes(child);
+            }
         }
     }
 }

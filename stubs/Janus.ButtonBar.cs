@@ -66,6 +66,9 @@ namespace Janus.Windows.ButtonBar
         {
             int nTop = AutoScrollPosition.Y;
             int nWidth = ClientSize.Width;
+            // Groups that don't fit go beside the vertical scroll bar, not under it.
+            if (GroupsHeight(nWidth) > ClientSize.Height)
+                nWidth -= SystemInformation.VerticalScrollBarWidth;
             foreach (ButtonBarGroup group in Groups)
             {
                 if (group.Header.Parent != this)
@@ -79,11 +82,32 @@ namespace Janus.Windows.ButtonBar
                 nTop += 22;
                 if (group.ContainerControl != null)
                 {
-                    group.ContainerControl.SetBounds(0, nTop, nWidth, group.ContainerControl.Height);
-                    nTop += group.ContainerControl.Height;
+                    int nHeight = ContentHeight(group.ContainerControl, nWidth);
+                    group.ContainerControl.SetBounds(0, nTop, nWidth, nHeight);
+                    nTop += nHeight;
                 }
             }
             base.OnLayout(levent);
+        }
+
+        private int GroupsHeight(int nWidth)
+        {
+            int nHeight = 0;
+            foreach (ButtonBarGroup group in Groups)
+                nHeight += 22 + (group.ContainerControl != null ? ContentHeight(group.ContainerControl, nWidth) : 0);
+            return nHeight;
+        }
+
+        // The outside bar opens one group at a time and gives its container the rest of the
+        // bar, the height the designer stored. Here every group is open, stacked: a container
+        // is as tall as its content, so nothing is cut off and no group is padded out.
+        private static int ContentHeight(Control container, int nWidth)
+        {
+            int nHeight = 0;
+            Size proposed = new Size(nWidth - container.Padding.Horizontal, 0);
+            foreach (Control child in container.Controls)
+                nHeight = Math.Max(nHeight, child.GetPreferredSize(proposed).Height);
+            return nHeight > 0 ? nHeight + container.Padding.Vertical : container.Height;
         }
     }
 }
