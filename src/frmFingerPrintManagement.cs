@@ -296,9 +296,9 @@ namespace MelriNix
                         // substring match.
                         if (grid.Rows[i].Cells["CardID"].Value.ToString().Contains(textToFind))
                         {
-                            // Selecting the matching cell moves the highlight, so the next search
-                            // begins after this row.
-                            grid.Rows[i].Cells["CardID"].Selected = true;
+                            // Making the matching cell current moves the highlight and the
+                            // current row, so the next search begins after this row.
+                            grid.CurrentCell = grid.Rows[i].Cells["CardID"];
 
                             isFound = true;
 
@@ -664,11 +664,14 @@ namespace MelriNix
 
             grdFingerPrintGroups.DataSource = SetData;
             grdFingerPrintGroups.DataMember = "FingerprintGroup";
-            grdFingerPrintGroupMembers.DataSource = SetData;
             // The "table.relation" DataMember makes this grid show only the members of the group
             // row current in grdFingerPrintGroups. That works only because both grids are bound to
-            // the same DataSet instance.
-            grdFingerPrintGroupMembers.DataMember = "FingerprintGroup.GroupMemberRelation";
+            // the same DataSet instance. Mono cannot bind through the relation while the group
+            // table is empty ("list position"), so then the (equally empty) member table is bound;
+            // the source is cleared first, so the old DataMember never meets the new set.
+            grdFingerPrintGroupMembers.DataSource = null;
+            grdFingerPrintGroupMembers.DataMember = SetData.Tables["FingerprintGroup"].Rows.Count > 0 ? "FingerprintGroup.GroupMemberRelation" : "FingerprintGroupMember";
+            grdFingerPrintGroupMembers.DataSource = SetData;
         }
 
 
@@ -1416,10 +1419,12 @@ namespace MelriNix
 
             grdExemptedCardGroups.DataSource = SetData;
             grdExemptedCardGroups.DataMember = "ExemptedCardGroup";
-            grdExemptedCardGroupMembers.DataSource = SetData;
             // The members grid follows the current row of grdExemptedCardGroups through the shared
-            // DataSet and the relation path.
-            grdExemptedCardGroupMembers.DataMember = "ExemptedCardGroup.GroupMemberRelation";
+            // DataSet and the relation path; with no groups, Mono cannot bind that path, so the
+            // (equally empty) member table is bound instead, as in UpdateFingerprintGroupData.
+            grdExemptedCardGroupMembers.DataSource = null;
+            grdExemptedCardGroupMembers.DataMember = SetData.Tables["ExemptedCardGroup"].Rows.Count > 0 ? "ExemptedCardGroup.GroupMemberRelation" : "ExemptedCardGroupMember";
+            grdExemptedCardGroupMembers.DataSource = SetData;
         }
 
         private void cmnExemptedCardDataFind_Click(object sender, EventArgs e)

@@ -598,12 +598,14 @@ namespace MelriNix
                         grdFingerPrintData.Columns.Add(dgvcolumnTemp);
 
                         // The template bytes ride along in a hidden column so btnSelect_Click can
-                        // read them back from the row.
+                        // read them back from the row. The bytes are no image: the column is not
+                        // auto-sized, so the grid never formats them as one (under Mono that
+                        // threw InvalidCastException when rows were added).
                         DataGridViewImageColumn dgvcolumnImgTemp = new DataGridViewImageColumn();
                         dgvcolumnImgTemp.Name = "FingerPrintValue";
                         dgvcolumnImgTemp.DataPropertyName = "FingerPrintValue";
                         dgvcolumnImgTemp.HeaderText = "";
-                        dgvcolumnImgTemp.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                        dgvcolumnImgTemp.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                         dgvcolumnImgTemp.ReadOnly = true;
                         dgvcolumnImgTemp.Visible = false;
                         grdFingerPrintData.Columns.Add(dgvcolumnImgTemp);

@@ -111,12 +111,12 @@ namespace MelriNix.Tests
             Call(form, "CreateFingerPrintGroup", 2, "Guests", "");
             Call(form, "UpdateFingerprintGroupData");
             DataGridView groups = Grid(form, "grdFingerPrintGroups");
-            Assert.Equal(new[] { "1|Staff|All staff", "2|Guests|", "99|Keep|" },
+            Assert.Equal(new[] { "1|Staff|All staff", "2|Guests|" },
                          Rows(groups, "GroupID", "GroupName", "GroupDescription").OrderBy(s => s));
 
             Call(form, "EditFingerPrintGroup", 2, "Visitors", "Day passes");
             Call(form, "UpdateFingerprintGroupData");
-            Assert.Equal(new[] { "1|Staff|All staff", "2|Visitors|Day passes", "99|Keep|" },
+            Assert.Equal(new[] { "1|Staff|All staff", "2|Visitors|Day passes" },
                          Rows(groups, "GroupID", "GroupName", "GroupDescription").OrderBy(s => s));
 
             // Add to group: the procedure answers 1 once, 0 for a repeat or an unknown record.
@@ -137,7 +137,7 @@ namespace MelriNix.Tests
 
             // A group with members is refused; the window's handler reads exactly this false.
             Assert.False((bool)Call(form, "RemoveFingerPrintGroup", 1));
-            Assert.Equal(3, Query("Select * From tblFingerprintGroupData").Rows.Count);
+            Assert.Equal(2, Query("Select * From tblFingerprintGroupData").Rows.Count);
 
             // Delete from group (;2) removes one member only.
             Assert.True((bool)Call(form, "RemoveFingerPrintFromGroup", 2, 2L));
@@ -154,10 +154,28 @@ namespace MelriNix.Tests
             Assert.True((bool)Call(form, "RemoveFingerPrintGroup", 1));
 
             Call(form, "cmnFingerPrintGroupsRefresh_Click", null, EventArgs.Empty);
-            Assert.Equal(new[] { "99" }, Rows(groups, "GroupID"));
+            Assert.Empty(Rows(groups, "GroupID"));
             Call(form, "cmnFingerPrintDataRefresh_Click", null, EventArgs.Empty);
             // The records themselves stay, now in no group.
             Assert.Equal(new[] { "1|", "2|" }, Rows(Grid(form, "grdFingerPrintData"), "FingerprintID", "GroupID").OrderBy(s => s));
+        }
+
+        [Fact]
+        public void FindThenNextMovesToTheSecondMatchingRow()
+        {
+            foreach (long card in new long[] { 5, 1001, 1002, 1003 }) InsertFingerprint(card, 1, new byte[] { 1 }, "A");
+            frmFingerPrintManagement form = ManagementWindow();
+            DataGridView grid = Grid(form, "grdFingerPrintData");
+            // The search starts after the current row; the view's order is not fixed.
+            int[] matches = grid.Rows.Cast<DataGridViewRow>()
+                .Where(r => r.Index > grid.CurrentRow.Index && r.Cells["CardID"].Value.ToString().Contains("100"))
+                .Select(r => r.Index).ToArray();
+            Assert.True(matches.Length >= 2);
+
+            Call(form, "FindText", grid, "100");   // Find
+            Assert.Equal(matches[0], grid.CurrentRow.Index);
+            Call(form, "FindText", grid, "100");   // Next
+            Assert.Equal(matches[1], grid.CurrentRow.Index);
         }
 
         [Fact]
@@ -170,7 +188,7 @@ namespace MelriNix.Tests
             Call(form, "CreateExemptedCardGroup", 5, "VIP", "Front door");
             Call(form, "EditExemptedCardGroup", 5, "VIPs", "Any door");
             Call(form, "UpdateExemptedCardGroupData");
-            Assert.Equal(new[] { "5|VIPs|Any door", "99|Keep|" }, Rows(Grid(form, "grdExemptedCardGroups"), "GroupID", "GroupName", "GroupDescription").OrderBy(s => s));
+            Assert.Equal(new[] { "5|VIPs|Any door" }, Rows(Grid(form, "grdExemptedCardGroups"), "GroupID", "GroupName", "GroupDescription").OrderBy(s => s));
 
             Assert.True((bool)Call(form, "AddExemptedCardToGroup", 5, 1L));
             Assert.True((bool)Call(form, "AddExemptedCardToGroup", 5, 2L));
@@ -189,7 +207,7 @@ namespace MelriNix.Tests
             Assert.True((bool)Call(form, "RemoveAllExemptedCardFromGroup", 5));    // ;1
             Assert.True((bool)Call(form, "RemoveExemptedCardGroup", 5));
             Call(form, "cmnExemptedCardGroupsRefresh_Click", null, EventArgs.Empty);
-            Assert.Equal(new[] { "99" }, Rows(Grid(form, "grdExemptedCardGroups"), "GroupID"));
+            Assert.Empty(Rows(Grid(form, "grdExemptedCardGroups"), "GroupID"));
             Assert.Equal(2, Query("Select * From tblExemptedCardData").Rows.Count);
         }
 
@@ -426,15 +444,9 @@ namespace MelriNix.Tests
             Call(manager, "cCommands_ReceivedRecordEvent", record);
         }
 
-        /// <summary>
-        /// Opens the management window. Mono's DataGridView cannot bind the members grid through
-        /// the group relation while a group table is empty (RelatedCurrencyManager throws
-        /// "list position"), so one group of each kind, 99, stays throughout.
-        /// </summary>
+        /// <summary>Opens the management window, on group tables that may well be empty.</summary>
         private frmFingerPrintManagement ManagementWindow()
         {
-            Procedure("sp_InsertFingerprintGroupData;1", Int("@GroupID", 99), NChar("@GroupName", "Keep", 50), NChar("@GroupDescription", "", 100));
-            Procedure("sp_InsertExemptedCardGroupData;1", Int("@GroupID", 99), NChar("@GroupName", "Keep", 50), NChar("@GroupDescription", "", 100));
             frmFingerPrintManagement form = new frmFingerPrintManagement(ProgramConnectionString);
             Keep(form);
             form.PrepareFingerPrintManagement();
