@@ -1,8 +1,5 @@
 // Stand-in for the outside DatabaseManager library: the connection interface frmMain
-// implements and SqlHelper, which runs src/'s SQL Server commands on PostgreSQL.
-using System.Data;
-using System.Data.SqlClient;
-
+// implements. SqlHelper, which runs src/'s SQL Server commands on PostgreSQL, is in SqlHelper.cs.
 namespace DatabaseManager
 {
     public enum enDatabaseConnectionResponse { Successful, Failed }
@@ -10,9 +7,5 @@ namespace DatabaseManager
     public interface IDatabaseConnection
     {
         enDatabaseConnectionResponse SetDatabaseConnectionString(string ConnectionString);
-    }
-
-    public static partial class SqlHelper
-    {
     }
 }

@@ -20,24 +20,10 @@ using NpgsqlTypes;
 
 namespace DatabaseManager
 {
-    public static partial class SqlHelper
+    public static class SqlHelper
     {
         /// <summary>appSettings key holding "Host=...;Port=...;Username=...;Password=..."</summary>
         public const string SettingName = "MelriNix.PostgreSql";
-
-        public static int ExecuteNonQuery(SqlConnection connection, CommandType commandType, string commandText, params SqlParameter[] commandParameters)
-        {
-            if (connection == null) throw new ArgumentNullException("connection");
-            using (NpgsqlConnection pg = OpenPostgreSql(connection.Database))
-                return NonQuery(pg, commandType, commandText, commandParameters);
-        }
-
-        public static DataSet ExecuteDataset(SqlConnection connection, CommandType commandType, string commandText, params SqlParameter[] commandParameters)
-        {
-            if (connection == null) throw new ArgumentNullException("connection");
-            using (NpgsqlConnection pg = OpenPostgreSql(connection.Database))
-                return Dataset(pg, commandType, commandText, commandParameters);
-        }
 
         // The program's own connections (MelriNix.SqlConnection below) hold an open PostgreSQL
         // connection; like the real helper, a closed one is opened for the call and closed again.
@@ -60,7 +46,7 @@ namespace DatabaseManager
         }
 
         /// <summary>Opens a PostgreSQL connection to the named database with the .config setting.</summary>
-        public static NpgsqlConnection OpenPostgreSql(string database)
+        internal static NpgsqlConnection OpenPostgreSql(string database)
         {
             string setting = ConfigurationManager.AppSettings[SettingName];
             if (string.IsNullOrEmpty(setting))
@@ -178,12 +164,10 @@ namespace MelriNix
     /// MelriNix that says "SqlConnection" gets this class: it keeps the caller's connection
     /// string and opens PostgreSQL (see DatabaseManager.SqlHelper) on the database it names.
     /// </summary>
-    public sealed class SqlConnection : IDisposable
+    public sealed class SqlConnection
     {
         private readonly System.Data.SqlClient.SqlConnection described;
         private NpgsqlConnection postgreSql;
-
-        public SqlConnection() : this("") { }
 
         public SqlConnection(string connectionString)
         {
@@ -191,9 +175,7 @@ namespace MelriNix
             described = new System.Data.SqlClient.SqlConnection(connectionString);
         }
 
-        public string ConnectionString { get { return described.ConnectionString; } }
         public string Database { get { return described.Database; } }
-        public string DataSource { get { return described.DataSource; } }
         public ConnectionState State { get { return postgreSql == null ? ConnectionState.Closed : postgreSql.State; } }
         internal NpgsqlConnection PostgreSql { get { return postgreSql; } }
 
@@ -208,7 +190,5 @@ namespace MelriNix
         {
             if (postgreSql != null) { postgreSql.Dispose(); postgreSql = null; }
         }
-
-        public void Dispose() { Close(); described.Dispose(); }
     }
 }

@@ -11,7 +11,6 @@ using System.Reflection;
 using System.Resources;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using Npgsql;
 using PADeviceClient;
 using Xunit;
 
@@ -32,11 +31,9 @@ namespace MelriNix.Tests
         public DatabaseTests()
         {
             // Empty tables for each test. Failing here (no PostgreSQL, no database) fails the test.
-            using (NpgsqlConnection pg = DatabaseManager.SqlHelper.OpenPostgreSql("dbConsoleData"))
-            using (NpgsqlCommand command = new NpgsqlCommand(
+            DatabaseManager.SqlHelper.ExecuteNonQuery(Connection(), CommandType.Text,
                 "TRUNCATE tblFingerprintGroupMembersData, tblExemptedCardGroupMembersData, tblFingerprintGroupData, " +
-                "tblExemptedCardGroupData, tblFingerprintData, tblExemptedCardData RESTART IDENTITY", pg))
-                command.ExecuteNonQuery();
+                "tblExemptedCardGroupData, tblFingerprintData, tblExemptedCardData RESTART IDENTITY");
         }
 
         public void Dispose()
@@ -341,9 +338,9 @@ namespace MelriNix.Tests
 
         // ---------------------------------------------------------------------------- helpers
 
-        private static System.Data.SqlClient.SqlConnection Connection()
+        private static MelriNix.SqlConnection Connection()
         {
-            return new System.Data.SqlClient.SqlConnection(ProgramConnectionString.Replace("master", "dbConsoleData"));
+            return new MelriNix.SqlConnection(ProgramConnectionString.Replace("master", "dbConsoleData"));
         }
 
         private static DataTable Query(string sql, params System.Data.SqlClient.SqlParameter[] parameters)
