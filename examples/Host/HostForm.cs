@@ -34,14 +34,14 @@ namespace ConsoleHost
             MainMenuStrip = mnuHost;
 
             frmConsole.AddNavigatorTabPage += (sender, e) => tabNavigator.TabPages.Add(e.TabPage);
-            frmConsole.DeleteNavigatorTabPage += (sender, e) => tabNavigator.TabPages.Remove(e.TabPage);
+            frmConsole.DeleteNavigatorTabPage += (sender, e) => RemovePage(tabNavigator, e.TabPage);
             frmConsole.AddWorkspaceTabPage += (sender, e) => tabWorkspace.TabPages.Add(e.TabPage);
-            frmConsole.DeleteWorkspaceTabPage += (sender, e) => tabWorkspace.TabPages.Remove(e.TabPage);
+            frmConsole.DeleteWorkspaceTabPage += (sender, e) => RemovePage(tabWorkspace, e.TabPage);
             frmConsole.AddWorkspaceControl += (sender, e) => AddWorkspaceControl(e.TabControl, e.ControlText);
             frmConsole.GetWorkspaceControl += (sender, e) => e.TabControl = FindWorkspaceControl(e.TabControl.Name);
             frmConsole.DeleteWorkspaceControl += (sender, e) => RemoveWorkspaceControl(e.TabControl.Name);
             frmConsole.SetNavigatorWorkspaceProperties += (sender, e) => { };
-            frmConsole.AddToToolsMenuPad += (sender, e) => mnuTools.DropDownItems.Add(e.MenuItem);
+            frmConsole.AddToToolsMenuPad += (sender, e) => AddToolsMenuItem(e.MenuItem);
             frmConsole.AddMainStatusBarPad += (sender, e) => stsHost.Items.Add(e.ToolStripObject);
             frmConsole.DeleteMainStatusBarPad += (sender, e) => stsHost.Items.Remove(e.ToolStripObject);
 
@@ -55,6 +55,14 @@ namespace ConsoleHost
             frmConsole.FrameworkInitialized();
             frmConsole.FrameworkLoad();
             FormClosed += (sender, e) => frmConsole.FrameworkUnload();
+        }
+
+        private void AddToolsMenuItem(ToolStripItem item)
+        {
+            // The item still belongs to the console's own menu; Mono does not move it by itself.
+            if (item.Owner != null)
+                item.Owner.Items.Remove(item);
+            mnuTools.DropDownItems.Add(item);
         }
 
         private void AddWorkspaceControl(Control control, string sText)
@@ -77,7 +85,15 @@ namespace ConsoleHost
         {
             TabPage page = tabWorkspace.TabPages[sName];
             if (page != null)
-                tabWorkspace.TabPages.Remove(page);
+                RemovePage(tabWorkspace, page);
+        }
+
+        private static void RemovePage(TabControl tabs, TabPage page)
+        {
+            tabs.TabPages.Remove(page);
+            // Mono keeps selecting a removed last page, and throws when the control is entered.
+            if (tabs.TabCount == 0)
+                tabs.SelectedIndex = -1;
         }
 
         [STAThread]
