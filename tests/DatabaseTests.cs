@@ -13,6 +13,7 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using PADeviceClient;
 using Xunit;
+using static MelriNix.Tests.UiTest;
 
 namespace MelriNix.Tests
 {
@@ -553,31 +554,10 @@ namespace MelriNix.Tests
                 throw new Exception("The form's code threw", error);
         }
 
-        private static FieldInfo FieldInfo(object target, string name)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null) return field;
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
-        }
-
-        private static object Field(object target, string name)
-        {
-            return FieldInfo(target, name).GetValue(target);
-        }
-
-        private static void Field(object target, string name, object value)
-        {
-            FieldInfo(target, name).SetValue(target, value);
-        }
-
+        /// <summary>Calls a private method, then lets the windows handle what it posted.</summary>
         private static object Call(object target, string name, params object[] arguments)
         {
-            MethodInfo method = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (method == null) throw new MissingMethodException(target.GetType().Name, name);
-            object result = method.Invoke(target, arguments);
+            object result = UiTest.Call(target, name, arguments);
             Application.DoEvents();
             return result;
         }

@@ -13,6 +13,7 @@ using DeviceServer;
 using MelriNix;
 using PADeviceClient;
 using Xunit;
+using static MelriNix.Tests.UiTest;
 
 namespace MelriNix.Tests
 {
@@ -127,61 +128,10 @@ namespace MelriNix.Tests
 
         // ------------------------------------------------------------------ helpers
 
-        private static object Field(object o, string sName)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null)
-                    return f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, sName);
-        }
-
-        private static void Pump(int nMilliseconds)
-        {
-            DateTime dtEnd = DateTime.Now.AddMilliseconds(nMilliseconds);
-            while (DateTime.Now < dtEnd)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-        }
-
-        private static bool WaitFor(Func<bool> fnDone, int nMilliseconds)
-        {
-            DateTime dtEnd = DateTime.Now.AddMilliseconds(nMilliseconds);
-            while (DateTime.Now < dtEnd)
-            {
-                Application.DoEvents();
-                if (fnDone())
-                    return true;
-                Thread.Sleep(10);
-            }
-            return fnDone();
-        }
-
-        /// <summary>Runs a test body on its own STA thread, as a WinForms program runs.</summary>
+        /// <summary>Runs a test body on its own STA thread, with a console connected to the stand-in server.</summary>
         private static void Sta(Action<CConsole> body)
         {
-            Exception exception = null;
-            Thread thread = new Thread(() =>
-            {
-                try
-                {
-                    using (CConsole console = new CConsole())
-                        body(console);
-                }
-                catch (Exception e) { exception = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            // A modal box left open must not keep the test process alive.
-            thread.IsBackground = true;
-            thread.Start();
-            if (!thread.Join(180000))
-                throw new TimeoutException("the test did not end");
-            if (exception != null)
-                throw new Exception(exception.Message, exception);
+            UiTest.Sta(() => new CConsole(), body, 180000);
         }
 
         private static string Text(string sKey) { return rm.GetString(sKey); }

@@ -2,12 +2,10 @@
 // server on a loopback port. Results reach the UI through BackgroundWorkers and BeginInvoke, so
 // each wait pumps Application.DoEvents until a deadline.
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using System.Threading;
 using System.Windows.Forms;
 
 using Timer = System.Windows.Forms.Timer;
@@ -15,6 +13,7 @@ using Timer = System.Windows.Forms.Timer;
 using DeviceServer;
 using MelriNix;
 using Xunit;
+using static MelriNix.Tests.UiTest;
 
 // Every test class drives Windows Forms, which Mono's driver does not bear from several threads at
 // once: the classes run one after another.
@@ -24,7 +23,7 @@ namespace MelriNix.Tests
 {
     public class DeviceConnectionTests : IDisposable
     {
-        private static readonly TimeSpan tsWait = TimeSpan.FromSeconds(10);
+        private const int nWait = 10000;
         private const string sPropertiesFileName = "ConsoleDeviceManagerConnectionProperties.dat";
 
         private readonly CDeviceServer server;
@@ -46,9 +45,8 @@ namespace MelriNix.Tests
 
             form = new frmMain();
             form.Show();
-            Pump();
-            manager = (CDeviceClientManagement)typeof(frmMain)
-                .GetField("cDeviceClientManagement", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Pump(100);
+            manager = (CDeviceClientManagement)UiTest.Field(form, "cDeviceClientManagement");
         }
 
         public void Dispose()
@@ -72,7 +70,7 @@ namespace MelriNix.Tests
             ToolStripStatusLabel status = Field<ToolStripStatusLabel>("stsMainConnectionStatusMessage");
             Assert.Equal(0, grid.Rows.Count);
             Field<ToolStripMenuItem>("cmnDeviceListRefresh").PerformClick();
-            WaitFor(() => status.Text == Text("message_getting_device_list_succeed"), "the device list");
+            WaitFor(() => status.Text == Text("message_getting_device_list_succeed"), nWait, "the device list");
 
             Assert.Equal(server.Devices.Select(d => d.usDeviceID + " " + d.sName).OrderBy(s => s),
                          grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DeviceID"].Value + " " + r.Cells["DeviceName"].Value).OrderBy(s => s));
@@ -93,7 +91,7 @@ namespace MelriNix.Tests
 
             ToolStripStatusLabel status = Field<ToolStripStatusLabel>("stsMainConnectionStatusMessage");
             string sExpected = Text("message_client_id_is") + usClientID;
-            WaitFor(() => status.Text == sExpected, "the client id in the status strip, got \"" + status.Text + "\"");
+            WaitFor(() => status.Text == sExpected, nWait, "the client id in the status strip, got \"" + status.Text + "\"");
         }
 
         [Fact]
@@ -104,14 +102,9 @@ namespace MelriNix.Tests
             server.DisconnectClients();
 
             Label status = Field<Label>("lblConnectionStatusValue");
-            WaitFor(() => status.Text == Text("message_disconnected"), "the disconnected state");
+            WaitFor(() => status.Text == Text("message_disconnected"), nWait, "the disconnected state");
             // Stopped, not reconnecting: no client comes back within the reconnect time-out.
-            Stopwatch sw = Stopwatch.StartNew();
-            while (sw.Elapsed < TimeSpan.FromSeconds(1.5))
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            Pump(1500);
             Assert.Empty(server.ClientIDs);
         }
 
@@ -154,15 +147,15 @@ namespace MelriNix.Tests
         private void ConnectThroughConnectionBox(Action beforeSave = null)
         {
             Button(form, "btnChangeServerConnectionProperties").PerformClick();
-            Pump();
+            Pump(100);
             Field<MaskedTextBox>("mtxServerIP").Text = "127.000.000.001";
             Field<MaskedTextBox>("mtxServerPortNumber").Text = server.Port.ToString();
             if (beforeSave != null)
                 beforeSave();
             Button(form, "btnChangeServerConnectionPropertiesSave").PerformClick();
-            WaitFor(() => server.ClientIDs.Length == 1, "the console to connect");
+            WaitFor(() => server.ClientIDs.Length == 1, nWait, "the console to connect");
             Label status = Field<Label>("lblConnectionStatusValue");
-            WaitFor(() => status.Text == Text("message_connected"), "the connected state, got \"" + status.Text + "\"");
+            WaitFor(() => status.Text == Text("message_connected"), nWait, "the connected state, got \"" + status.Text + "\"");
         }
 
         private static Button Button(Control parent, string sName)
@@ -183,27 +176,6 @@ namespace MelriNix.Tests
         {
             ResourceManager rm = new ResourceManager("MelriNix.Properties.MelriNix", typeof(CDeviceClientManagement).Assembly);
             return rm.GetObject(sKey).ToString();
-        }
-
-        private static void Pump()
-        {
-            for (int i = 0; i < 10; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
-        private static void WaitFor(Func<bool> condition, string sWhat)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!condition())
-            {
-                if (sw.Elapsed > tsWait)
-                    throw new TimeoutException("Waited " + tsWait.TotalSeconds + " s for " + sWhat);
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
     }
 }

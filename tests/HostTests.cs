@@ -1,8 +1,8 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 
 using Xunit;
+using static MelriNix.Tests.UiTest;
 
 using ConsoleHost;
 using PADeviceClient;
@@ -16,11 +16,6 @@ namespace MelriNix.Tests
     [Trait("Mode", "Hosted")]
     public class HostTests
     {
-        private static object Field(object target, string sName)
-        {
-            return MainWindowTests.Field(target, sName);
-        }
-
         private static HostForm NewHost()
         {
             Assert.DoesNotContain("MelriNix", System.AppDomain.CurrentDomain.FriendlyName);

@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Xunit;
+using static MelriNix.Tests.UiTest;
 
 using MelriNix;
 
@@ -10,11 +11,6 @@ namespace MelriNix.Tests
 {
     public class MainWindowTests
     {
-        internal static object Field(object target, string sName)
-        {
-            return target.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
         private static bool HasClickHandler(Control control)
         {
             FieldInfo key = typeof(Control).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
