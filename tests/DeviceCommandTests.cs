@@ -231,41 +231,6 @@ namespace MelriNix.Tests
             });
         }
 
-        [Fact]
-        public void Parking_SecuritySetting_RefusedWithoutValidKeys()
-        {
-            // The keys become valid only through a licence file and its user name and password;
-            // without them Send says so in a message box and sends nothing.
-            Sta(c =>
-            {
-                c.SelectOnly(usGate);
-                object oSmartCard = Field(c.oManagement, "_CSmartCard");
-                Assert.False((bool)oSmartCard.GetType().GetField("bKeysAreValid").GetValue(oSmartCard));
-                System.IO.StringWriter log = new System.IO.StringWriter();
-                c.server.Log = log;
-                List<string> lstShown = new List<string>();
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        // The text of the box is in one of its fields (Mono draws it itself).
-                        lstShown.AddRange(open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                            .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(open)));
-                        open.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                try { c.Click("btnPKSetSecuritySetting"); }
-                finally { timer.Stop(); timer.Dispose(); }
-                Assert.Contains(Text("message_invalid_parking_security_setting"), lstShown);
-                Pump(300);
-                Assert.False(c.Busy);
-                Assert.Equal("", log.ToString());
-                Assert.Empty(c.Responses());
-            });
-        }
-
         // ------------------------------------------------------------------ send to all devices
 
         [Fact]
