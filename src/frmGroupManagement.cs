@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
@@ -10,8 +12,8 @@ namespace MelriNix
     /// <summary>
     /// Modal dialog that edits the name and description of a fingerprint group or an exempted
     /// card group. The caller sets GroupID, GroupName and GroupDescription before ShowDialog and,
-    /// after OK, passes the values read back to its own insert or update stored procedure. The
-    /// dialog itself does not touch the database.
+    /// after OK, passes the values read back to its own insert or update stored procedure. A new
+    /// group gets its id here, the next free one of its table.
     /// </summary>
     public class frmGroupManagement : Form
     {
@@ -21,8 +23,8 @@ namespace MelriNix
         private int nGroupID;
 
         /// <summary>
-        /// Passed through unchanged; the dialog only shows it, read-only, when editing. For a new
-        /// group the caller sets 0 and the insert procedure receives that value.
+        /// Shown, read-only, when editing, and passed through unchanged. For a new group the
+        /// caller sets 0 and OK replaces it with the next free id.
         /// </summary>
         public int GroupID
         {
@@ -54,7 +56,8 @@ namespace MelriNix
         }
 
         /// <summary>
-        /// The connection string is only kept; the callers do the insert or update themselves.
+        /// The connection string serves to find a new group's id; the callers do the insert or
+        /// update themselves.
         /// </summary>
         public frmGroupManagement(string sConnectionStringValue, frmGroupManagement.ETaskType taskType, frmGroupManagement.EGroupType groupType)
         {
@@ -94,7 +97,37 @@ namespace MelriNix
                     MessageBox.Show(sMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.txtGroupName.Focus();
                 }
+                else if (enTaskType == ETaskType.Create)
+                {
+                    nGroupID = NextGroupID();
+                }
             }
+        }
+
+        /// <summary>
+        /// One more than the highest id of the group table, 1 for an empty table. A database that
+        /// can't be read leaves the id as it is; the caller's insert then fails as before.
+        /// </summary>
+        private int NextGroupID()
+        {
+            string sTable = (enGroupType == EGroupType.FingerprintGroup) ? "tblFingerprintGroupData" : "tblExemptedCardGroupData";
+            SqlConnection sConnection = new SqlConnection(sConnectionString.Replace("master", "dbConsoleData"));
+            int nNextGroupID = nGroupID;
+            try
+            {
+                sConnection.Open();
+                DataTable dtGroups = DatabaseManager.SqlHelper.ExecuteDataset(sConnection, CommandType.Text, "Select * From " + sTable).Tables[0];
+                nNextGroupID = 1;
+                foreach (DataRow drGroup in dtGroups.Rows)
+                    nNextGroupID = Math.Max(nNextGroupID, Convert.ToInt32(drGroup["GroupID"]) + 1);
+                sConnection.Close();
+            }
+            catch
+            {
+                if (sConnection.State != ConnectionState.Closed)
+                    sConnection.Close();
+            }
+            return nNextGroupID;
         }
 
         private void UpdateLayoutResource()

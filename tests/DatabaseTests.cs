@@ -267,6 +267,21 @@ namespace MelriNix.Tests
             AssertOnlyMissingResource(error, "message_import_from_database_done_successfully");
         }
 
+        [Fact]
+        public void ANewGroupTakesTheNextFreeIdOfItsTable()
+        {
+            Procedure("sp_InsertExemptedCardGroupData;1", Int("@GroupID", 4), NChar("@GroupName", "four", 50), NChar("@GroupDescription", "", 100));
+            frmGroupManagement form = new frmGroupManagement(ProgramConnectionString, frmGroupManagement.ETaskType.Create, frmGroupManagement.EGroupType.ExemptedCardGroup);
+            Keep(form);
+            form.GroupID = 0;
+            form.GroupName = "five";
+            form.DialogResult = DialogResult.OK;
+            FormClosingEventArgs ok = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            Call(form, "frmGroupManagement_FormClosing", form, ok);
+            Assert.False(ok.Cancel);
+            Assert.Equal(5, form.GroupID);
+        }
+
         // ------------------------------------------------ (d) group selection refuses empty OK
 
         [Fact]
