@@ -276,8 +276,8 @@ namespace MelriNix
                     {
                         sMessage = "message_task_done";
                         deviceResponse.bEndTask = true;
-                        // For these commands the device's reply text is also shown and logged;
-                        // other finished commands show only the done message.
+                        // The device's reply text, where the decoder gives one, is also shown
+                        // and logged; an empty reply shows only the done message.
                         switch (response.enCommand)
                         {
                             case CCalviTroPacket.CalviTroCommand.ReceivePriceRequest:
@@ -307,10 +307,11 @@ namespace MelriNix
                             case CCalviTroPacket.CalviTroCommand.ReceiveBackgroundImage:
 
                             case CCalviTroPacket.CalviTroCommand.SendNewVersion:
+                            default:
                                 {
-                                    deviceResponse.bShowResponseMessage = true;
+                                    deviceResponse.bShowResponseMessage = !string.IsNullOrEmpty(response.sMessage);
                                     deviceResponse.sResponseMessage = response.sMessage;
-                                }//case CCalviTroPacket.CalviTroCommand.ReceivePriceRequest ... CCalviTroPacket.CalviTroCommand.SendNewVersion:
+                                }//case CCalviTroPacket.CalviTroCommand.ReceivePriceRequest ... default:
                                 break;
                         }//switch (response.enCommand)
                     }//case CDeviceCommands.EResponseType.TaskDone:
