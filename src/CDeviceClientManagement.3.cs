@@ -44,8 +44,9 @@ namespace MelriNix
 		}
 
 		/// <summary>
-		/// Background workers go first, then the status-bar event, then the command object, and
-		/// DoEvents between each step lets queued UI messages drain.
+		/// The two status pollers are unregistered first; then the background workers, the
+		/// status-bar event and the command object go, and DoEvents between each step lets
+		/// queued UI messages drain.
 		/// </summary>
 		public void Dispose()
 		{

@@ -33,7 +33,7 @@ namespace MelriNix
             this.grpRelay2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grpRelay2.Location = new System.Drawing.Point(3, 508);
             this.grpRelay2.Name = "grpRelay2";
-            this.grpRelay2.Size = new System.Drawing.Size(261, 97);
+            this.grpRelay2.Size = new System.Drawing.Size(261, 195);
             this.grpRelay2.TabIndex = 4;
             this.grpRelay2.TabStop = false;
             this.grpRelay2.Text = "Relay 2";
@@ -491,7 +491,7 @@ namespace MelriNix
             this.grpRelay1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grpRelay1.Location = new System.Drawing.Point(3, 307);
             this.grpRelay1.Name = "grpRelay1";
-            this.grpRelay1.Size = new System.Drawing.Size(261, 97);
+            this.grpRelay1.Size = new System.Drawing.Size(261, 195);
             this.grpRelay1.TabIndex = 3;
             this.grpRelay1.TabStop = false;
             this.grpRelay1.Text = "Relay 1";

@@ -569,7 +569,7 @@ namespace MelriNix
             this.grpSendCardData.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grpSendCardData.Location = new System.Drawing.Point(3, 3);
             this.grpSendCardData.Name = "grpSendCardData";
-            this.grpSendCardData.Size = new System.Drawing.Size(261, 104);
+            this.grpSendCardData.Size = new System.Drawing.Size(261, 431);
             this.grpSendCardData.TabIndex = 8;
             this.grpSendCardData.TabStop = false;
             this.grpSendCardData.Text = "Send Card Data";

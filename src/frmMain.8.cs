@@ -727,7 +727,7 @@ namespace MelriNix
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 2;
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel3.Size = new System.Drawing.Size(569, 636);
             this.tableLayoutPanel3.TabIndex = 3;
             // 
@@ -834,7 +834,7 @@ namespace MelriNix
             this.flowLayoutPanel1.Controls.Add(this.btnChangeServerConnectionPropertiesSave);
             this.flowLayoutPanel1.Controls.Add(this.btnChangeServerConnectionPropertiesCancel);
             this.flowLayoutPanel1.Controls.Add(this.btnAdvancedServerConnectionProperties);
-            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
             this.flowLayoutPanel1.Location = new System.Drawing.Point(3, 57);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
