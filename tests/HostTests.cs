@@ -75,6 +75,7 @@ namespace MelriNix.Tests
             try
             {
                 Embed(host);
+                host.tabWorkspace.TabPages[0].Controls.Find("mtxServerPortNumber", true).Single().Select();
                 MenuItem(host.tabWorkspace.TabPages[0], "cmnEmbeddedMelriNixTabClose").PerformClick();
 
                 Assert.Empty(host.tabWorkspace.TabPages);
@@ -102,6 +103,7 @@ namespace MelriNix.Tests
                 Assert.StartsWith("pnlFingerPrintManagement", page.Name);
 
                 Control pagFingerPrintData = page.Controls.Find("pagFingerPrintData", true).Single();
+                pagFingerPrintData.Controls.Find("grdFingerPrintData", true).Single().Select();
                 MenuItem(pagFingerPrintData, "cmnFingerPrintManagementViewClose").PerformClick();
                 Assert.DoesNotContain(page, host.tabWorkspace.TabPages.Cast<TabPage>());
             }
@@ -125,6 +127,7 @@ namespace MelriNix.Tests
                 Assert.Equal("Reader 1", page.Text);
 
                 Control grid = page.Controls.Find("grdReceivedData", true).Single();
+                grid.Select();
                 MenuItem(grid, "cmnReceivedDataViewClose").PerformClick();
                 Assert.Empty(host.tabWorkspace.TabPages);
             }

@@ -88,8 +88,11 @@ namespace ConsoleHost
                 RemovePage(tabWorkspace, page);
         }
 
-        private static void RemovePage(TabControl tabs, TabPage page)
+        private void RemovePage(TabControl tabs, TabPage page)
         {
+            // Mono moves the focus off a removed page to the TabControl, whose selected index still
+            // points at the page, and throws: the focus leaves the page first.
+            ActiveControl = tabs;
             tabs.TabPages.Remove(page);
             // Mono keeps selecting a removed last page, and throws when the control is entered.
             if (tabs.TabCount == 0)
