@@ -60,6 +60,7 @@ namespace MelriNix.Tests
                 Assert.Equal("pagWorkspaceDevices", host.tabWorkspace.TabPages.Cast<TabPage>().Single().Name);
                 Assert.Equal("pagNavigatorCommands", host.tabNavigator.TabPages.Cast<TabPage>().Single().Name);
                 Assert.Equal("stsMainConnectionStatusMessage", host.stsHost.Items.Cast<ToolStripItem>().Single().Name);
+                Assert.True(host.stsHost.Items[0].Visible);
                 Assert.True(ClientRunning(host));
             }
             finally

@@ -41,8 +41,8 @@ namespace ConsoleHost
             frmConsole.GetWorkspaceControl += (sender, e) => e.TabControl = FindWorkspaceControl(e.TabControl.Name);
             frmConsole.DeleteWorkspaceControl += (sender, e) => RemoveWorkspaceControl(e.TabControl.Name);
             frmConsole.SetNavigatorWorkspaceProperties += (sender, e) => { };
-            frmConsole.AddToToolsMenuPad += (sender, e) => AddToolsMenuItem(e.MenuItem);
-            frmConsole.AddMainStatusBarPad += (sender, e) => stsHost.Items.Add(e.ToolStripObject);
+            frmConsole.AddToToolsMenuPad += (sender, e) => TakeItem(mnuTools.DropDownItems, e.MenuItem);
+            frmConsole.AddMainStatusBarPad += (sender, e) => TakeItem(stsHost.Items, e.ToolStripObject);
             frmConsole.DeleteMainStatusBarPad += (sender, e) => stsHost.Items.Remove(e.ToolStripObject);
 
             // The host's user is the administrator: an access-level table with no identity columns.
@@ -57,12 +57,12 @@ namespace ConsoleHost
             FormClosed += (sender, e) => frmConsole.FrameworkUnload();
         }
 
-        private void AddToolsMenuItem(ToolStripItem item)
+        private static void TakeItem(ToolStripItemCollection items, ToolStripItem item)
         {
-            // The item still belongs to the console's own menu; Mono does not move it by itself.
+            // The item still belongs to the console's menu or status strip; Mono does not move it by itself.
             if (item.Owner != null)
                 item.Owner.Items.Remove(item);
-            mnuTools.DropDownItems.Add(item);
+            items.Add(item);
         }
 
         private void AddWorkspaceControl(Control control, string sText)
