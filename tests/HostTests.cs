@@ -60,6 +60,7 @@ namespace MelriNix.Tests
                 Assert.Equal("pagWorkspaceDevices", host.tabWorkspace.TabPages.Cast<TabPage>().Single().Name);
                 Assert.Equal("pagNavigatorCommands", host.tabNavigator.TabPages.Cast<TabPage>().Single().Name);
                 Assert.Equal("stsMainConnectionStatusMessage", host.stsHost.Items.Cast<ToolStripItem>().Single().Name);
+                Assert.True(host.stsHost.Items[0].Visible);
                 Assert.True(ClientRunning(host));
             }
             finally
@@ -75,6 +76,7 @@ namespace MelriNix.Tests
             try
             {
                 Embed(host);
+                host.tabWorkspace.TabPages[0].Controls.Find("mtxServerPortNumber", true).Single().Select();
                 MenuItem(host.tabWorkspace.TabPages[0], "cmnEmbeddedMelriNixTabClose").PerformClick();
 
                 Assert.Empty(host.tabWorkspace.TabPages);
@@ -102,6 +104,7 @@ namespace MelriNix.Tests
                 Assert.StartsWith("pnlFingerPrintManagement", page.Name);
 
                 Control pagFingerPrintData = page.Controls.Find("pagFingerPrintData", true).Single();
+                pagFingerPrintData.Controls.Find("grdFingerPrintData", true).Single().Select();
                 MenuItem(pagFingerPrintData, "cmnFingerPrintManagementViewClose").PerformClick();
                 Assert.DoesNotContain(page, host.tabWorkspace.TabPages.Cast<TabPage>());
             }
@@ -125,6 +128,7 @@ namespace MelriNix.Tests
                 Assert.Equal("Reader 1", page.Text);
 
                 Control grid = page.Controls.Find("grdReceivedData", true).Single();
+                grid.Select();
                 MenuItem(grid, "cmnReceivedDataViewClose").PerformClick();
                 Assert.Empty(host.tabWorkspace.TabPages);
             }
