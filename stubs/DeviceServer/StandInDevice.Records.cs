@@ -104,7 +104,9 @@ namespace DeviceServer
                 {
                     replies.Add(Packet(c, Resp.Data, Count(Filter(d).Count)));
                 }
-                else if (c == Cmd.PA_GET_CARD_DATA)
+                // Card records go only in the layouts the console reads (the CalviTro types); a
+                // device of another type does not know the command.
+                else if (c == Cmd.PA_GET_CARD_DATA && enDeviceType >= DeviceType.CalviTro_CalviTro_RS485_RS232_CF_Version_2001)
                 {
                     List<CardRecord> found = Filter(d);
                     List<byte[]> acks = new List<byte[]>();
@@ -272,7 +274,7 @@ namespace DeviceServer
             return b;
         }
 
-        /// <summary>One card record as the console reads it for this device's type.</summary>
+        /// <summary>One card record as the console reads it for this device's type (the 900 skips the entry type).</summary>
         private byte[] CardAck(CardRecord r)
         {
             bool bChangeValue = enDeviceType == DeviceType.CalviTro_SmartCardTrafficControl_RS485_Version_800;
