@@ -3,8 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Threading;
 
+using Mono.Unix;
+using Mono.Unix.Native;
 using PADeviceClient;
 
 namespace DeviceServer
@@ -36,9 +37,9 @@ namespace DeviceServer
             Console.WriteLine("Device server on port " + server.Port + "; Ctrl+C stops it. Devices:");
             foreach (StandInDevice device in devices)
                 Console.WriteLine("  " + device.usDeviceID + " " + device.enDeviceType + " " + device.sName);
-            ManualResetEvent evStop = new ManualResetEvent(false);
-            Console.CancelKeyPress += (sender, e) => { e.Cancel = true; evStop.Set(); };
-            evStop.WaitOne();
+            // Ctrl+C or SIGTERM: the clients are told the server disconnects them (1022), then it stops.
+            UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) });
+            server.DisconnectClients();
             server.Stop();
             return 0;
         }
@@ -47,9 +48,9 @@ namespace DeviceServer
         {
             return new List<StandInDevice>
             {
-                new StandInDevice(1024, DeviceType.PAC_520, "Front gate"),
-                new StandInDevice(1025, DeviceType.PAC_900, "Parking exit"),
-                new StandInDevice(1026, DeviceType.FC_800, "Canteen"),
+                new StandInDevice(1024, DeviceType.CalviTro_CalviTro_RS485_RS232_CF_Version_2001, "Front gate"),
+                new StandInDevice(1025, DeviceType.CalviTro_CalviTro_StaticCountDisplay_RS485_Version_100, "Parking exit"),
+                new StandInDevice(1026, DeviceType.CalviTro_SmartCardTrafficControl_RS485_Version_800, "Canteen"),
             };
         }
 
