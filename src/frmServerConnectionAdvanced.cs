@@ -176,7 +176,9 @@ namespace MelriNix
             this.nudReconnectingTimeout.Name = "nudReconnectingTimeout";
             this.nudReconnectingTimeout.Size = new System.Drawing.Size(70, 20);
             this.nudReconnectingTimeout.TabIndex = 1;
-            this.nudReconnectingTimeout.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // Mono draws a right-aligned up-down box blank, so there it keeps the left alignment.
+            if (Type.GetType("Mono.Runtime") == null)
+                this.nudReconnectingTimeout.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudReconnectingTimeout.Value = new decimal(new int[] {
             3,
             0,
