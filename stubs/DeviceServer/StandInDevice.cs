@@ -34,94 +34,84 @@ namespace DeviceServer
 
         /// <summary>
         /// One stored setting: the Set command that writes it, the Get command that reads it back,
-        /// the number of setting bytes, whether the Set and Get data start with an item byte (the
-        /// parking capacity items 0 to 5, each item keeping its own setting), and the check of the
-        /// setting bytes (a Set failing it is refused).
+        /// the number of setting bytes, and whether the Set and Get data start with an item byte (the
+        /// parking capacity items 0 to 5, each item keeping its own setting).
         /// </summary>
         private class CSetting
         {
             public Cmd enSet, enGet;
             public int nLength;
             public bool bItem;
-            public Func<byte[], bool> fnValid;
         }
 
-        private static CSetting S(Cmd enSet, Cmd enGet, int nLength, Func<byte[], bool> fnValid)
+        private static CSetting S(Cmd enSet, Cmd enGet, int nLength)
         {
-            return new CSetting { enSet = enSet, enGet = enGet, nLength = nLength, fnValid = fnValid };
+            return new CSetting { enSet = enSet, enGet = enGet, nLength = nLength };
         }
 
-        private static CSetting Item(Cmd enSet, Cmd enGet, Func<byte[], bool> fnValid)
+        private static CSetting Item(Cmd enSet, Cmd enGet)
         {
-            return new CSetting { enSet = enSet, enGet = enGet, nLength = 1, bItem = true, fnValid = fnValid };
+            return new CSetting { enSet = enSet, enGet = enGet, nLength = 1, bItem = true };
         }
-
-        private static bool Any(byte[] d) { return true; }
-        private static bool Flag(byte[] d) { return d[0] <= 1; }
-        private static bool Direction(byte[] d) { return d[0] <= 4; }
-        private static bool BackgroundColor(byte[] d) { return (d[0] & ~0x0C) == 0; }
-        private static bool ForegroundColor(byte[] d) { return d[0] <= 3; }
-        private static bool Active(byte[] d) { return (d[0] & ~0x80) == 0; }
-        private static bool ActiveAndColor(byte[] d) { return (d[0] & ~0xC0) == 0; }
 
         private static readonly CSetting[] aSettings =
         {
             // General
-            S(Cmd.SET_TIME_VIEW, Cmd.GET_TIME_VIEW, 1, Active),
-            S(Cmd.SET_DATE_TYPE, Cmd.GET_DATE_TYPE, 1, Flag),
-            S(Cmd.SET_CULTURE, Cmd.GET_CULTURE, 2, d => d[1] == 0 && d[0] <= 2),
-            S(Cmd.SET_DATA_CENTER, Cmd.GET_DATA_CENTER, 1, d => d[0] <= 3),
-            S(Cmd.SET_DATA_CENTER_STATION_ID, Cmd.GET_DATA_CENTER_STATION_ID, 2, Any),
-            S(Cmd.SET_RELAY_1_ACTIVE_TIME, Cmd.GET_RELAY_1_ACTIVE_TIME, 1, Any),
-            S(Cmd.SET_RELAY_2_ACTIVE_TIME, Cmd.GET_RELAY_2_ACTIVE_TIME, 1, Any),
-            S(Cmd.SET_RELAY_1_SETTING, Cmd.GET_RELAY_1_SETTING, 1, Flag),
-            S(Cmd.SET_RELAY_2_SETTING, Cmd.GET_RELAY_2_SETTING, 1, d => d[0] == 0 || d[0] == 2),
-            S(Cmd.SET_OPTO_COUPLER_1_ACTIVE_TIME, Cmd.GET_OPTO_COUPLER_1_ACTTIVE_TIME, 1, Any),
-            S(Cmd.SET_OPTO_COUPLER_2_ACTIVE_TIME, Cmd.GET_OPTO_COUPLER_2_ACTIVE_TIME, 1, Any),
-            S(Cmd.PA_SET_L2STATUS, Cmd.GET_EXTERNAL_CARD_READER_ACTIVTION, 1, Flag),
-            S(Cmd.PA_SET_ACTIVE, Cmd.PA_GET_ACTIVE, 1, Flag),
-            S(Cmd.PA_AISG_SET_ACTIVE, Cmd.PA_AISG_GET_ACTIVE, 1, Flag),
-            S(Cmd.PA_FPR_SET_ACTIVE, Cmd.PA_FPR_GET_ACTIVE, 1, Flag),
-            S(Cmd.PA_SET_CARD_LENGTH, Cmd.PA_GET_CARD_LENGTH, 1, d => d[0] >= 1 && d[0] <= 15),
-            S(Cmd.PA_SET_SEC_PWD_ERR_DET, Cmd.PA_GET_SEC_PWD_ERR_DET, 1, Active),
-            S(Cmd.PA_SET_MENU_PWD_ERR_DET, Cmd.PA_GET_MENU_PWD_ERR_DET, 1, Active),
-            S(Cmd.CMD_DEVICE_SET_MIXED_MODE, Cmd.CMD_DEVICE_GET_MIXED_MODES, 1, ActiveAndColor),
-            // Electronic purse: active 0x80, keyboard 0x40, value length 0 to 8 in the low bits
-            S(Cmd.CMD_DEVICE_FIXCHANGE_SET_SETMETHOD, Cmd.CMD_DEVICE_FIXCHANGE_SET_GETMETHOD, 1, d => (d[0] & 0x30) == 0 && (d[0] & 0x0F) <= 8),
-            S(Cmd.CMD_DEVICE_FIXCHANGE_SET_VALUE, Cmd.CMD_DEVICE_FIXCHANGE_GET_VALUE, 4, Any),
+            S(Cmd.SET_TIME_VIEW, Cmd.GET_TIME_VIEW, 1),
+            S(Cmd.SET_DATE_TYPE, Cmd.GET_DATE_TYPE, 1),
+            S(Cmd.SET_CULTURE, Cmd.GET_CULTURE, 2),     // refused above 2 (see Answer)
+            S(Cmd.SET_DATA_CENTER, Cmd.GET_DATA_CENTER, 1),
+            S(Cmd.SET_DATA_CENTER_STATION_ID, Cmd.GET_DATA_CENTER_STATION_ID, 2),
+            S(Cmd.SET_RELAY_1_ACTIVE_TIME, Cmd.GET_RELAY_1_ACTIVE_TIME, 1),
+            S(Cmd.SET_RELAY_2_ACTIVE_TIME, Cmd.GET_RELAY_2_ACTIVE_TIME, 1),
+            S(Cmd.SET_RELAY_1_SETTING, Cmd.GET_RELAY_1_SETTING, 1),
+            S(Cmd.SET_RELAY_2_SETTING, Cmd.GET_RELAY_2_SETTING, 1),
+            S(Cmd.SET_OPTO_COUPLER_1_ACTIVE_TIME, Cmd.GET_OPTO_COUPLER_1_ACTTIVE_TIME, 1),
+            S(Cmd.SET_OPTO_COUPLER_2_ACTIVE_TIME, Cmd.GET_OPTO_COUPLER_2_ACTIVE_TIME, 1),
+            S(Cmd.PA_SET_L2STATUS, Cmd.GET_EXTERNAL_CARD_READER_ACTIVTION, 1),
+            S(Cmd.PA_SET_ACTIVE, Cmd.PA_GET_ACTIVE, 1),
+            S(Cmd.PA_AISG_SET_ACTIVE, Cmd.PA_AISG_GET_ACTIVE, 1),
+            S(Cmd.PA_FPR_SET_ACTIVE, Cmd.PA_FPR_GET_ACTIVE, 1),
+            S(Cmd.PA_SET_CARD_LENGTH, Cmd.PA_GET_CARD_LENGTH, 1),
+            S(Cmd.PA_SET_SEC_PWD_ERR_DET, Cmd.PA_GET_SEC_PWD_ERR_DET, 1),
+            S(Cmd.PA_SET_MENU_PWD_ERR_DET, Cmd.PA_GET_MENU_PWD_ERR_DET, 1),
+            S(Cmd.CMD_DEVICE_SET_MIXED_MODE, Cmd.CMD_DEVICE_GET_MIXED_MODES, 1),
+            // Electronic purse
+            S(Cmd.CMD_DEVICE_FIXCHANGE_SET_SETMETHOD, Cmd.CMD_DEVICE_FIXCHANGE_SET_GETMETHOD, 1),
+            S(Cmd.CMD_DEVICE_FIXCHANGE_SET_VALUE, Cmd.CMD_DEVICE_FIXCHANGE_GET_VALUE, 4),
             // Small LED display board
-            S(Cmd.CMD_DEVICE_AC_SET_SWAP_COLOR, Cmd.CMD_DEVICE_AC_GET_SWAP_COLOR, 1, d => d[0] == 0 || d[0] == 4),
-            S(Cmd.CMD_DEVICE_AC_SET_COLOR_MODE, Cmd.CMD_DEVICE_AC_GET_COLOR_MODE, 1, d => d[0] <= 3),
-            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME, 1, Active),
-            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_FORMAT, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_FORMAT, 1, d => d[0] == 0 || d[0] == 0x10),
-            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_DIRECTION, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_DIRECTION, 1, Direction),
-            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_BACKGROUND_COLOR, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_BACKGROUND_COLOR, 1, BackgroundColor),
-            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_FOREGROUND_COLOR, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_FOREGROUND_COLOR, 1, ForegroundColor),
-            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_DATE, Cmd.CMD_DEVICE_AC_GET_SHOWING_DATE, 1, Active),
-            S(Cmd.CMD_SET_SHOWDATA_DATE_FORMAT, Cmd.CMD_GET_SHOWDATA_DATE_FORMAT, 1, d => d[0] == 0 || d[0] == 0x10 || d[0] == 0x20),
-            S(Cmd.CMD_SET_SHOWDATA_DATE_DIRECTION, Cmd.CMD_GET_SHOWDATA_DATE_DIRECTION, 1, Direction),
-            S(Cmd.CMD_SET_SHOWDATA_DATE_BACKGROUND_COLOR, Cmd.CMD_GET_SHOWDATA_DATE_BACKGROUND_COLOR, 1, BackgroundColor),
-            S(Cmd.CMD_SET_SHOWDATA_DATE_FOREGROUND_COLOR, Cmd.CMD_GET_SHOWDATA_DATE_FOREGROUND_COLOR, 1, ForegroundColor),
-            S(Cmd.CMD_SET_SHOWID_SETTING, Cmd.CMD_GET_SHOWID_SETTING, 1, ActiveAndColor),
-            S(Cmd.CMD_SET_SHOWID_DIRECTION, Cmd.CMD_GET_SHOWID_DIRECTION, 1, Direction),
-            S(Cmd.CMD_SET_SHOWID_BACKGROUND_COLOR, Cmd.CMD_GET_SHOWID_BACKGROUND_COLOR, 1, BackgroundColor),
-            S(Cmd.CMD_SET_SHOWID_FOREGROUND_COLOR, Cmd.CMD_GET_SHOWID_FOREGROUND_COLOR, 1, ForegroundColor),
-            S(Cmd.CMD_SET_SHOWMESSAGE_SETTING, Cmd.CMD_GET_SHOWMESSAGE_SETTING, 1, ActiveAndColor),
-            S(Cmd.CMD_SET_SHOWMESSAGE_DIRECTION, Cmd.CMD_GET_SHOWMESSAGE_DIRECTION, 1, Direction),
-            S(Cmd.CMD_SET_SHOWMESSAGE_BACKGROUND_COLOR, Cmd.CMD_GET_SHOWMESSAGE_BACKGROUND_COLOR, 1, BackgroundColor),
-            S(Cmd.CMD_SET_SHOWMESSAGE_FOREGROUND_COLOR, Cmd.CMD_GET_SHOWMESSAGE_FOREGROUND_COLOR, 1, ForegroundColor),
-            S(Cmd.CMD_SET_SHOWPARKCAP_GENERAL, Cmd.CMD_GET_SHOWPARKCAP_GENERAL, 1, d => d[0] <= 7),
-            Item(Cmd.CMD_SET_SHOWPARKCAP_SETTING, Cmd.CMD_GET_SHOWPARKCAP_SETTING, Active),
-            Item(Cmd.CMD_SET_SHOWPARKCAP_DIRECTION, Cmd.CMD_GET_SHOWPARKCAP_DIRECTION, Direction),
-            Item(Cmd.SetShowingParkingCapacityBackgroundColor, Cmd.GetShowingParkingCapacityBackgroundColor, BackgroundColor),
-            Item(Cmd.SetShowingParkingCapacityForegroundColor, Cmd.GetShowingParkingCapacityForegroundColor, ForegroundColor),
-            S(Cmd.SetShowingPriceSetting, Cmd.GetShowingPriceSetting, 1, d => (d[0] & ~0xB0) == 0),
-            S(Cmd.SetShowingPriceDirection, Cmd.GetShowingPriceDirection, 1, Direction),
-            S(Cmd.SetShowingPriceBackgroundColor, Cmd.GetShowingPriceBackgroundColor, 1, BackgroundColor),
-            S(Cmd.SetShowingPriceForegroundColor, Cmd.GetShowingPriceForegroundColor, 1, ForegroundColor),
-            S(Cmd.SetShowingPriceCurrencyType, Cmd.GetShowingPriceCurrencyType, 1, d => d[0] <= 4),
-            S(Cmd.SetShowingPriceTopicType, Cmd.GetShowingPriceTopicType, 1, d => d[0] <= 6),
-            S(Cmd.SetShowingPriceRepeatCount, Cmd.GetShowingPriceRepeatCount, 1, Any),
+            S(Cmd.CMD_DEVICE_AC_SET_SWAP_COLOR, Cmd.CMD_DEVICE_AC_GET_SWAP_COLOR, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_COLOR_MODE, Cmd.CMD_DEVICE_AC_GET_COLOR_MODE, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_FORMAT, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_FORMAT, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_DIRECTION, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_DIRECTION, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_BACKGROUND_COLOR, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_BACKGROUND_COLOR, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_TIME_FOREGROUND_COLOR, Cmd.CMD_DEVICE_AC_GET_SHOWING_TIME_FOREGROUND_COLOR, 1),
+            S(Cmd.CMD_DEVICE_AC_SET_SHOWING_DATE, Cmd.CMD_DEVICE_AC_GET_SHOWING_DATE, 1),
+            S(Cmd.CMD_SET_SHOWDATA_DATE_FORMAT, Cmd.CMD_GET_SHOWDATA_DATE_FORMAT, 1),
+            S(Cmd.CMD_SET_SHOWDATA_DATE_DIRECTION, Cmd.CMD_GET_SHOWDATA_DATE_DIRECTION, 1),
+            S(Cmd.CMD_SET_SHOWDATA_DATE_BACKGROUND_COLOR, Cmd.CMD_GET_SHOWDATA_DATE_BACKGROUND_COLOR, 1),
+            S(Cmd.CMD_SET_SHOWDATA_DATE_FOREGROUND_COLOR, Cmd.CMD_GET_SHOWDATA_DATE_FOREGROUND_COLOR, 1),
+            S(Cmd.CMD_SET_SHOWID_SETTING, Cmd.CMD_GET_SHOWID_SETTING, 1),
+            S(Cmd.CMD_SET_SHOWID_DIRECTION, Cmd.CMD_GET_SHOWID_DIRECTION, 1),
+            S(Cmd.CMD_SET_SHOWID_BACKGROUND_COLOR, Cmd.CMD_GET_SHOWID_BACKGROUND_COLOR, 1),
+            S(Cmd.CMD_SET_SHOWID_FOREGROUND_COLOR, Cmd.CMD_GET_SHOWID_FOREGROUND_COLOR, 1),
+            S(Cmd.CMD_SET_SHOWMESSAGE_SETTING, Cmd.CMD_GET_SHOWMESSAGE_SETTING, 1),
+            S(Cmd.CMD_SET_SHOWMESSAGE_DIRECTION, Cmd.CMD_GET_SHOWMESSAGE_DIRECTION, 1),
+            S(Cmd.CMD_SET_SHOWMESSAGE_BACKGROUND_COLOR, Cmd.CMD_GET_SHOWMESSAGE_BACKGROUND_COLOR, 1),
+            S(Cmd.CMD_SET_SHOWMESSAGE_FOREGROUND_COLOR, Cmd.CMD_GET_SHOWMESSAGE_FOREGROUND_COLOR, 1),
+            S(Cmd.CMD_SET_SHOWPARKCAP_GENERAL, Cmd.CMD_GET_SHOWPARKCAP_GENERAL, 1),
+            Item(Cmd.CMD_SET_SHOWPARKCAP_SETTING, Cmd.CMD_GET_SHOWPARKCAP_SETTING),
+            Item(Cmd.CMD_SET_SHOWPARKCAP_DIRECTION, Cmd.CMD_GET_SHOWPARKCAP_DIRECTION),
+            Item(Cmd.SetShowingParkingCapacityBackgroundColor, Cmd.GetShowingParkingCapacityBackgroundColor),
+            Item(Cmd.SetShowingParkingCapacityForegroundColor, Cmd.GetShowingParkingCapacityForegroundColor),
+            S(Cmd.SetShowingPriceSetting, Cmd.GetShowingPriceSetting, 1),
+            S(Cmd.SetShowingPriceDirection, Cmd.GetShowingPriceDirection, 1),
+            S(Cmd.SetShowingPriceBackgroundColor, Cmd.GetShowingPriceBackgroundColor, 1),
+            S(Cmd.SetShowingPriceForegroundColor, Cmd.GetShowingPriceForegroundColor, 1),
+            S(Cmd.SetShowingPriceCurrencyType, Cmd.GetShowingPriceCurrencyType, 1),
+            S(Cmd.SetShowingPriceTopicType, Cmd.GetShowingPriceTopicType, 1),
+            S(Cmd.SetShowingPriceRepeatCount, Cmd.GetShowingPriceRepeatCount, 1),
         };
 
         /// <summary>Commands the device only confirms: it keeps nothing that a Get reads back.</summary>
@@ -200,9 +190,6 @@ namespace DeviceServer
                 case Cmd.VERSION:
                     // Hardware 1.0.0, software 2.1.0 (bytes 3 and 4 are not shown).
                     return new byte[] { 1, 0, 0, 0, 0, 2, 1, 0 };
-                case Cmd.PA_GET_CARD_SYNC_STATUS:
-                    // Nothing waits to be sent to the data centre.
-                    return new byte[] { 0, 0, 0, 0 };
                 case Cmd.PA_SET_DEFAULT:
                     dcSettings.Clear();
                     tsClockOffset = TimeSpan.Zero;
@@ -213,18 +200,19 @@ namespace DeviceServer
             if (dcBySet.TryGetValue(enCommand, out cSetting))
             {
                 int nStart = cSetting.bItem ? 1 : 0;
-                if (byData.Length != nStart + cSetting.nLength || (cSetting.bItem && byData[0] > 5))
+                if (byData.Length != nStart + cSetting.nLength)
                     return null;
                 byte[] bySetting = new byte[cSetting.nLength];
                 Array.Copy(byData, nStart, bySetting, 0, cSetting.nLength);
-                if (!cSetting.fnValid(bySetting))
+                // The one value the device refuses: a culture other than 0 to 2.
+                if (enCommand == Cmd.SET_CULTURE && (bySetting[1] != 0 || bySetting[0] > 2))
                     return null;
                 dcSettings[Key(cSetting, byData)] = bySetting;
                 return new byte[0];
             }
             if (dcByGet.TryGetValue(enCommand, out cSetting))
             {
-                if (cSetting.bItem && (byData.Length < 1 || byData[0] > 5))
+                if (cSetting.bItem && byData.Length < 1)
                     return null;
                 byte[] bySetting;
                 // A setting never set reads as zeros.
