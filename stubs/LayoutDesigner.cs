@@ -23,30 +23,23 @@ namespace LayoutDesigner
 
     public class CNavigatorWorkspacePropertiesEventArgs : EventArgs
     {
-        public enum ENavigatorWidth { Small, Medium, Large }
-
-        public ENavigatorWidth NavigatorWidth;
-        public bool ShowWorkspace;
+        public enum ENavigatorWidth { Medium }
 
         public CNavigatorWorkspacePropertiesEventArgs(ENavigatorWidth NavigatorWidthValue)
         {
-            NavigatorWidth = NavigatorWidthValue;
         }
 
         public CNavigatorWorkspacePropertiesEventArgs(bool ShowWorkspaceValue)
         {
-            ShowWorkspace = ShowWorkspaceValue;
         }
     }
 
     public class CApplicationMenuEventArgs : EventArgs
     {
-        public ToolStripItem ParentItem;
         public ToolStripItem MenuItem;
 
         public CApplicationMenuEventArgs(ToolStripItem ParentItemValue, ToolStripItem MenuItemValue)
         {
-            ParentItem = ParentItemValue;
             MenuItem = MenuItemValue;
         }
     }

@@ -435,7 +435,6 @@ namespace PADeviceClient
         public const ushort DeviceListOldFormat = 1021;
         public const ushort Disconnect = 1022;
         public const ushort ClientID = 1023;
-        public const ushort LastServerID = 1023;
     }
 
     /// <summary>

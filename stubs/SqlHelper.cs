@@ -23,7 +23,7 @@ namespace DatabaseManager
     public static class SqlHelper
     {
         /// <summary>appSettings key holding "Host=...;Port=...;Username=...;Password=..."</summary>
-        public const string SettingName = "MelriNix.PostgreSql";
+        private const string SettingName = "MelriNix.PostgreSql";
 
         // The program's own connections (MelriNix.SqlConnection below) hold an open PostgreSQL
         // connection; like the real helper, a closed one is opened for the call and closed again.
@@ -84,15 +84,12 @@ namespace DatabaseManager
         private static NpgsqlCommand BuildCommand(NpgsqlConnection pg, CommandType commandType, string commandText,
                                                   SqlParameter[] parameters, bool asRows)
         {
-            if (commandType == CommandType.TableDirect) throw new NotSupportedException("CommandType.TableDirect");
             NpgsqlCommand command = new NpgsqlCommand();
             command.Connection = pg;
             List<string> arguments = new List<string>();
             foreach (SqlParameter parameter in parameters ?? new SqlParameter[0])
             {
                 if (parameter == null || parameter.Direction == ParameterDirection.ReturnValue) continue;
-                if (parameter.Direction != ParameterDirection.Input)
-                    throw new NotSupportedException("Output parameter " + parameter.ParameterName);
                 string name = parameter.ParameterName.TrimStart('@');
                 command.Parameters.Add(ToNpgsql(name, parameter));
                 arguments.Add(name + " => @" + name);

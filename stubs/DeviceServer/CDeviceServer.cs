@@ -65,7 +65,7 @@ namespace DeviceServer
         /// reply shown before that leaves it busy. Replies to the console's own answers (the
         /// record transfers) are not held back.
         /// </summary>
-        public int nReplyDelay = 50;
+        private int nReplyDelay = 50;
 
         /// <summary>Writes a line about what the server does; null for silence.</summary>
         public TextWriter Log;
