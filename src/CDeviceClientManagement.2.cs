@@ -1131,7 +1131,9 @@ public partial class CDeviceClientManagement {
                 // one binds by DataPropertyName, so the source must hold columns with these exact
                 // names.
                 grdDeviceList.AutoGenerateColumns = false;
-                grdDeviceList.AutoSize = true;
+                // Under Mono a grid docked Fill and AutoSize repaints without end once its columns
+                // pass its edge, so there it keeps AutoSize off.
+                grdDeviceList.AutoSize = Type.GetType("Mono.Runtime") == null;
                 // With single-cell selection and no multi-select, picking devices relies on the
                 // Selection check box column rather than on grid row selection.
                 grdDeviceList.MultiSelect = false;

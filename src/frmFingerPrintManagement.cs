@@ -184,14 +184,15 @@ namespace MelriNix
         public event EventHandler FingerPrintManagementViewCloseEvent;
 
         /// <summary>
-        /// When a host has subscribed, it receives the panel's Tag as sender and decides what to
+        /// When frmMain has subscribed, it receives the panel's Tag as sender and decides what to
         /// close. Only without a subscriber does the form close itself.
         /// </summary>
         private void cmnFingerPrintManagementViewClose_Click(object sender, EventArgs e)
         {
             if (FingerPrintManagementViewCloseEvent != null)
             {
-                // The Tag is whatever the host stored on the panel. This form never sets it.
+                // The Tag is what the caller stored on the panel: the page name when hosted, the
+                // window itself when standalone. This form never sets it.
                 FingerPrintManagementViewCloseEvent(pnlFingerPrintManagement.Tag, e);
             }
             else
@@ -359,7 +360,9 @@ namespace MelriNix
                 grdFingerPrintData.AllowUserToResizeColumns = true;
                 grdFingerPrintData.AllowUserToResizeRows = true;
                 grdFingerPrintData.AutoGenerateColumns = false;
-                grdFingerPrintData.AutoSize = true;
+                // Under Mono a grid docked Fill and AutoSize repaints without end once its columns
+                // pass its edge, so there the grids keep AutoSize off.
+                grdFingerPrintData.AutoSize = Type.GetType("Mono.Runtime") == null;
                 grdFingerPrintData.MultiSelect = false;
                 grdFingerPrintData.RowHeadersVisible = true;
                 // The row-header width is fixed and cannot be resized, so the header column stays
@@ -490,7 +493,7 @@ namespace MelriNix
                 grdFingerPrintGroups.AllowUserToResizeColumns = true;
                 grdFingerPrintGroups.AllowUserToResizeRows = true;
                 grdFingerPrintGroups.AutoGenerateColumns = false;
-                grdFingerPrintGroups.AutoSize = true;
+                grdFingerPrintGroups.AutoSize = Type.GetType("Mono.Runtime") == null;
                 grdFingerPrintGroups.MultiSelect = false;
                 grdFingerPrintGroups.RowHeadersVisible = true;
                 grdFingerPrintGroups.RowHeadersWidth = 30;
@@ -553,7 +556,7 @@ namespace MelriNix
                 grdFingerPrintGroupMembers.AllowUserToResizeColumns = true;
                 grdFingerPrintGroupMembers.AllowUserToResizeRows = true;
                 grdFingerPrintGroupMembers.AutoGenerateColumns = false;
-                grdFingerPrintGroupMembers.AutoSize = true;
+                grdFingerPrintGroupMembers.AutoSize = Type.GetType("Mono.Runtime") == null;
                 grdFingerPrintGroupMembers.MultiSelect = false;
                 grdFingerPrintGroupMembers.RowHeadersVisible = true;
                 grdFingerPrintGroupMembers.RowHeadersWidth = 30;
@@ -668,10 +671,11 @@ namespace MelriNix
             // row current in grdFingerPrintGroups. That works only because both grids are bound to
             // the same DataSet instance. Mono cannot bind through the relation while the group
             // table is empty ("list position"), so then the (equally empty) member table is bound;
-            // the source is cleared first, so the old DataMember never meets the new set.
-            grdFingerPrintGroupMembers.DataSource = null;
-            grdFingerPrintGroupMembers.DataMember = SetData.Tables["FingerprintGroup"].Rows.Count > 0 ? "FingerprintGroup.GroupMemberRelation" : "FingerprintGroupMember";
+            // the member is cleared first, so the old DataMember never meets the new set, and set
+            // after the source, as Mono clears it when a shown grid gets a new source.
+            grdFingerPrintGroupMembers.DataMember = "";
             grdFingerPrintGroupMembers.DataSource = SetData;
+            grdFingerPrintGroupMembers.DataMember = SetData.Tables["FingerprintGroup"].Rows.Count > 0 ? "FingerprintGroup.GroupMemberRelation" : "FingerprintGroupMember";
         }
 
 
@@ -1147,7 +1151,7 @@ namespace MelriNix
                 grdExemptedCardData.AllowUserToResizeColumns = true;
                 grdExemptedCardData.AllowUserToResizeRows = true;
                 grdExemptedCardData.AutoGenerateColumns = false;
-                grdExemptedCardData.AutoSize = true;
+                grdExemptedCardData.AutoSize = Type.GetType("Mono.Runtime") == null;
                 grdExemptedCardData.MultiSelect = false;
                 grdExemptedCardData.RowHeadersVisible = true;
                 grdExemptedCardData.RowHeadersWidth = 30;
@@ -1263,7 +1267,7 @@ namespace MelriNix
                 grdExemptedCardGroups.AllowUserToResizeColumns = true;
                 grdExemptedCardGroups.AllowUserToResizeRows = true;
                 grdExemptedCardGroups.AutoGenerateColumns = false;
-                grdExemptedCardGroups.AutoSize = true;
+                grdExemptedCardGroups.AutoSize = Type.GetType("Mono.Runtime") == null;
                 grdExemptedCardGroups.MultiSelect = false;
                 grdExemptedCardGroups.RowHeadersVisible = true;
                 grdExemptedCardGroups.RowHeadersWidth = 30;
@@ -1324,7 +1328,7 @@ namespace MelriNix
                 grdExemptedCardGroupMembers.AllowUserToResizeColumns = true;
                 grdExemptedCardGroupMembers.AllowUserToResizeRows = true;
                 grdExemptedCardGroupMembers.AutoGenerateColumns = false;
-                grdExemptedCardGroupMembers.AutoSize = true;
+                grdExemptedCardGroupMembers.AutoSize = Type.GetType("Mono.Runtime") == null;
                 grdExemptedCardGroupMembers.MultiSelect = false;
                 grdExemptedCardGroupMembers.RowHeadersVisible = true;
                 grdExemptedCardGroupMembers.RowHeadersWidth = 30;
@@ -1422,9 +1426,9 @@ namespace MelriNix
             // The members grid follows the current row of grdExemptedCardGroups through the shared
             // DataSet and the relation path; with no groups, Mono cannot bind that path, so the
             // (equally empty) member table is bound instead, as in UpdateFingerprintGroupData.
-            grdExemptedCardGroupMembers.DataSource = null;
-            grdExemptedCardGroupMembers.DataMember = SetData.Tables["ExemptedCardGroup"].Rows.Count > 0 ? "ExemptedCardGroup.GroupMemberRelation" : "ExemptedCardGroupMember";
+            grdExemptedCardGroupMembers.DataMember = "";
             grdExemptedCardGroupMembers.DataSource = SetData;
+            grdExemptedCardGroupMembers.DataMember = SetData.Tables["ExemptedCardGroup"].Rows.Count > 0 ? "ExemptedCardGroup.GroupMemberRelation" : "ExemptedCardGroupMember";
         }
 
         private void cmnExemptedCardDataFind_Click(object sender, EventArgs e)

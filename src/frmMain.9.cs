@@ -1329,9 +1329,10 @@ namespace MelriNix
 
         /// <summary>
         /// Turns AutoSize off for every group box and up-down box under the control, so each
-        /// keeps its designer size (used under Mono, see InitializeComponentPart12).
+        /// keeps its designer size (used under Mono, see InitializeComponentPart12, and by
+        /// frmSelectFingerPrintData).
         /// </summary>
-        private static void KeepDesignerSizes(Control control)
+        internal static void KeepDesignerSizes(Control control)
         {
             foreach (Control child in control.Controls)
             {

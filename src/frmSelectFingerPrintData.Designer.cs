@@ -328,7 +328,6 @@ namespace MelriNix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(334, 559);
             this.ControlBox = false;
             this.Controls.Add(this.toolStripContainer1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -339,10 +338,16 @@ namespace MelriNix
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Select Finger Print Data";
+            // Set after ControlBox and Text: under Mono, ControlBox off with no Text drops the
+            // caption, and the Text that brings it back takes its height out of a client size set before.
+            this.ClientSize = new System.Drawing.Size(334, 559);
             this.Load += new System.EventHandler(this.frmSelectFingerPrintData_Load);
             this.Shown += new System.EventHandler(this.frmSelectFingerPrintData_Shown);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSelectFingerPrintData_FormClosed);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSelectFingerPrintData_FormClosing);
+            // Under Mono the AutoSize group boxes grow and push the buttons out of the window.
+            if (System.Type.GetType("Mono.Runtime") != null)
+                frmMain.KeepDesignerSizes(this);
             this.toolStripContainer1.ContentPanel.ResumeLayout(false);
             this.toolStripContainer1.ResumeLayout(false);
             this.toolStripContainer1.PerformLayout();
