@@ -79,28 +79,10 @@ namespace MelriNix
 
         private void frmGroupManagement_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Only OK is validated, so Cancel closes whatever the name holds.
-            if (this.DialogResult == System.Windows.Forms.DialogResult.OK)
+            // Only OK on a new group takes an id; Cancel leaves it as it is.
+            if ((this.DialogResult == System.Windows.Forms.DialogResult.OK) && (enTaskType == ETaskType.Create))
             {
-                if (this.txtGroupName.Text.Trim().Length == 0)
-                {
-                    ResourceManager myresourcetext_instance = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
-                    myresourcetext_instance.IgnoreCase = false;
-
-                    string sMessage = "The group name must not be empty.";
-                    try { sMessage = myresourcetext_instance.GetObject("message_group_name_is_empty").ToString(); }
-                    catch { }
-
-                    // Setting Cancel keeps the dialog open and lets the user type a name and
-                    // retry.
-                    e.Cancel = true;
-                    MessageBox.Show(sMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    this.txtGroupName.Focus();
-                }
-                else if (enTaskType == ETaskType.Create)
-                {
-                    nGroupID = NextGroupID();
-                }
+                nGroupID = NextGroupID();
             }
         }
 
@@ -136,39 +118,9 @@ namespace MelriNix
             ResourceManager myresourcetext_instance = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
             myresourcetext_instance.IgnoreCase = false;
 
-            // The caption depends on the task and the group type. The English fallback is set
-            // first, so a missing resource still leaves a caption that fits.
-            string sCaptionKey;
-            if (enGroupType == EGroupType.ExemptedCardGroup)
-            {
-                if (enTaskType == ETaskType.Edit)
-                {
-                    sCaptionKey = "message_edit_exempted_card_group";
-                    this.Text = "Edit Exempted Card Group";
-                }
-                else
-                {
-                    sCaptionKey = "message_create_exempted_card_group";
-                    this.Text = "Create Exempted Card Group";
-                }
-            }
-            else
-            {
-                if (enTaskType == ETaskType.Edit)
-                {
-                    sCaptionKey = "message_edit_fingerprint_group";
-                    this.Text = "Edit Fingerprint Group";
-                }
-                else
-                {
-                    sCaptionKey = "message_create_fingerprint_group";
-                    this.Text = "Create Fingerprint Group";
-                }
-            }
-
             // Each text has its own try, so a missing resource leaves only that text at its
-            // fallback value.
-            try { this.Text = myresourcetext_instance.GetObject(sCaptionKey).ToString(); }
+            // designer value. The caption is the grids' Create group or Edit group item text.
+            try { this.Text = myresourcetext_instance.GetObject((enTaskType == ETaskType.Edit) ? "message_edit_group" : "message_create_group").ToString(); }
             catch { }
 
             // The labels share the column header keys of the group grids.

@@ -36,13 +36,6 @@ namespace MelriNix
                 this.RightToLeft = RightToLeft.Yes;
         }
 
-        private void frmSearchFingerPrint_Shown(object sender, EventArgs e)
-        {
-            // The previous search is preselected, so typing replaces it and Enter repeats it.
-            this.txtTextToFind.Focus();
-            this.txtTextToFind.SelectAll();
-        }
-
         private void UpdateLayoutResource()
         {
             //Resource Manager For Language Sensetive
@@ -192,7 +185,6 @@ namespace MelriNix
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Find";
-            this.Shown += new System.EventHandler(this.frmSearchFingerPrint_Shown);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             this.flowLayoutPanel1.ResumeLayout(false);
