@@ -135,7 +135,7 @@ namespace MelriNix.Tests
 
     /// <summary>
     /// Answers the modal windows a job opens, as a user would, from a timer on the UI thread; it
-    /// acts only on the topmost window: a message box is closed with Yes/OK (its texts kept in
+    /// acts only on its thread's topmost window: a message box is closed with Yes/OK (its texts kept in
     /// lstSeen), a file dialog is given sNextPath (kept as "file:PATH"), and a window of a type in
     /// dcOnModal is handed, once, to its action.
     /// </summary>
@@ -146,18 +146,22 @@ namespace MelriNix.Tests
         public readonly Dictionary<Type, Action<Form>> dcOnModal = new Dictionary<Type, Action<Form>>();
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         private readonly HashSet<Form> hsHandled = new HashSet<Form>();
+        private readonly System.Collections.Concurrent.ConcurrentDictionary<Form, DateTime> dcSeen = new System.Collections.Concurrent.ConcurrentDictionary<Form, DateTime>();
         private readonly Dictionary<Form, int> dcFileDialogTries = new Dictionary<Form, int>();
         private DateTime dtFileDialogTried;
 
         public CModalDriver()
         {
-            timer.Tick += (sender, e) => Drive(Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible));
+            // Application.OpenForms holds the windows of every thread: this thread's only.
+            timer.Tick += (sender, e) => Drive(Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && !x.InvokeRequired));
             timer.Start();
         }
 
         private void Drive(Form f)
         {
-            if (f == null || hsHandled.Contains(f))
+            // A window shows before its Load has run to the end (Load may pump messages): it is
+            // answered once it has been open for 300 ms.
+            if (f == null || hsHandled.Contains(f) || DateTime.Now - dcSeen.GetOrAdd(f, DateTime.Now) < TimeSpan.FromMilliseconds(300))
                 return;
             if (f.GetType().Name == "MessageBoxForm")
             {
