@@ -1,7 +1,6 @@
 // The device commands end to end: the console (CConsole, tests/UiTest.cs) with two stand-in
 // devices; controls are set and buttons clicked by Name, and each device's Message cell is read.
 using System;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using DeviceServer;
@@ -27,40 +26,13 @@ namespace MelriNix.Tests
                 c => { c.Select(aBoth); body(c); }, 180000);
         }
 
-        /// <summary>Clicks a command button; both devices' Message cells then show it done.</summary>
-        private static void RunOnBoth(CConsole c, string sButton)
-        {
-            foreach (ushort us in aBoth)
-                c.Row(us).Cells["Message"].Value = null;
-            c.Run(sButton);
-            foreach (ushort us in aBoth)
-                Assert.True(WaitFor(() => c.Message(us).Contains(" - " + Text("message_task_done")), 10000), sButton + ": " + c.Message(us));
-        }
-
-        /// <summary>
-        /// Sets the controls ("name=value;...": a box's value or text; a radio button or a check box
-        /// by its name alone is ticked, "=0" unticks a check box), clicks Set, then Get: each
-        /// device's Message cell shows the Get done with the answer (a '*' in it stands for any character).
-        /// </summary>
+        /// <summary>Sets the controls (CConsole.Set), clicks Set, then Get: each device's Message cell shows the Get done with the answer.</summary>
         private static void SetThenGet(CConsole c, string sControls, string sSet, string sGet, Cmd enGet, string sAnswer)
         {
-            foreach (string s in sControls.Split(';'))
-            {
-                string[] a = s.Split('=');
-                Control control = c.Find<Control>(a[0]);
-                if (control is NumericUpDown)
-                    ((NumericUpDown)control).Value = decimal.Parse(a[1]);
-                else if (control is CheckBox)
-                    ((CheckBox)control).Checked = a.Length == 1;
-                else if (control is RadioButton)
-                    ((RadioButton)control).Checked = true;
-                else
-                    control.Text = a[1];
-            }
-            RunOnBoth(c, sSet);
-            RunOnBoth(c, sGet);
-            foreach (ushort us in aBoth)
-                Assert.Matches("^" + Regex.Escape(Done(enGet, sAnswer)).Replace("\\*", ".") + "$", c.Message(us));
+            c.Set(sControls);
+            c.RunOn(sSet, aBoth);
+            c.RunOn(sGet, aBoth);
+            c.AssertAnswer(enGet, sAnswer, aBoth);
         }
 
         // ------------------------------------------------------------------ the groups of each page
@@ -148,6 +120,19 @@ namespace MelriNix.Tests
                 c.Select(usGate);
                 c.Run("btnGetDateType", 30000);
                 Assert.Equal(Text("message_GET_DATE_TYPE") + " - " + Text("message_NoResponseFromDevice"), c.Message(usGate));
+            });
+        }
+
+        [Fact]
+        public void NoDeviceTicked_WarnsAndSendsNothing()
+        {
+            Sta(c =>
+            {
+                c.Select();
+                c.Click("btnGetDateType");
+                Pump(500);
+                Assert.Contains(c.modal.lstSeen, s => s.Contains(Text("message_no_device_is_selected")));
+                Assert.Equal("", c.Message(usGate));
             });
         }
 

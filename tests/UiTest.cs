@@ -313,6 +313,44 @@ namespace MelriNix.Tests
         /// <summary>What a device's Message cell shows.</summary>
         public string Message(ushort usDevice) { return Convert.ToString(Row(usDevice).Cells["Message"].Value); }
 
+        /// <summary>
+        /// Sets the controls ("name=value;...": a box's value or text; a radio button or a check box
+        /// by its name alone is ticked, "=0" unticks a check box).
+        /// </summary>
+        public void Set(string sControls)
+        {
+            foreach (string s in sControls.Split(';'))
+            {
+                string[] a = s.Split('=');
+                Control control = Find<Control>(a[0]);
+                if (control is NumericUpDown)
+                    ((NumericUpDown)control).Value = decimal.Parse(a[1]);
+                else if (control is CheckBox)
+                    ((CheckBox)control).Checked = a.Length == 1;
+                else if (control is RadioButton)
+                    ((RadioButton)control).Checked = true;
+                else
+                    control.Text = a[1];
+            }
+        }
+
+        /// <summary>Clicks a command button; each of these devices' Message cells then shows it done.</summary>
+        public void RunOn(string sButton, params ushort[] usDevices)
+        {
+            foreach (ushort us in usDevices)
+                Row(us).Cells["Message"].Value = null;
+            Run(sButton);
+            foreach (ushort us in usDevices)
+                Assert.True(UiTest.WaitFor(() => Message(us).Contains(" - " + UiTest.Text("message_task_done")), 10000), sButton + ": " + Message(us));
+        }
+
+        /// <summary>Each of these devices' Message cells shows the command done with this answer (a '*' in it stands for any character).</summary>
+        public void AssertAnswer(PADeviceClient.CCalviTroPacket.CalviTroCommand enCommand, string sAnswer, params ushort[] usDevices)
+        {
+            foreach (ushort us in usDevices)
+                Assert.Matches("^" + Regex.Escape(UiTest.Done(enCommand, sAnswer)).Replace("\\*", ".") + "$", Message(us));
+        }
+
         /// <summary>Sends a command through the console's own CDeviceCommands; answers the device's Message cell once it shows the command done.</summary>
         public string Send(ushort usDevice, PADeviceClient.CCalviTroPacket.CalviTroCommand enCommand, Action send, int nTimeout = 20000)
         {
