@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using DeviceServer;
 using MelriNix;
 using Xunit;
 using static MelriNix.Tests.UiTest;
