@@ -225,10 +225,12 @@ namespace MelriNix
         /// <summary>
         /// Reverses the embed steps: it removes the pages and status item, then stops
         /// communication. The device client is not disposed here, so it can be started again when
-        /// the console is re-embedded.
+        /// the console is re-embedded. In standalone mode, with no host to take the pages back,
+        /// the window is closed.
         /// </summary>
         private void cmnEmbeddedMelriNixTabClose_Click(object sender, EventArgs e)
         {
+            if (AppDomain.CurrentDomain.FriendlyName.IndexOf("MelriNix") >= 0) { Close(); return; }
             CApplicationTabPageEventArgs eArgs = new CApplicationTabPageEventArgs();
             eArgs.TabPage = pagWorkspaceDevices;
             DeleteWorkspaceTabPage(this, eArgs);

@@ -40,5 +40,18 @@ namespace MelriNix.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void StandalonePageCloseClosesTheWindow()
+        {
+            Sta(() => new frmMain(), form =>
+            {
+                form.Show();
+                Pump(300);
+                ((ToolStripMenuItem)Field(form, "cmnEmbeddedMelriNixTabClose")).PerformClick();
+                Pump(300);
+                Assert.True(form.IsDisposed || !form.Visible);
+            }, 60000);
+        }
     }
 }
