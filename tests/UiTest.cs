@@ -37,11 +37,6 @@ namespace MelriNix.Tests
             return FieldInfo(target, sName).GetValue(target);
         }
 
-        public static void Field(object target, string sName, object value)
-        {
-            FieldInfo(target, sName).SetValue(target, value);
-        }
-
         /// <summary>Calls the instance method of this name, on the object's type or a base type.</summary>
         public static object Call(object target, string sMethod, params object[] args)
         {

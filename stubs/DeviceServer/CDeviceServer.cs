@@ -59,13 +59,11 @@ namespace DeviceServer
         /// <summary>
         /// How long a device takes to act on a command (a packet with no response id) before it
         /// answers, in milliseconds. A real device on its line takes some milliseconds; the console
-        /// relies on that: CRunCommands drops a reply that comes while the command is still cached
-        /// (its worker, TraceCommand, takes a pending reply before the cached command, case 0
-        /// before case 3), and the command buttons mark the console busy only after sending, so a
+        /// relies on that: the command buttons mark the console busy only after sending, so a
         /// reply shown before that leaves it busy. Replies to the console's own answers (the
         /// record transfers) are not held back.
         /// </summary>
-        private int nReplyDelay = 50;
+        private const int nReplyDelay = 50;
 
         /// <summary>Writes a line about what the server does; null for silence.</summary>
         public TextWriter Log;
@@ -213,7 +211,7 @@ namespace DeviceServer
                 SendServerMessage(usClientID, CServerMessage.NoClient, null);
                 return;
             }
-            if (cRequest.enResponseID == CCalviTroPacket.CalviTroResponse.None && nReplyDelay > 0)
+            if (cRequest.enResponseID == CCalviTroPacket.CalviTroResponse.None)
                 Thread.Sleep(nReplyDelay);
             foreach (StandInDevice device in lstTargets)
             {
