@@ -453,9 +453,11 @@ namespace MelriNix
                                 catch (SqlException sqlEx)
                                 {
                                     int errorCode = sqlEx.ErrorCode;
+                                    ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).aReceivedData.Add(record);
                                 }//catch (SqlException sqlEx)
                                 catch
                                 {
+                                    ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).aReceivedData.Add(record);
                                 }
                                 finally
                                 {
@@ -507,9 +509,11 @@ namespace MelriNix
                                 catch (SqlException sqlEx)
                                 {
                                     int errorCode = sqlEx.ErrorCode;
+                                    ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).aReceivedData.Add(record);
                                 }//catch (SqlException sqlEx)
                                 catch
                                 {
+                                    ((CDeviceClientManagement.SDeviceProperty)objDeviceProperty).aReceivedData.Add(record);
                                 }
                                 finally
                                 {
@@ -653,7 +657,12 @@ namespace MelriNix
                 }//if (grpCalviTroDeviceConsoleProperties.InvokeRequired)
             }//try
             catch
-            { }
+            {
+                if (_CDeviceListResponse.bEndTask == true && !grpCalviTroDeviceConsoleProperties.InvokeRequired)
+                {
+                    SetApplicationUnBusy();
+                }
+            }
         }//private void DisplayDeviceResponse(CDeviceListResponse _CDeviceListResponse)
 
         private void _PADeviceClient_ClientStateChangedEvent(CommunicationCurrentState enNewState)
