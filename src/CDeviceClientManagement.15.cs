@@ -278,9 +278,9 @@ namespace MelriNix
 
 						CDisplayStatusbarMessage _CDisplayStatusbarMessage4 = new CDisplayStatusbarMessage();
 						_CDisplayStatusbarMessage4.bShowMessageLink = true;
-						// byData is used without a null check here, unlike the device-list cases.
+						// byData is checked for null here, as in the device-list cases.
 						// The ID must be exactly 2 bytes, little-endian.
-						if (cCalviTroPacket.byData.Length == 2) 
+						if ((cCalviTroPacket.byData != null) && (cCalviTroPacket.byData.Length == 2)) 
 						{
 							usClientID = (ushort)(cCalviTroPacket.byData[1] * 256 + cCalviTroPacket.byData[0]);
 
