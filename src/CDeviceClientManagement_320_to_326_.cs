@@ -29,6 +29,7 @@ namespace MelriNix
             // resource file exactly.
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // With "send to all" ticked, every registered device is addressed and the grid ticks
             // are ignored.
             if (chkSendToAllDevice.Checked)
@@ -45,10 +46,6 @@ namespace MelriNix
                 // the request twice.
                 cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.RunCommandOnly);
                 Application.DoEvents();
-
-                // The busy flag is raised only after every request has been queued.
-                SetApplicationBusy();
-                Application.DoEvents();
             }
             else
             {
@@ -64,9 +61,9 @@ namespace MelriNix
                         // spaces in the grid therefore still match the table key.
                         object oKey = row.Cells["DeviceID"].Value.ToString().Trim();
                         object oValue = null;
-                        // A ticked row whose ID is missing from htDeviceProperty sends nothing,
-                        // but it still counts as a selection. The warning is then skipped and the
-                        // busy flag is set.
+                        // A ticked row whose ID is missing from htDeviceProperty sends nothing, but
+                        // it still counts as a selection. The warning is then skipped and the busy
+                        // flag stays set.
                         if (htDeviceProperty.Value(oKey, ref oValue))
                         {
                             cCommands.GetShowingTimeDirection(CDeviceCommands.ERunOption.CashAndRunCommand, ((SDeviceProperty)oValue).usDeviceID);
@@ -78,13 +75,13 @@ namespace MelriNix
                 }
 
                 // No row was ticked, so nothing was sent. The user is warned, and the method
-                // returns without setting the busy flag.
+                // returns with the busy flag lowered.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
@@ -113,6 +110,7 @@ namespace MelriNix
             // bCheckPass is set once above and never changed, so this branch always runs.
             if (bCheckPass)
             {
+                SetApplicationBusy();
                 // The same delivery pattern as the direction request applies: addressed sends to
                 // each registered device, then one broadcast.
                 if (chkSendToAllDevice.Checked)
@@ -124,9 +122,6 @@ namespace MelriNix
                         cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly,  sProperty.usDeviceID, bValue);
                     }
                     cCommands.SetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -149,13 +144,13 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // Nothing is sent when no row is ticked, and the busy flag is left clear.
+                    // Nothing is sent when no row is ticked, and the busy flag is cleared.
                     if (!bSelection)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -172,6 +167,7 @@ namespace MelriNix
             ResourceManager rs = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // Sends to every registered device individually, then broadcasts.
             if (chkSendToAllDevice.Checked)
             {
@@ -182,9 +178,6 @@ namespace MelriNix
                     cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 cCommands.GetShowingTimeBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-                Application.DoEvents();
-
-                SetApplicationBusy();
                 Application.DoEvents();
             }
             else
@@ -206,13 +199,13 @@ namespace MelriNix
                     Application.DoEvents();
                 }
 
-                // Warns and leaves the busy flag clear when no row is ticked.
+                // Clears the busy flag and warns when no row is ticked.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
@@ -238,6 +231,7 @@ namespace MelriNix
 
             if (bCheckPass)
             {
+                SetApplicationBusy();
                 // Each registered device is addressed, followed by one broadcast, with the same
                 // byte for all.
                 if (chkSendToAllDevice.Checked)
@@ -249,9 +243,6 @@ namespace MelriNix
                         cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
                     cCommands.SetShowingTimeForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -273,20 +264,20 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // An empty selection sends nothing and does not set the busy flag.
+                    // An empty selection sends nothing and clears the busy flag.
                     if (!bSelection)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
         }
 
         /// <summary>
-        /// Requests the time text colour, using the same send-then-busy order as the other queries.
+        /// Requests the time text colour, using the same busy-then-send order as the other queries.
         /// </summary>
         private void btnGetShowingTimeForegroundColor_Click(object sender, System.EventArgs e)
         {
@@ -295,6 +286,7 @@ namespace MelriNix
             ResourceManager rs = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // The per-device requests precede the broadcast request.
             if (chkSendToAllDevice.Checked)
             {
@@ -305,9 +297,6 @@ namespace MelriNix
                     cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 cCommands.GetShowingTimeForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-                Application.DoEvents();
-
-                SetApplicationBusy();
                 Application.DoEvents();
             }
             else
@@ -329,13 +318,13 @@ namespace MelriNix
                     Application.DoEvents();
                 }
 
-                // Warns and returns before the busy flag is set.
+                // Clears the busy flag, warns and returns.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
@@ -359,6 +348,7 @@ namespace MelriNix
 
             if (bCheckPass)
             {
+                SetApplicationBusy();
                 // The byte is identical for every device in this send.
                 if (chkSendToAllDevice.Checked)
                 {
@@ -369,9 +359,6 @@ namespace MelriNix
                         cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
                     cCommands.SetShowingDateSetting(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -394,13 +381,13 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // Nothing was sent when no row is ticked, and the busy flag is left clear.
+                    // Nothing was sent when no row is ticked, and the busy flag is cleared.
                     if (!bSelection)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -416,6 +403,7 @@ namespace MelriNix
             ResourceManager rs = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // Requests go to each registered device, then as a broadcast.
             if (chkSendToAllDevice.Checked)
             {
@@ -426,9 +414,6 @@ namespace MelriNix
                     cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 cCommands.GetShowingDateSetting(CDeviceCommands.ERunOption.RunCommandOnly);
-                Application.DoEvents();
-
-                SetApplicationBusy();
                 Application.DoEvents();
             }
             else
@@ -450,13 +435,13 @@ namespace MelriNix
                     Application.DoEvents();
                 }
 
-                // The warning path returns before the busy flag is set.
+                // The warning path clears the busy flag and returns.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
@@ -481,6 +466,7 @@ namespace MelriNix
 
             if (bCheckPass)
             {
+                SetApplicationBusy();
                 // Every registered device gets an addressed send, followed by one broadcast.
                 if (chkSendToAllDevice.Checked)
                 {
@@ -491,9 +477,6 @@ namespace MelriNix
                         cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
                     cCommands.SetShowingDateDateFormat(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -515,13 +498,13 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // An empty selection warns, sends nothing and does not set the busy flag.
+                    // An empty selection clears the busy flag, warns and sends nothing.
                     if (!bSelection)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -538,6 +521,7 @@ namespace MelriNix
             ResourceManager rs = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // Per-device requests are sent first, then the broadcast.
             if (chkSendToAllDevice.Checked)
             {
@@ -548,9 +532,6 @@ namespace MelriNix
                     cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 cCommands.GetShowingDateDateFormat(CDeviceCommands.ERunOption.RunCommandOnly);
-                Application.DoEvents();
-
-                SetApplicationBusy();
                 Application.DoEvents();
             }
             else
@@ -572,13 +553,13 @@ namespace MelriNix
                     Application.DoEvents();
                 }
 
-                // Returns after the warning without setting the busy flag.
+                // Clears the busy flag and returns after the warning.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
@@ -606,6 +587,7 @@ namespace MelriNix
 
             if (bCheckPass)
             {
+                SetApplicationBusy();
                 // All registered devices are addressed, then one broadcast is sent.
                 if (chkSendToAllDevice.Checked)
                 {
@@ -616,9 +598,6 @@ namespace MelriNix
                         cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
                     cCommands.SetShowingDateDirection(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -640,13 +619,13 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // An empty selection sends nothing, and the busy flag stays clear.
+                    // An empty selection sends nothing, and the busy flag is cleared.
                     if (!bSelection)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -662,6 +641,7 @@ namespace MelriNix
             ResourceManager rs = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // Addressed requests to each device come first, then the broadcast.
             if (chkSendToAllDevice.Checked)
             {
@@ -672,9 +652,6 @@ namespace MelriNix
                     cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 cCommands.GetShowingDateDirection(CDeviceCommands.ERunOption.RunCommandOnly);
-                Application.DoEvents();
-
-                SetApplicationBusy();
                 Application.DoEvents();
             }
             else
@@ -696,13 +673,13 @@ namespace MelriNix
                     Application.DoEvents();
                 }
 
-                // Warns and returns before the busy flag is set.
+                // Clears the busy flag, warns and returns.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
@@ -729,6 +706,7 @@ namespace MelriNix
 
             if (bCheckPass)
             {
+                SetApplicationBusy();
                 // Per-device sends to every registered device are followed by one broadcast.
                 if (chkSendToAllDevice.Checked)
                 {
@@ -739,9 +717,6 @@ namespace MelriNix
                         cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID, bValue);
                     }
                     cCommands.SetShowingDateBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -763,20 +738,20 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // Nothing is sent and the busy flag stays clear when no row is ticked.
+                    // Nothing is sent and the busy flag is cleared when no row is ticked.
                     if (!bSelection)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
         }
 
         /// <summary>
-        /// Requests the date background colour, following the same send-then-busy order.
+        /// Requests the date background colour, following the same busy-then-send order.
         /// </summary>
         private void btnGetShowingDateBackgroundColor_Click(object sender, System.EventArgs e)
         {
@@ -785,6 +760,7 @@ namespace MelriNix
             ResourceManager rs = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
             rs.IgnoreCase = false;
 
+            SetApplicationBusy();
             // Each registered device is queried, then a broadcast is sent.
             if (chkSendToAllDevice.Checked)
             {
@@ -795,9 +771,6 @@ namespace MelriNix
                     cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.CashCommandOnly, sProperty.usDeviceID);
                 }
                 cCommands.GetShowingDateBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-                Application.DoEvents();
-
-                SetApplicationBusy();
                 Application.DoEvents();
             }
             else
@@ -819,13 +792,13 @@ namespace MelriNix
                     Application.DoEvents();
                 }
 
-                // An empty selection warns the user and returns without setting the busy flag.
+                // An empty selection clears the busy flag, warns the user and returns.
                 if (!bSelection)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rs.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                SetApplicationBusy();
                 Application.DoEvents();
             }
         }
