@@ -1436,7 +1436,7 @@ namespace MelriNix
                                                             ulValue = ulValue + (ulong)(bFixChangedValue * 65536);
                                                             break;
                                                         case 3:
-                                                            ulValue = ulValue + (ulong)(bFixChangedValue * 16777216);
+                                                            ulValue = ulValue + ((ulong)bFixChangedValue * 16777216);
                                                             sValue = "{lblFixChangeValue}: " + ulValue.ToString().PadLeft(8, '0');
                                                             break;
                                                     }
@@ -1871,6 +1871,7 @@ namespace MelriNix
                                                         sMonth = "";
                                                         sDay = "";
                                                         ullTemp = 0;
+                                                        bIncomingIsFinished = false;
 
                                                         nReceivedCardDataCounter[cResponseAck.usDeviceID] = nReceivedCardDataCounter[cResponseAck.usDeviceID] + 1;
                                                         Application.DoEvents();
@@ -2261,7 +2262,7 @@ namespace MelriNix
                                                                             ulCardID = (byte)s.aFingerPrint[j];
                                                                             ulCardID = ulCardID + (ulong)((byte)s.aFingerPrint[j + 1] * 256);
                                                                             ulCardID = ulCardID + (ulong)((byte)s.aFingerPrint[j + 2] * 65536);
-                                                                            ulCardID = ulCardID + (ulong)((byte)s.aFingerPrint[j + 3] * 16777216);
+                                                                            ulCardID = ulCardID + ((ulong)((byte)s.aFingerPrint[j + 3]) * 16777216);
                                                                             cReceivedRecord.sCardID = ulCardID.ToString();
                                                                             // Card-only records carry an empty template and a
                                                                             // zero count, so consumers can tell them from
