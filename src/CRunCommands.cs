@@ -341,10 +341,12 @@ namespace MelriNix
 		  nTimeoutCounter[i,0] += 100;
 		  if(nTimeoutCounter[i,1] != 0)
 		  {
-		   // With a block outstanding, once 70% of the timeout has passed, the sub-index is reset
-		   // to -1 so the current item is sent again from its header.
+		   // With a block outstanding, once 70% of the timeout has passed, the item index is set
+		   // back to the outstanding block's item and the sub-index is reset to -1 so that item
+		   // is sent again from its header.
 		   if(nTimeoutCounter[i,0] > (0.7*nThreadTimeout[i]))
 		   {
+			shThreadDataIndex[i,0]           = (short)(nTimeoutCounter[i,1] - 1);
 			nTimeoutCounter[i,1]             = 0;
 			shThreadDataIndex[i,1]           = -1;
 			bThreadSendNextLargeData[i]      = true;
@@ -442,6 +444,7 @@ namespace MelriNix
 		  if(bThreadCommandCashed[i] == false && bThreadCommandInProgress[i] == true && bThreadSendNextLargeData[i] == true)
 		  {
 		   byte[] byData = null;
+		   short shSentItem = shThreadDataIndex[i,0];
 		   // Runs only while a large transfer has items left; once the item index passes the last
 		   // item, byData stays null and the else branch below reports bSendLargeDataFinished
 		   // instead of sending.
@@ -513,9 +516,10 @@ namespace MelriNix
 		    if(bThreadCommandCashed[i] == false && bThreadCommandInProgress[i] == true)
 		    {
 		     nTimeoutCounter[i,0] = 0;
-		     // Setting the second counter flags that a block is waiting for the device; the
-		     // timeout check then resends at 70% of the timeout instead of failing the command.
-		     nTimeoutCounter[i,1] = 1;
+		     // Setting the second counter flags that a block is waiting for the device and holds
+		     // its item index plus one; the timeout check then resends at 70% of the timeout
+		     // instead of failing the command.
+		     nTimeoutCounter[i,1] = shSentItem + 1;
 		    }
 		    nTotalSendLargeDataReceived[i] += 1;
 		    if(nTotalSendLargeDataReceived[i] <= nThreadTotalRecordToReceived[i])
