@@ -458,8 +458,12 @@ namespace MelriNix
 
                     dtData = SqlHelper.ExecuteDataset(sqlConnection, CommandType.Text, sSql, lstParameters.ToArray()).Tables[0];
 
-                    // An empty result leaves records untouched. The finally block still redraws
-                    // the previous set and reports success.
+                    // An empty result leaves records untouched. The finally block then skips the
+                    // redraw and the success message.
+                    if (dtData == null || dtData.Rows.Count == 0)
+                    {
+                        bTemp = false;
+                    }
                     if (dtData != null && dtData.Rows.Count > 0)
                     {
                         records.Clear();
