@@ -218,6 +218,7 @@ namespace MelriNix
                 }
                 if (bDoAction)
                 {
+                    SetApplicationBusy();
                     // In send-to-all mode, every device in htDeviceProperty is first registered
                     // with OneDeviceRegister. A single AllDevicesNoWait call then carries the
                     // payload to all the registered devices at once.
@@ -231,10 +232,9 @@ namespace MelriNix
                         cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, bSmartCardKeys);
                         Application.DoEvents();
 
-                        // The application is marked busy only after the commands are queued.
+                        // The application was marked busy before the commands were queued.
                         // IsApplicationBusy then blocks any other button until the replies clear
                         // that state.
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -263,15 +263,15 @@ namespace MelriNix
                             // commands go out to long device lists.
                             Application.DoEvents();
                         }
-                        // When no row is ticked, the operator is warned and the busy state is not
-                        // set, because nothing was sent.
+                        // When no row is ticked, nothing was sent, so the busy state is cleared and
+                        // the operator is warned.
                         if (!iFoundAtLeastOne)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                     }
@@ -302,6 +302,7 @@ namespace MelriNix
                 }
                 if (bDoAction)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -313,9 +314,6 @@ namespace MelriNix
                             cCommands.SetSwapColors(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bSwapColors);
                         }
                         cCommands.SetSwapColors(CDeviceCommands.ERunOption.RunCommandOnly, bSwapColors);
-                        Application.DoEvents();
-
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -338,11 +336,11 @@ namespace MelriNix
                         }
                         if (!iFoundAtLeastOne)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                     }
@@ -360,6 +358,7 @@ namespace MelriNix
                 ResourceManager resources = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
                 resources.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -368,9 +367,6 @@ namespace MelriNix
                         cCommands.GetSwapColors(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
                     cCommands.GetSwapColors(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -393,11 +389,11 @@ namespace MelriNix
                     }
                     if (!iFoundAtLeastOne)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -433,6 +429,7 @@ namespace MelriNix
                 }
                 if (bDoAction)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -441,9 +438,6 @@ namespace MelriNix
                             cCommands.SetColorScheme(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bColorScheme);
                         }
                         cCommands.SetColorScheme(CDeviceCommands.ERunOption.RunCommandOnly, bColorScheme);
-                        Application.DoEvents();
-
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -466,11 +460,11 @@ namespace MelriNix
                         }
                         if (!iFoundAtLeastOne)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                     }
@@ -488,6 +482,7 @@ namespace MelriNix
                 ResourceManager resources = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
                 resources.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -496,9 +491,6 @@ namespace MelriNix
                         cCommands.GetColorScheme(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
                     cCommands.GetColorScheme(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -521,11 +513,11 @@ namespace MelriNix
                     }
                     if (!iFoundAtLeastOne)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -555,6 +547,7 @@ namespace MelriNix
                 }
                 if (bDoAction)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -563,9 +556,6 @@ namespace MelriNix
                             cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bShowingTimeSettings);
                         }
                         cCommands.SetShowingTimeSetting(CDeviceCommands.ERunOption.RunCommandOnly, bShowingTimeSettings);
-                        Application.DoEvents();
-
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -588,11 +578,11 @@ namespace MelriNix
                         }
                         if (!iFoundAtLeastOne)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                     }
@@ -610,6 +600,7 @@ namespace MelriNix
                 ResourceManager resources = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
                 resources.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -618,9 +609,6 @@ namespace MelriNix
                         cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
                     cCommands.GetShowingTimeSetting(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -643,11 +631,11 @@ namespace MelriNix
                     }
                     if (!iFoundAtLeastOne)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -672,6 +660,7 @@ namespace MelriNix
                 }
                 if (bDoAction)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -680,9 +669,6 @@ namespace MelriNix
                             cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bShowingTimeTimeFormat);
                         }
                         cCommands.SetShowingTimeTimeFormat(CDeviceCommands.ERunOption.RunCommandOnly, bShowingTimeTimeFormat);
-                        Application.DoEvents();
-
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -705,11 +691,11 @@ namespace MelriNix
                         }
                         if (!iFoundAtLeastOne)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                     }
@@ -726,6 +712,7 @@ namespace MelriNix
                 ResourceManager resources = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
                 resources.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -734,9 +721,6 @@ namespace MelriNix
                         cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID);
                     }
                     cCommands.GetShowingTimeTimeFormat(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -759,11 +743,11 @@ namespace MelriNix
                     }
                     if (!iFoundAtLeastOne)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -803,6 +787,7 @@ namespace MelriNix
                 }
                 if (bDoAction)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry oDictionary in htDeviceProperty)
@@ -811,9 +796,6 @@ namespace MelriNix
                             cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bShowingTimeDirection);
                         }
                         cCommands.SetShowingTimeDirection(CDeviceCommands.ERunOption.RunCommandOnly, bShowingTimeDirection);
-                        Application.DoEvents();
-
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -836,11 +818,11 @@ namespace MelriNix
                         }
                         if (!iFoundAtLeastOne)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                     }

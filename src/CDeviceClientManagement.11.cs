@@ -54,6 +54,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -72,11 +73,8 @@ namespace MelriNix
                     // addressed one by one in this branch.
                     cCommands.SetShowingDateForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    // The UI is pumped before and after the busy flag is set, so that the queued
-                    // sends and the busy display can repaint while the click handler still owns
-                    // the thread.
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
+                    // The UI is pumped after the sends, so that the queued sends and the busy
+                    // display can repaint while the click handler still owns the thread.
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the "no device selected" warning
                     // entirely, because "send to all" needs no grid selection.
@@ -119,6 +117,7 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // The lookup happens only when nothing was ticked. GetObject returns null for
                     // a missing key, so the key must exist or ToString throws here.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
@@ -126,13 +125,11 @@ namespace MelriNix
                     // place the user needs to act on.
                     System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 
-                    // No command has gone out at this point, so the busy state is deliberately
-                    // left unset.
+                    // No command has gone out at this point, so the busy state is cleared.
                     return;
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -140,7 +137,7 @@ namespace MelriNix
         /// <summary>
         /// Handles the button that asks the devices for their date foreground colour. It follows
         /// the same routing as the Set handler but sends no value. Replies are not read here, and
-        /// the busy flag is set once the requests are queued.
+        /// the busy flag is set before the requests are queued.
         /// </summary>
         private void btnGetShowingDateForegroundColor_Click(System.Object sender, System.EventArgs e)
         {
@@ -154,6 +151,7 @@ namespace MelriNix
             
             object objValue;
             
+            SetApplicationBusy();
             // Send to All Devices
             if (chkSendToAllDevice.Checked)
             {
@@ -167,8 +165,6 @@ namespace MelriNix
                 // One broadcast request covers all USB devices.
                 cCommands.GetShowingDateForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 
-                System.Windows.Forms.Application.DoEvents();
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
                 // Returning here skips the grid selection and the warning, because "send to all"
                 // needs no grid selection.
@@ -203,17 +199,17 @@ namespace MelriNix
             // Show Warning Message
             if (!_IsOkButtonClickForAll)
             {
+                SetApplicationUnBusy();
                 // The warning key must exist in the resources, or ToString on a null result
                 // throws.
                 string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                 System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 
-                // No request was sent, so the busy state is not set.
+                // No request was sent, so the busy state is cleared.
                 return;
             }
 
             // Update Components
-            SetApplicationBusy();
             System.Windows.Forms.Application.DoEvents();
         }
 
@@ -256,6 +252,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -268,8 +265,6 @@ namespace MelriNix
                     }
                     cCommands.SetShowingCardIDSetting(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the warning, because "send to
                     // all" needs no grid selection.
@@ -302,17 +297,17 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
                     // exist.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                     System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 
-                    // Nothing was sent, so the busy state is not set.
+                    // Nothing was sent, so the busy state is cleared.
                     return;
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -334,6 +329,7 @@ namespace MelriNix
             
             object objValue;
             
+            SetApplicationBusy();
             // Send to All Devices
             if (chkSendToAllDevice.Checked)
             {
@@ -345,8 +341,6 @@ namespace MelriNix
                 }
                 cCommands.GetShowingCardIDSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                 
-                System.Windows.Forms.Application.DoEvents();
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
                 // Returning here skips the grid selection and the warning, because "send to all"
                 // needs no grid selection.
@@ -378,6 +372,7 @@ namespace MelriNix
             // Show Warning Message
             if (!_IsOkButtonClickForAll)
             {
+                SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
                 string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                 System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -386,7 +381,6 @@ namespace MelriNix
             }
 
             // Update Components
-            SetApplicationBusy();
             System.Windows.Forms.Application.DoEvents();
         }
         
@@ -433,6 +427,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -445,8 +440,6 @@ namespace MelriNix
                     }
                     cCommands.SetShowingCardIDDirection(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the warning, because "send to
                     // all" needs no grid selection.
@@ -479,6 +472,7 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
                     // exist.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
@@ -488,7 +482,6 @@ namespace MelriNix
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -509,6 +502,7 @@ namespace MelriNix
             
             object objValue;
             
+            SetApplicationBusy();
             // Send to All Devices
             if (chkSendToAllDevice.Checked)
             {
@@ -520,8 +514,6 @@ namespace MelriNix
                 }
                 cCommands.GetShowingCardIDDirection(CDeviceCommands.ERunOption.RunCommandOnly);
                 
-                System.Windows.Forms.Application.DoEvents();
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
                 // Returning here skips the grid selection and the warning, because "send to all"
                 // needs no grid selection.
@@ -552,6 +544,7 @@ namespace MelriNix
             // Show Warning Message
             if (!_IsOkButtonClickForAll)
             {
+                SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
                 string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                 System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -560,7 +553,6 @@ namespace MelriNix
             }
 
             // Update Components
-            SetApplicationBusy();
             System.Windows.Forms.Application.DoEvents();
         }
 
@@ -602,6 +594,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -614,8 +607,6 @@ namespace MelriNix
                     }
                     cCommands.SetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the warning, because "send to
                     // all" needs no grid selection.
@@ -648,6 +639,7 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
                     // exist.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
@@ -657,7 +649,6 @@ namespace MelriNix
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -678,6 +669,7 @@ namespace MelriNix
             
             object objValue;
             
+            SetApplicationBusy();
             // Send to All Devices
             if (chkSendToAllDevice.Checked)
             {
@@ -689,8 +681,6 @@ namespace MelriNix
                 }
                 cCommands.GetShowingCardIDBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 
-                System.Windows.Forms.Application.DoEvents();
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
                 return;
             }
@@ -719,6 +709,7 @@ namespace MelriNix
             // Show Warning Message
             if (!_IsOkButtonClickForAll)
             {
+                SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
                 string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                 System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -727,7 +718,6 @@ namespace MelriNix
             }
 
             // Update Components
-            SetApplicationBusy();
             System.Windows.Forms.Application.DoEvents();
         }
         
@@ -766,6 +756,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -778,8 +769,6 @@ namespace MelriNix
                     }
                     cCommands.SetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the warning, because "send to
                     // all" needs no grid selection.
@@ -811,6 +800,7 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
                     // exist.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
@@ -820,7 +810,6 @@ namespace MelriNix
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -841,6 +830,7 @@ namespace MelriNix
             
             object objValue;
             
+            SetApplicationBusy();
             // Send to All Devices
             if (chkSendToAllDevice.Checked)
             {
@@ -852,8 +842,6 @@ namespace MelriNix
                 }
                 cCommands.GetShowingCardIDForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
                 
-                System.Windows.Forms.Application.DoEvents();
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
                 return;
             }
@@ -882,6 +870,7 @@ namespace MelriNix
             // Show Warning Message
             if (!_IsOkButtonClickForAll)
             {
+                SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
                 string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                 System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -890,7 +879,6 @@ namespace MelriNix
             }
 
             // Update Components
-            SetApplicationBusy();
             System.Windows.Forms.Application.DoEvents();
         }
 
@@ -930,6 +918,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -942,8 +931,6 @@ namespace MelriNix
                     }
                     cCommands.SetShowingMessageSetting(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the warning, because "send to
                     // all" needs no grid selection.
@@ -975,6 +962,7 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
                     // exist.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
@@ -984,7 +972,6 @@ namespace MelriNix
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -1005,6 +992,7 @@ namespace MelriNix
             
             object objValue;
             
+            SetApplicationBusy();
             // Send to All Devices
             if (chkSendToAllDevice.Checked)
             {
@@ -1016,8 +1004,6 @@ namespace MelriNix
                 }
                 cCommands.GetShowingMessageSetting(CDeviceCommands.ERunOption.RunCommandOnly);
                 
-                System.Windows.Forms.Application.DoEvents();
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
                 return;
             }
@@ -1046,6 +1032,7 @@ namespace MelriNix
             // Show Warning Message
             if (!_IsOkButtonClickForAll)
             {
+                SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
                 string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
                 System.Windows.Forms.MessageBox.Show(sWarningMessage, this.grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -1054,7 +1041,6 @@ namespace MelriNix
             }
 
             // Update Components
-            SetApplicationBusy();
             System.Windows.Forms.Application.DoEvents();
         }
         
@@ -1097,6 +1083,7 @@ namespace MelriNix
             
             if (_IsValueValid)
             {
+                SetApplicationBusy();
                 // Send to All Devices
                 if (chkSendToAllDevice.Checked)
                 {
@@ -1109,8 +1096,6 @@ namespace MelriNix
                     }
                     cCommands.SetShowingMessageDirection(CDeviceCommands.ERunOption.RunCommandOnly, btSetting);
                     
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     // Returning here skips the grid selection and the warning, because "send to
                     // all" needs no grid selection.
@@ -1142,6 +1127,7 @@ namespace MelriNix
                 // Show Warning Message
                 if (!_IsOkButtonClickForAll)
                 {
+                    SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
                     // exist.
                     string sWarningMessage = objResource.GetObject("message_no_device_is_selected").ToString();
@@ -1151,7 +1137,6 @@ namespace MelriNix
                 }
                 
                 // Update Components
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }

@@ -25,6 +25,7 @@ namespace MelriNix
             SDeviceProperty oSPropertyToGetDevice;
 
 
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                // Each known device gets its own Device command first. The All notification goes
@@ -36,11 +37,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingMessageDirection(CDeviceCommands.ERunOption.RunCommandOnly);
-               // Pumping messages between the broadcast and the busy flag lets queued UI work run
-               // first.
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -69,17 +65,15 @@ namespace MelriNix
                   // walked.
                   Application.DoEvents();
                }
-               // Returning here leaves the application not busy, so the operator can tick devices
-               // and retry at once.
+               // Returning here clears the busy state, so the operator can tick devices and retry
+               // at once.
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
-               // Pumping messages again after marking busy lets the form show its busy state at
-               // once.
+               // Pumping messages after the sends lets the form show its busy state at once.
                Application.DoEvents();
             }
          }
@@ -118,6 +112,7 @@ namespace MelriNix
 
             if (boolReturn_Error)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     // Every per-device command goes out before the All broadcast below. The same
@@ -129,9 +124,6 @@ namespace MelriNix
                     }
                     //. Notify to all devices ...
                     cCommands.SetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byValue);
-                    Application.DoEvents();
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -153,14 +145,13 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    // With nothing ticked, the warning is shown and the busy state stays clear.
+                    // With nothing ticked, the busy state is cleared and the warning is shown.
                     if (!IsAnyDevieSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -180,6 +171,7 @@ namespace MelriNix
             SDeviceProperty oSPropertyToGetDevice;
 
 
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -189,9 +181,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingMessageBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -213,11 +202,10 @@ namespace MelriNix
                }
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
          }
@@ -256,6 +244,7 @@ namespace MelriNix
 
             if (boolReturn_Error)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -265,9 +254,6 @@ namespace MelriNix
                     }
                     //. Notify to all devices ...
                     cCommands.SetShowingMessageForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byValue);
-                    Application.DoEvents();
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -289,11 +275,10 @@ namespace MelriNix
                     }
                     if (!IsAnyDevieSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -312,6 +297,7 @@ namespace MelriNix
             SDeviceProperty oSPropertyToGetDevice;
 
 
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -321,9 +307,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingMessageForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -345,11 +328,10 @@ namespace MelriNix
                }
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
          }
@@ -424,6 +406,7 @@ namespace MelriNix
 
             if (boolReturn_Error)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -433,9 +416,6 @@ namespace MelriNix
                     }
                     //. Notify to all devices ...
                     cCommands.SetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.RunCommandOnly, byValue);
-                    Application.DoEvents();
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -457,11 +437,10 @@ namespace MelriNix
                     }
                     if (!IsAnyDevieSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -480,6 +459,7 @@ namespace MelriNix
             SDeviceProperty oSPropertyToGetDevice;
 
 
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -489,9 +469,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingParkingCapacityGeneral(CDeviceCommands.ERunOption.RunCommandOnly);
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -513,11 +490,10 @@ namespace MelriNix
                }
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
          }
@@ -549,6 +525,7 @@ namespace MelriNix
             }
             if (boolReturn_Error)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -558,9 +535,6 @@ namespace MelriNix
                     }
                     //. Notify to all devices ...
                     cCommands.SetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.RunCommandOnly, byItem, byValue);
-                    Application.DoEvents();
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -582,11 +556,10 @@ namespace MelriNix
                     }
                     if (!IsAnyDevieSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -609,6 +582,7 @@ namespace MelriNix
             // The item is taken before the path is chosen, so both the all-devices and the
             // selected-rows paths use the same code.
             byte byItem = GetParkingCapacityItem();
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -618,9 +592,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingParkingCapacitySetting(CDeviceCommands.ERunOption.RunCommandOnly, byItem);
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -642,11 +613,10 @@ namespace MelriNix
                }
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
          }
@@ -689,6 +659,7 @@ namespace MelriNix
             }
             if (boolReturn_Error)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -698,9 +669,6 @@ namespace MelriNix
                     }
                     //. Notify to all devices ...
                     cCommands.SetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.RunCommandOnly, byItem, byValue);
-                    Application.DoEvents();
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -722,11 +690,10 @@ namespace MelriNix
                     }
                     if (!IsAnyDevieSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -746,6 +713,7 @@ namespace MelriNix
 
 
             byte byItem = GetParkingCapacityItem();
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -755,9 +723,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingParkingCapacityDirection(CDeviceCommands.ERunOption.RunCommandOnly, byItem);
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -779,11 +744,10 @@ namespace MelriNix
                }
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
          }
@@ -822,6 +786,7 @@ namespace MelriNix
             }
             if (boolReturn_Error)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -831,9 +796,6 @@ namespace MelriNix
                     }
                     //. Notify to all devices ...
                     cCommands.SetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byItem, byValue);
-                    Application.DoEvents();
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -855,11 +817,10 @@ namespace MelriNix
                     }
                     if (!IsAnyDevieSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    //. Set Application Busy...
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -879,6 +840,7 @@ namespace MelriNix
 
 
             byte byItem = GetParkingCapacityItem();
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked)
             {
                foreach (DictionaryEntry oEntry in htDeviceProperty)
@@ -888,9 +850,6 @@ namespace MelriNix
                }
                //. Notify to all devices ...
                cCommands.GetShowingParkingCapacityBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, byItem);
-               Application.DoEvents();
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
             else
@@ -912,11 +871,10 @@ namespace MelriNix
                }
                if (!IsAnyDevieSelected)
                {
+                  SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
                }
-               //. Set Application Busy...
-               SetApplicationBusy();
                Application.DoEvents();
             }
          }

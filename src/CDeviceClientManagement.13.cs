@@ -46,6 +46,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					// In send-to-all mode, every stored device is first addressed by its own ID
 					// under the group option. After that, one AllDevice command goes out without
 					// an ID, so each device can receive the setting twice.
@@ -63,10 +64,8 @@ namespace MelriNix
 						cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType, iColor);
 						Application.DoEvents();
 
-						// Busy is set only after every command has been queued. The
-						// IsApplicationBusy check at the top then rejects further clicks until the
-						// busy state is cleared.
-						SetApplicationBusy();
+						// Busy was set before any command was queued. The IsApplicationBusy check
+						// at the top then rejects further clicks until the busy state is cleared.
 
 						Application.DoEvents();
 					}
@@ -100,17 +99,17 @@ namespace MelriNix
 							Application.DoEvents();
 						}
 
-						// The warning appears only after the whole grid has been scanned.
-						// Returning here skips SetApplicationBusy, so the application stays idle.
+						// The warning appears only after the whole grid has been scanned. Returning
+						// here clears the busy state, so the application stays idle.
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						// Busy is set only when at least one row was ticked, even if none of the
+						// Busy stays set when at least one row was ticked, even if none of the
 						// ticked IDs were found.
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}
@@ -135,6 +134,7 @@ namespace MelriNix
 
 				CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -147,10 +147,6 @@ namespace MelriNix
 					// In send-to-all mode, the broadcast read follows the per-device group reads,
 					// so answers can come from each device more than once.
 					cCommands.GetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType);
-					Application.DoEvents();
-
-					SetApplicationBusy();
-
 					Application.DoEvents();
 				}
 				else
@@ -175,14 +171,14 @@ namespace MelriNix
 						Application.DoEvents();
 					}
 
-					// If no row is ticked, the user is warned and no busy state is set.
+					// If no row is ticked, the busy state is cleared and the user is warned.
 					if (!bDeviceSelected)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 
-					SetApplicationBusy();
 
 					Application.DoEvents();
 				}
@@ -214,6 +210,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -226,10 +223,6 @@ namespace MelriNix
 						// This is the AllDevice broadcast with no ID. It is sent after each stored
 						// device has had its own group command.
 						cCommands.SetShowingPriceSetting(CDeviceCommands.ERunOption.RunCommandOnly, iOperationStyle);
-						Application.DoEvents();
-
-						SetApplicationBusy();
-
 						Application.DoEvents();
 					}
 					else
@@ -256,11 +249,11 @@ namespace MelriNix
 
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}
@@ -281,6 +274,7 @@ namespace MelriNix
 
 				CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -291,10 +285,6 @@ namespace MelriNix
 					}
 
 					cCommands.GetShowingPriceSetting(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					SetApplicationBusy();
-
 					Application.DoEvents();
 				}
 				else
@@ -321,11 +311,11 @@ namespace MelriNix
 
 					if (!bDeviceSelected)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 
-					SetApplicationBusy();
 
 					Application.DoEvents();
 				}
@@ -357,6 +347,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -367,10 +358,6 @@ namespace MelriNix
 						}
 
 						cCommands.SetShowingPriceDirection(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType);
-						Application.DoEvents();
-
-						SetApplicationBusy();
-
 						Application.DoEvents();
 					}
 					else
@@ -397,11 +384,11 @@ namespace MelriNix
 
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}
@@ -421,6 +408,7 @@ namespace MelriNix
 
 				CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -431,10 +419,6 @@ namespace MelriNix
 					}
 
 					cCommands.GetShowingPriceDirection(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					SetApplicationBusy();
-
 					Application.DoEvents();
 				}
 				else
@@ -461,11 +445,11 @@ namespace MelriNix
 
 					if (!bDeviceSelected)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 
-					SetApplicationBusy();
 
 					Application.DoEvents();
 				}
@@ -495,6 +479,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -505,10 +490,6 @@ namespace MelriNix
 						}
 
 						cCommands.SetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly, iColor);
-						Application.DoEvents();
-
-						SetApplicationBusy();
-
 						Application.DoEvents();
 					}
 					else
@@ -535,11 +516,11 @@ namespace MelriNix
 
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}
@@ -559,6 +540,7 @@ namespace MelriNix
 
 				CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -569,10 +551,6 @@ namespace MelriNix
 					}
 
 					cCommands.GetShowingPriceBackgroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					SetApplicationBusy();
-
 					Application.DoEvents();
 				}
 				else
@@ -599,11 +577,11 @@ namespace MelriNix
 
 					if (!bDeviceSelected)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 
-					SetApplicationBusy();
 
 					Application.DoEvents();
 				}
@@ -633,6 +611,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -643,10 +622,6 @@ namespace MelriNix
 						}
 
 						cCommands.SetShowingPriceForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, iColor);
-						Application.DoEvents();
-
-						SetApplicationBusy();
-
 						Application.DoEvents();
 					}
 					else
@@ -673,11 +648,11 @@ namespace MelriNix
 
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}
@@ -697,6 +672,7 @@ namespace MelriNix
 
 				CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -707,10 +683,6 @@ namespace MelriNix
 					}
 
 					cCommands.GetShowingPriceForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					SetApplicationBusy();
-
 					Application.DoEvents();
 				}
 				else
@@ -737,11 +709,11 @@ namespace MelriNix
 
 					if (!bDeviceSelected)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 
-					SetApplicationBusy();
 
 					Application.DoEvents();
 				}
@@ -772,6 +744,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -782,10 +755,6 @@ namespace MelriNix
 						}
 
 						cCommands.SetShowingPriceCurrencyType(CDeviceCommands.ERunOption.RunCommandOnly, uCurrencyType);
-						Application.DoEvents();
-
-						SetApplicationBusy();
-
 						Application.DoEvents();
 					}
 					else
@@ -812,11 +781,11 @@ namespace MelriNix
 
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}
@@ -836,6 +805,7 @@ namespace MelriNix
 
 				CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -846,10 +816,6 @@ namespace MelriNix
 					}
 
 					cCommands.GetShowingPriceCurrencyType(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					SetApplicationBusy();
-
 					Application.DoEvents();
 				}
 				else
@@ -876,11 +842,11 @@ namespace MelriNix
 
 					if (!bDeviceSelected)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 
-					SetApplicationBusy();
 
 					Application.DoEvents();
 				}
@@ -913,6 +879,7 @@ namespace MelriNix
 				{
 					CDeviceClientManagement.SDeviceProperty oDeviceProperty;
 
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry oDevProp in htDeviceProperty)
@@ -925,10 +892,6 @@ namespace MelriNix
 						// The final broadcast reaches every device at once, after each stored
 						// device has been addressed individually.
 						cCommands.SetShowingPriceTopicType(CDeviceCommands.ERunOption.RunCommandOnly, uTopicType);
-						Application.DoEvents();
-
-						SetApplicationBusy();
-
 						Application.DoEvents();
 					}
 					else
@@ -953,15 +916,15 @@ namespace MelriNix
 							Application.DoEvents();
 						}
 
-						// With no ticked rows, nothing was sent. The user is warned and the
-						// handler returns before setting busy.
+						// With no ticked rows, nothing was sent. The busy state is cleared and the
+						// user is warned.
 						if (!bDeviceSelected)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(oResources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
 
-						SetApplicationBusy();
 
 						Application.DoEvents();
 					}

@@ -27,6 +27,7 @@ namespace MelriNix
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("MelriNix.Properties.MelriNix", global::System.Reflection.Assembly.GetExecutingAssembly());
             rm.IgnoreCase = false;
 
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked == true)
             {
                 // In all-device mode a command is queued for every known device, and then one more
@@ -39,10 +40,6 @@ namespace MelriNix
                 // The database target takes no device ID; it is queued after the per-device
                 // commands.
                 cCommands.GetShowingPriceTopicType(CDeviceCommands.ERunOption.RunCommandOnly);
-                System.Windows.Forms.Application.DoEvents();
-
-                //Run Task
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
             else
@@ -69,15 +66,14 @@ namespace MelriNix
                     }//if ((bool)dr.Cells["Selection"].Value == true)
                     System.Windows.Forms.Application.DoEvents();
                 }//foreach (DataGridViewRow dr in grdDeviceList.Rows)
-                // With nothing selected, warn and return before setting busy, so the application
-                // stays free.
+                // With nothing selected, clear busy, warn and return, so the application stays
+                // free.
                 if (bSelectedDevice == false)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     return;
                 }
-                //Run Task
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }//if (chkSendToAllDevice.Checked == true)
         }
@@ -117,6 +113,7 @@ namespace MelriNix
             }
             if (bValid == true)
             {
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry de in htDeviceProperty)
@@ -126,10 +123,6 @@ namespace MelriNix
                     }//foreach (DictionaryEntry de in htDeviceProperty)
                     // The database target also gets the same count, after all devices.
                     cCommands.SetShowingPriceRepeatCount(CDeviceCommands.ERunOption.RunCommandOnly, bRepeatCount);
-                    System.Windows.Forms.Application.DoEvents();
-
-                    //Run Task
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }//if (chkSendToAllDevice.Checked == true)
                 else
@@ -158,11 +151,10 @@ namespace MelriNix
                     }//foreach (DataGridViewRow dr in grdDeviceList.Rows)
                     if (bSelectedDevice == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
-                    //Run Task
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }//if (chkSendToAllDevice.Checked == true)
             }//if (bValid == true)
@@ -178,6 +170,7 @@ namespace MelriNix
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager("MelriNix.Properties.MelriNix", global::System.Reflection.Assembly.GetExecutingAssembly());
             rm.IgnoreCase = false;
 
+            SetApplicationBusy();
             if (chkSendToAllDevice.Checked == true)
             {
                 // Repeat-count requests follow the same all-device then database order as the
@@ -188,10 +181,6 @@ namespace MelriNix
                     cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.CashCommandOnly, sDevice.usDeviceID);
                 }//foreach (DictionaryEntry de in htDeviceProperty)
                 cCommands.GetShowingPriceRepeatCount(CDeviceCommands.ERunOption.RunCommandOnly);
-                System.Windows.Forms.Application.DoEvents();
-
-                //Run Task
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
             else
@@ -217,11 +206,10 @@ namespace MelriNix
                 }//foreach (DataGridViewRow dr in grdDeviceList.Rows)
                 if (bSelectedDevice == false)
                 {
+                    SetApplicationUnBusy();
                     MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     return;
                 }
-                //Run Task
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }//if (chkSendToAllDevice.Checked == true)
         }

@@ -316,6 +316,7 @@ namespace MelriNix
 				bool bThisDeviceIsSelected = false;
 				ResourceManager rmgForm = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
 				rmgForm.IgnoreCase = false;
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					// In send-to-all mode every device in htDeviceProperty gets an AllInClients
@@ -328,10 +329,10 @@ namespace MelriNix
 					}
 					cCommands.GetVersion(CDeviceCommands.ERunOption.RunCommandOnly);
 					Application.DoEvents();
-					// Busy is set after the commands are queued. Nothing in this file clears it,
-					// so the code that handles the replies has to call SetApplicationUnBusy, or
-					// every later command button stops at the busy message.
-					SetApplicationBusy();
+					// Busy was set before the commands were queued. In this file only an empty
+					// selection clears it, so the code that handles the replies has to call
+					// SetApplicationUnBusy, or every later command button stops at the busy
+					// message.
 					Application.DoEvents();
 				}
 				else
@@ -346,7 +347,7 @@ namespace MelriNix
 							string sDeviceID = dgvrThisRow.Cells["DeviceID"].Value.ToString().Trim();
 							object oDeviceProperty = null;
 							// A row whose DeviceID is missing from htDeviceProperty is skipped
-							// without a warning, yet it still counts as selected, so busy can be
+							// without a warning, yet it still counts as selected, so busy can stay
 							// set when no command went out.
 							if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
 							{
@@ -357,11 +358,11 @@ namespace MelriNix
 					}
 					if (bThisDeviceIsSelected == false)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 					else
 					{
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 				}
@@ -374,6 +375,7 @@ namespace MelriNix
 				bool bThisDeviceIsSelected = false;
 				ResourceManager rmgForm = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
 				rmgForm.IgnoreCase = false;
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
@@ -382,8 +384,6 @@ namespace MelriNix
 						cCommands.GetTime(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
 					cCommands.GetTime(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-					SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -404,11 +404,11 @@ namespace MelriNix
 					}
 					if (bThisDeviceIsSelected == false)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 					else
 					{
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 				}
@@ -457,6 +457,7 @@ namespace MelriNix
 				}
 				if (bCanDo)
 				{
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry dEntry in htDeviceProperty)
@@ -465,8 +466,6 @@ namespace MelriNix
 							cCommands.SetTime(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID, bHour, bMinute, bSecond);
 						}
 						cCommands.SetTime(CDeviceCommands.ERunOption.RunCommandOnly, bHour, bMinute, bSecond);
-						Application.DoEvents();
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 					else
@@ -488,11 +487,11 @@ namespace MelriNix
 						}
 						if (bThisDeviceIsSelected == false)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 						else
 						{
-							SetApplicationBusy();
 							Application.DoEvents();
 						}
 					}
@@ -517,6 +516,7 @@ namespace MelriNix
 				bool bThisDeviceIsSelected = false;
 				ResourceManager rmgForm = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
 				rmgForm.IgnoreCase = false;
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
@@ -525,8 +525,6 @@ namespace MelriNix
 						cCommands.GetDate(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
 					cCommands.GetDate(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-					SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -547,11 +545,11 @@ namespace MelriNix
 					}
 					if (bThisDeviceIsSelected == false)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 					else
 					{
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 				}
@@ -634,6 +632,7 @@ namespace MelriNix
 				}
 				if (bCanDo)
 				{
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry dEntry in htDeviceProperty)
@@ -642,8 +641,6 @@ namespace MelriNix
 							cCommands.SetDate(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID, bYear, bMonth, bDay, bDayOfWeek);
 						}
 						cCommands.SetDate(CDeviceCommands.ERunOption.RunCommandOnly, bYear, bMonth, bDay, bDayOfWeek);
-						Application.DoEvents();
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 					else
@@ -665,11 +662,11 @@ namespace MelriNix
 						}
 						if (bThisDeviceIsSelected == false)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 						else
 						{
-							SetApplicationBusy();
 							Application.DoEvents();
 						}
 					}
@@ -694,6 +691,7 @@ namespace MelriNix
 				bool bThisDeviceIsSelected = false;
 				ResourceManager rmgForm = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
 				rmgForm.IgnoreCase = false;
+				SetApplicationBusy();
 				if (chkSendToAllDevice.Checked)
 				{
 					foreach (DictionaryEntry dEntry in htDeviceProperty)
@@ -702,8 +700,6 @@ namespace MelriNix
 						cCommands.GetTimeView(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
 					cCommands.GetTimeView(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-					SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -724,11 +720,11 @@ namespace MelriNix
 					}
 					if (bThisDeviceIsSelected == false)
 					{
+						SetApplicationUnBusy();
 						MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 					else
 					{
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 				}
@@ -752,6 +748,7 @@ namespace MelriNix
 				// set-time and set-date handlers.
 				if (bCanDo)
 				{
+					SetApplicationBusy();
 					if (chkSendToAllDevice.Checked)
 					{
 						foreach (DictionaryEntry dEntry in htDeviceProperty)
@@ -760,8 +757,6 @@ namespace MelriNix
 							cCommands.SetTimeView(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID, bDisplayStyle);
 						}
 						cCommands.SetTimeView(CDeviceCommands.ERunOption.RunCommandOnly, bDisplayStyle);
-						Application.DoEvents();
-						SetApplicationBusy();
 						Application.DoEvents();
 					}
 					else
@@ -783,11 +778,11 @@ namespace MelriNix
 						}
 						if (bThisDeviceIsSelected == false)
 						{
+							SetApplicationUnBusy();
 							MessageBox.Show(rmgForm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 						else
 						{
-							SetApplicationBusy();
 							Application.DoEvents();
 						}
 					}

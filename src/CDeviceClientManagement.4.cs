@@ -31,6 +31,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -43,10 +44,8 @@ namespace MelriNix
                     // it is still made and the application is still marked busy.
                     cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
-                    // The busy flag is set only after the commands are queued. Until then, the
-                    // DoEvents call above can still process other clicks, and IsApplicationBusy()
-                    // would let them through.
-                    SetApplicationBusy();
+                    // The busy flag was set before the commands were queued, so the DoEvents calls
+                    // cannot let another click through IsApplicationBusy().
                     Application.DoEvents();
                 }
                 else
@@ -74,18 +73,18 @@ namespace MelriNix
                             }
                         }
                         // DoEvents runs once per grid row so the form stays responsive on long
-                        // lists. Because of this, other UI events can run in the middle of the
-                        // loop, before the busy flag is set.
+                        // lists. Other UI events can therefore run in the middle of the loop; the
+                        // busy flag, set before it, keeps other commands out.
                         Application.DoEvents();
                     }
                     // The check comes after the loop. When nothing is ticked, no command has been
                     // sent, so returning here leaves the application not busy.
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -112,6 +111,7 @@ namespace MelriNix
                 }
                 if (InputIsValid)
                 {
+                    SetApplicationBusy();
                     if(chkSendToAllDevice.Checked)
                     {
                         foreach(DictionaryEntry tempEntry in htDeviceProperty)
@@ -122,8 +122,6 @@ namespace MelriNix
                         // This call without a device ID follows the per-device YES calls, as in
                         // the get handler, and it carries the same DateType value.
                         cCommands.SetDateType(CDeviceCommands.ERunOption.RunCommandOnly, DateType);
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -148,10 +146,10 @@ namespace MelriNix
                         }
                         if(!DeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -168,6 +166,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -178,8 +177,6 @@ namespace MelriNix
                     // This call comes after every per-device YES call. It runs even when
                     // htDeviceProperty is empty.
                     cCommands.GetCulture(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -204,10 +201,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -233,6 +230,7 @@ namespace MelriNix
                 }
                 if (InputIsValid)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -243,8 +241,6 @@ namespace MelriNix
                         // This call without a device ID comes last and carries the same Culture
                         // value as the per-device calls.
                         cCommands.SetCulture(CDeviceCommands.ERunOption.RunCommandOnly, Culture);
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -269,10 +265,10 @@ namespace MelriNix
                         }
                         if (!DeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -289,6 +285,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -298,8 +295,6 @@ namespace MelriNix
                     }
                     // This call without a device ID must follow the per-device YES calls.
                     cCommands.GetDataCenterSetting(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -322,10 +317,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -355,6 +350,7 @@ namespace MelriNix
                 }
                 if (InputIsValid)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -364,8 +360,6 @@ namespace MelriNix
                         }
                         // This call comes last and uses the same mask as the per-device calls.
                         cCommands.SetDataCenterSetting(CDeviceCommands.ERunOption.RunCommandOnly, DatacenterSetting);
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -390,10 +384,10 @@ namespace MelriNix
                         }
                         if (!DeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -410,6 +404,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -420,8 +415,6 @@ namespace MelriNix
                     // This call without a device ID follows the YES loop and runs even when no
                     // devices are known.
                     cCommands.GetDataCenterStaticID(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -444,10 +437,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -479,6 +472,7 @@ namespace MelriNix
                 }
                 if (InputIsValid)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -489,8 +483,6 @@ namespace MelriNix
                         // This call comes last and carries the same validated ID as the per-device
                         // calls.
                         cCommands.SetDataCenterStaticID(CDeviceCommands.ERunOption.RunCommandOnly, DataCenterStaticID);
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -515,10 +507,10 @@ namespace MelriNix
                         // with a valid ID.
                         if (!DeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -541,6 +533,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -550,8 +543,6 @@ namespace MelriNix
                     }
                     // This call without a device ID must come after the per-device YES calls.
                     cCommands.GetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -574,10 +565,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -596,6 +587,7 @@ namespace MelriNix
                 // The cast from decimal to byte truncates the fraction. Values above 255 wrap
                 // unchecked, for example 300 becomes 44, unless the control's range prevents them.
                 byte OptoCoupler2Timeout = (byte)nudOptoCoupler2Timeout.Value;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -605,8 +597,6 @@ namespace MelriNix
                     }
                     // This call comes last, with the same byte as the per-device calls.
                     cCommands.SetOptoCoupler2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, OptoCoupler2Timeout);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -629,10 +619,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -647,6 +637,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -657,8 +648,6 @@ namespace MelriNix
                     // This call without a device ID follows the YES loop and also runs when
                     // htDeviceProperty is empty.
                     cCommands.GetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -681,10 +670,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -702,6 +691,7 @@ namespace MelriNix
                 // Truncating and wrapping byte cast, as for opto-coupler 2. For example, 256
                 // becomes 0.
                 byte OptoCoupler1Timeout = (byte)nudOptoCoupler1Timeout.Value;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -711,8 +701,6 @@ namespace MelriNix
                     }
                     // This call comes last, with the same timeout byte.
                     cCommands.SetOptoCoupler1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, OptoCoupler1Timeout);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -735,10 +723,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -753,6 +741,7 @@ namespace MelriNix
             {
                 ResourceManager rsmApplicationRM = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rsmApplicationRM.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -762,8 +751,6 @@ namespace MelriNix
                     }
                     // This call without a device ID must follow the per-device YES calls.
                     cCommands.GetRelay2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -786,10 +773,10 @@ namespace MelriNix
                     }
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -807,6 +794,7 @@ namespace MelriNix
                 // The byte cast truncates the fraction and wraps above 255. For example, 260
                 // becomes 4.
                 byte Relay2Timeout = (byte)nudRelay2Timeout.Value;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     foreach (DictionaryEntry tempEntry in htDeviceProperty)
@@ -817,8 +805,6 @@ namespace MelriNix
                     // This call comes last and carries the same Relay2Timeout as the per-device
                     // calls.
                     cCommands.SetRelay2ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, Relay2Timeout);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -840,13 +826,13 @@ namespace MelriNix
                         Application.DoEvents();
                     }
                     // This check is reached only after every row has been visited. With no row
-                    // ticked, nothing was sent and the busy flag stays clear.
+                    // ticked, nothing was sent and the busy flag is cleared.
                     if (!DeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rsmApplicationRM.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }

@@ -11,8 +11,8 @@ namespace MelriNix
         /// Every handler in this file follows the same pattern. It does nothing while the
         /// application is busy. With "send to all" ticked, it queues the command once per known
         /// device and then issues a single broadcast. Otherwise, it sends the command directly to
-        /// each ticked grid row. The application is marked busy only after at least one command has
-        /// gone out.
+        /// each ticked grid row. The application is marked busy before the commands go out, and the mark
+        /// is cleared when no row is ticked.
         /// </summary>
         private void btnGetRelay2Setting_Click(System.Object sender, System.EventArgs e)
         {
@@ -24,6 +24,7 @@ namespace MelriNix
                 // Resource keys are looked up case-sensitively, so "message_no_device_is_selected"
                 // must match the resource name exactly.
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     // Every device in htDeviceProperty gets a queued entry, whether or not its
@@ -41,21 +42,19 @@ namespace MelriNix
                     // so moving it above the loop would broadcast before any device had been
                     // queued.
                     cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.RunCommandOnly);
-                    // Lets pending window messages run before the busy state is set, so the UI
-                    // repaints after a possibly long queueing loop.
+                    // Lets pending window messages run after the sends, so the UI repaints after a
+                    // possibly long queueing loop.
                     Application.DoEvents();
-                    // Set after the commands are issued, so this click gets through the busy check
-                    // at the top. It blocks later clicks on any handler here until the busy state
-                    // is cleared.
-                    SetApplicationBusy();
-                    // Pumps messages again so the busy state shows on screen at once.
+                    // Busy was set before the commands were issued. It blocks later clicks on any
+                    // handler here until the busy state is cleared. Pumps messages again so the
+                    // busy state shows on screen at once.
                     Application.DoEvents();
                 }
                 else
                 {
                     // Becomes true as soon as any row is ticked, even if that row's device is not
                     // found below. A ticked but unknown row therefore suppresses the warning and
-                    // still sets the busy state.
+                    // leaves the busy state set.
                     bool VC_IfSomeBodySelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
@@ -83,18 +82,18 @@ namespace MelriNix
                         Application.DoEvents();
                     }
                     // The warning appears only when no row at all is ticked. In that case nothing
-                    // was sent and the busy state stays clear.
+                    // was sent and the busy state is cleared.
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         // The message text comes from resources, and the caption is taken from the
                         // device-list group box so it matches what the operator sees.
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        // Reached only when at least one row was ticked, so the busy state is set
-                        // even if every ticked ID missed the lookup.
-                        SetApplicationBusy();
+                        // Reached only when at least one row was ticked, so the busy state stays
+                        // set even if every ticked ID missed the lookup.
                         Application.DoEvents();
                     }
                 }
@@ -111,6 +110,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -122,8 +122,6 @@ namespace MelriNix
                         cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optRelay2StateOpen.Checked);
                     }
                     cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.RunCommandOnly, optRelay2StateOpen.Checked);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -147,11 +145,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -168,6 +166,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -176,8 +175,6 @@ namespace MelriNix
                         cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -199,11 +196,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -224,6 +221,7 @@ namespace MelriNix
                 // throws OverflowException outside 0 to 255. The nudRelay1Timeout range must
                 // therefore stay within a byte.
                 byte V_Timeout = (byte)(nudRelay1Timeout.Value);
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -235,8 +233,6 @@ namespace MelriNix
                     }
                     // This broadcast carries the timeout itself as well as the queued entries.
                     cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, V_Timeout);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -258,11 +254,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -278,6 +274,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -286,8 +283,6 @@ namespace MelriNix
                         cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -309,11 +304,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -329,6 +324,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -339,8 +335,6 @@ namespace MelriNix
                         cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optRelay1StateOpen.Checked);
                     }
                     cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.RunCommandOnly, optRelay1StateOpen.Checked);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -362,11 +356,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -413,6 +407,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -423,8 +418,6 @@ namespace MelriNix
                         cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optExternalCardReaderActive.Checked);
                     }
                     cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optExternalCardReaderActive.Checked);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -446,11 +439,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -467,6 +460,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -475,8 +469,6 @@ namespace MelriNix
                         cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -498,11 +490,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -529,6 +521,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -538,8 +531,6 @@ namespace MelriNix
                         cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optSmartCardReaderActive.Checked);
                     }
                     cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optSmartCardReaderActive.Checked);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -561,11 +552,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -581,6 +572,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -589,8 +581,6 @@ namespace MelriNix
                         cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -612,11 +602,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -633,6 +623,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -641,8 +632,6 @@ namespace MelriNix
                         cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optFingerPrintReaderActive.Checked);
                     }
                     cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optFingerPrintReaderActive.Checked);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -664,11 +653,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -684,6 +673,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -692,8 +682,6 @@ namespace MelriNix
                         cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -715,11 +703,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -736,6 +724,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -744,8 +733,6 @@ namespace MelriNix
                         cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optInternalCardReadersActive.Checked);
                     }
                     cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optInternalCardReadersActive.Checked);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -769,11 +756,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -791,6 +778,7 @@ namespace MelriNix
             {
                 ResourceManager C_resources = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 C_resources.IgnoreCase = false;
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
@@ -799,8 +787,6 @@ namespace MelriNix
                         cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
                     }
                     cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -822,11 +808,11 @@ namespace MelriNix
                     }
                     if (VC_IfSomeBodySelected == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }

@@ -64,6 +64,7 @@ namespace MelriNix
 				}
 				if (bFind == true)
 				{
+					this.SetApplicationBusy();
 					// Send-to-all ignores the grid selection and walks every entry in
 					// htDeviceProperty. Each entry's Value must be an SDeviceProperty.
 					if (chkSendToAllDevice.Checked == true)
@@ -78,9 +79,8 @@ namespace MelriNix
 						cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.RunCommandOnly, bLen, bPsw);
 						Application.DoEvents();
 
-						// The busy flag is set only after the commands are queued. Until then
-						// IsApplicationBusy still lets another button start.
-						this.SetApplicationBusy();
+						// The busy flag was set before the commands were queued, so
+						// IsApplicationBusy stops another button from starting.
 						Application.DoEvents();
 					}
 					else
@@ -107,15 +107,15 @@ namespace MelriNix
 							// Other UI events can run in between.
 							Application.DoEvents();
 						}
-						// With no checked row the handler warns and returns before setting busy,
-						// so the application stays idle.
+						// With no checked row the handler clears busy, warns and returns, so the
+						// application stays idle.
 						if (bSelectOn == false)
 						{
+							this.SetApplicationUnBusy();
 							MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 							return;
 						}
 	
-					    this.SetApplicationBusy();
 						Application.DoEvents();
 					}
 				}
@@ -156,6 +156,7 @@ namespace MelriNix
 				}
 				if (bFind == true)
 				{
+					this.SetApplicationBusy();
 					if (chkSendToAllDevice.Checked == true)
 					{
 						foreach (DictionaryEntry eD in htDeviceProperty)
@@ -164,9 +165,6 @@ namespace MelriNix
 							cCommands.SetMenuPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bLen, bPsw);
 						}
 						cCommands.SetMenuPassword(CDeviceCommands.ERunOption.RunCommandOnly, bLen, bPsw);
-						Application.DoEvents();
-
-						this.SetApplicationBusy();
 						Application.DoEvents();
 					}
 					else
@@ -188,11 +186,11 @@ namespace MelriNix
 						}
 						if (bSelectOn == false)
 						{
+							this.SetApplicationUnBusy();
 							MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 							return;
 						}
 	
-					    this.SetApplicationBusy();
 						Application.DoEvents();
 					}
 				}
@@ -208,6 +206,7 @@ namespace MelriNix
 			{
 				ResourceManager r				= new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
 				r.IgnoreCase					= false;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -216,9 +215,6 @@ namespace MelriNix
 						cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
 					cCommands.SetToFactoryDefault(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -240,11 +236,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}
@@ -258,6 +254,7 @@ namespace MelriNix
 			{
 				ResourceManager r				= new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
 				r.IgnoreCase					= false;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -266,9 +263,6 @@ namespace MelriNix
 						cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
 					cCommands.ResetSecurityPassword(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -290,11 +284,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}
@@ -308,6 +302,7 @@ namespace MelriNix
 			{
 				ResourceManager r				= new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
 				r.IgnoreCase					= false;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -316,9 +311,6 @@ namespace MelriNix
 						cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
 					cCommands.GetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -340,11 +332,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}
@@ -358,6 +350,7 @@ namespace MelriNix
 				// The checkbox state is read once, so every device in this run gets the same value
 				// even if the box changes during DoEvents.
 				bool bPswErrorDetect			= chkSecurityPasswordErrorDetection.Checked;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -366,9 +359,6 @@ namespace MelriNix
 						cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bPswErrorDetect);
 					}
 					cCommands.SetSecurityPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly, bPswErrorDetect);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -390,11 +380,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}
@@ -405,6 +395,7 @@ namespace MelriNix
 			{
 				ResourceManager r				= new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
 				r.IgnoreCase					= false;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -413,9 +404,6 @@ namespace MelriNix
 						cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
 					cCommands.ResetMenuPassword(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -437,11 +425,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}
@@ -452,6 +440,7 @@ namespace MelriNix
 			{
 				ResourceManager r				= new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
 				r.IgnoreCase					= false;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -460,9 +449,6 @@ namespace MelriNix
 						cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID);
 					}
 					cCommands.GetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -484,11 +470,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}
@@ -506,6 +492,7 @@ namespace MelriNix
 				// The value is captured before the loop, so toggling the box mid-run does not
 				// split the devices.
 				bool bPswErrorDetect			= chkMenuPasswordErrorDetection.Checked;
+				this.SetApplicationBusy();
 				if (chkSendToAllDevice.Checked == true)
 				{
 					foreach (DictionaryEntry eD in htDeviceProperty)
@@ -514,9 +501,6 @@ namespace MelriNix
 						cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.CashCommandOnly, sProp.usDeviceID, bPswErrorDetect);
 					}
 					cCommands.SetMenuPasswordErrorDetection(CDeviceCommands.ERunOption.RunCommandOnly, bPswErrorDetect);
-					Application.DoEvents();
-
-					this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 				else
@@ -538,11 +522,11 @@ namespace MelriNix
 					}
 					if (bSelectOn == false)
 					{
+						this.SetApplicationUnBusy();
 						MessageBox.Show(r.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 	
-				    this.SetApplicationBusy();
 					Application.DoEvents();
 				}
 			}

@@ -322,6 +322,7 @@ namespace MelriNix
 
                 if (bResult == true)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked == true)
                     {
                         #region ارسال به همه دستگاه های موجود
@@ -338,10 +339,9 @@ namespace MelriNix
                             }
                             cCommands.GetTotalCardData(CDeviceCommands.ERunOption.RunCommandOnly, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             Application.DoEvents();
-                            // The busy state is set only after the commands are issued. The
-                            // DoEvents calls around it keep the form responsive while the send
-                            // loop runs on the UI thread.
-                            SetApplicationBusy();
+                            // The busy state was set before the commands were issued. The DoEvents
+                            // calls keep the form responsive while the send loop runs on the UI
+                            // thread.
                             Application.DoEvents();
                         }
                         else
@@ -356,8 +356,6 @@ namespace MelriNix
                                 cCommands.GetCardData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             }
                             cCommands.GetCardData(CDeviceCommands.ERunOption.RunCommandOnly, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
-                            Application.DoEvents();
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                         Application.DoEvents();
@@ -398,15 +396,15 @@ namespace MelriNix
                             Application.DoEvents();
                         }
 
-                        // Busy is set only if at least one row was selected. With none selected, a
-                        // warning is shown and nothing is sent.
+                        // Busy stays set only if at least one row was selected. With none selected,
+                        // it is cleared, a warning is shown and nothing is sent.
                         if (bOK == false)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(mrsManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
 
@@ -429,6 +427,7 @@ namespace MelriNix
                 ResourceManager mrsManager = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
                 mrsManager.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     #region ارسال به همه دستگاه های موجود
@@ -441,8 +440,6 @@ namespace MelriNix
                     // A SpecReq is queued per device before the single AllDevice broadcast,
                     // following the same pattern as the card-data request.
                     cCommands.GetSynchronizationStatus(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
 
                     #endregion
@@ -470,11 +467,11 @@ namespace MelriNix
 
                     if (bOK == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(mrsManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
 
@@ -542,6 +539,7 @@ namespace MelriNix
                 ResourceManager objResourceManager = new ResourceManager("MelriNix.Properties.MelriNix", Assembly.GetExecutingAssembly());
                 objResourceManager.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked == true)
                 {
                     #region ارسال به همه دستگاه های موجود
@@ -552,8 +550,6 @@ namespace MelriNix
                         cCommands.GetCardIDLength(CDeviceCommands.ERunOption.CashCommandOnly, objMyValue.usDeviceID);
                     }
                     cCommands.GetCardIDLength(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
 
                     #endregion
@@ -579,11 +575,11 @@ namespace MelriNix
                     }
                     if (bOK == false)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(objResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
 
@@ -618,6 +614,7 @@ namespace MelriNix
 
                 if (bResult == true)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked == true)
                     {
                         #region ارسال به همه دستگاه های موجود
@@ -628,8 +625,6 @@ namespace MelriNix
                             cCommands.SetCardIDLength(CDeviceCommands.ERunOption.CashCommandOnly, objMyValue.usDeviceID, bCardIDLength);
                         }
                         cCommands.SetCardIDLength(CDeviceCommands.ERunOption.RunCommandOnly, bCardIDLength);
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
 
                         #endregion
@@ -655,11 +650,11 @@ namespace MelriNix
                         }
                         if (bOK == false)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(objResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
 
@@ -831,6 +826,7 @@ namespace MelriNix
 
                 if (bResult == true)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked == true)
                     {
                         #region ارسال به همه دستگاه های موجود
@@ -843,8 +839,6 @@ namespace MelriNix
                                 cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                             }
                             cCommands.GetTotalFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly);
-                            Application.DoEvents();
-                            SetApplicationBusy();
                             Application.DoEvents();
                             // This branch returns right away, skipping the DoEvents that follows
                             // the other broadcast branches below.
@@ -859,8 +853,6 @@ namespace MelriNix
                             }
                             cCommands.GetTotalFingerPrintID(CDeviceCommands.ERunOption.RunCommandOnly);
                             Application.DoEvents();
-                            SetApplicationBusy();
-                            Application.DoEvents();
                         }
                         else if (optFingerPrintTaskGetData.Checked == true)
                         {
@@ -874,8 +866,6 @@ namespace MelriNix
                             }
                             cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly, null);
                             Application.DoEvents();
-                            SetApplicationBusy();
-                            Application.DoEvents();
                         }
                         else if (optFingerPrintTaskGetIDs.Checked == true)
                         {
@@ -886,8 +876,6 @@ namespace MelriNix
                                 cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID);
                             }
                             cCommands.GetFingerPrintIDs(CDeviceCommands.ERunOption.RunCommandOnly);
-                            Application.DoEvents();
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                         else
@@ -901,8 +889,6 @@ namespace MelriNix
                                 cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, bCardID);
                             }
                             cCommands.GetFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly, bCardID);
-                            Application.DoEvents();
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
                         Application.DoEvents();
@@ -955,14 +941,14 @@ namespace MelriNix
                             }
                             Application.DoEvents();
                         }
-                        // With no row selected, a warning is shown and busy is left unset.
+                        // With no row selected, busy is cleared and a warning is shown.
                         if (bOK == false)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(mrsManager.GetObject("message_no_device_is_selected").ToString(), grpGetFingerPrint.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            SetApplicationBusy();
                             Application.DoEvents();
                         }
 

@@ -48,6 +48,7 @@ namespace MelriNix
 
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         // Every known device gets the command with MULTIPLE first. One call with
@@ -62,10 +63,9 @@ namespace MelriNix
                         }
                         cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                         System.Windows.Forms.Application.DoEvents();
-                        // The busy flag is set only after all commands are issued. The
+                        // The busy flag was set before any command was issued. The
                         // IsApplicationBusy check at the top then blocks other actions until it is
                         // cleared elsewhere.
-                        SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
                         return;
                     }
@@ -94,15 +94,15 @@ namespace MelriNix
                         System.Windows.Forms.Application.DoEvents();
                     }
 
-                    // If no row is ticked, nothing was sent, and the method returns without
-                    // setting the busy flag.
+                    // If no row is ticked, nothing was sent, and the method clears the busy flag
+                    // and returns.
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpGetFingerPrint.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -166,6 +166,7 @@ namespace MelriNix
 
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
@@ -175,8 +176,6 @@ namespace MelriNix
                             cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, alTemp);
                         }
                         cCommands.SendFingerPrintData(CDeviceCommands.ERunOption.RunCommandOnly, alTemp);
-                        System.Windows.Forms.Application.DoEvents();
-                        SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
                         return;
                     }
@@ -201,11 +200,11 @@ namespace MelriNix
 
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpSendFingerPrint.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -266,6 +265,7 @@ namespace MelriNix
 
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         // A null ID is what distinguishes remove-all from removing a single ID in
@@ -280,8 +280,6 @@ namespace MelriNix
                             }
                             cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.RunCommandOnly, null);
                             System.Windows.Forms.Application.DoEvents();
-                            SetApplicationBusy();
-                            System.Windows.Forms.Application.DoEvents();
                         }
                         else
                         {
@@ -292,8 +290,6 @@ namespace MelriNix
                                 cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                             }
                             cCommands.RemoveFingerPrintID(CDeviceCommands.ERunOption.RunCommandOnly, bs);
-                            System.Windows.Forms.Application.DoEvents();
-                            SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
                         }
                         return;
@@ -327,11 +323,11 @@ namespace MelriNix
 
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpRemoveFingerPrint.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -376,6 +372,7 @@ namespace MelriNix
 
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
@@ -385,8 +382,6 @@ namespace MelriNix
                             cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                         }
                         cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.RunCommandOnly, bs);
-                        System.Windows.Forms.Application.DoEvents();
-                        SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
                         return;
                     }
@@ -411,11 +406,11 @@ namespace MelriNix
 
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpRemoveFingerPrint.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -498,6 +493,7 @@ namespace MelriNix
 
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         // Only get-cards clears received data first. The add, delete and
@@ -512,8 +508,6 @@ namespace MelriNix
                             }
                             cCommands.GetMixedModeCardIDs(CDeviceCommands.ERunOption.RunCommandOnly);
                             System.Windows.Forms.Application.DoEvents();
-                            SetApplicationBusy();
-                            System.Windows.Forms.Application.DoEvents();
                             return;
                         }
 
@@ -526,8 +520,6 @@ namespace MelriNix
                             }
                             cCommands.AddMixedModeCardID(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                             System.Windows.Forms.Application.DoEvents();
-                            SetApplicationBusy();
-                            System.Windows.Forms.Application.DoEvents();
                         }
                         else if (optMixedModeDeleteCard.Checked)
                         {
@@ -538,8 +530,6 @@ namespace MelriNix
                             }
                             cCommands.RemoveMixedModeCardID(CDeviceCommands.ERunOption.RunCommandOnly, bs);
                             System.Windows.Forms.Application.DoEvents();
-                            SetApplicationBusy();
-                            System.Windows.Forms.Application.DoEvents();
                         }
                         else
                         {
@@ -549,8 +539,6 @@ namespace MelriNix
                                 cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID);
                             }
                             cCommands.RemoveMixedModeAllCardIDs(CDeviceCommands.ERunOption.RunCommandOnly);
-                            System.Windows.Forms.Application.DoEvents();
-                            SetApplicationBusy();
                             System.Windows.Forms.Application.DoEvents();
                         }
                         System.Windows.Forms.Application.DoEvents();
@@ -592,11 +580,11 @@ namespace MelriNix
 
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpMixedMode.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -626,6 +614,7 @@ namespace MelriNix
                 // b is always true here, so the settings are always sent.
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
@@ -634,8 +623,6 @@ namespace MelriNix
                             cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bValue);
                         }
                         cCommands.SetMixedModeSetting(CDeviceCommands.ERunOption.RunCommandOnly, bValue);
-                        System.Windows.Forms.Application.DoEvents();
-                        SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
                         return;
                     }
@@ -659,11 +646,11 @@ namespace MelriNix
 
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpMixedModeSetting.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -676,6 +663,7 @@ namespace MelriNix
                 System.Resources.ResourceManager flrm = new System.Resources.ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 flrm.IgnoreCase = false;
 
+                SetApplicationBusy();
                 // The get-settings command takes no input and does not clear received data before
                 // it is sent.
                 if (chkSendToAllDevice.Checked)
@@ -686,8 +674,6 @@ namespace MelriNix
                         cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID);
                     }
                     cCommands.GetMixedModeSetting(CDeviceCommands.ERunOption.RunCommandOnly);
-                    System.Windows.Forms.Application.DoEvents();
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                     return;
                 }
@@ -711,11 +697,11 @@ namespace MelriNix
 
                 if (!bSend)
                 {
+                    SetApplicationUnBusy();
                     System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpMixedModeSetting.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     return;
                 }
 
-                SetApplicationBusy();
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -774,6 +760,7 @@ namespace MelriNix
 
                 if (b)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         foreach (System.Collections.DictionaryEntry dicEntry in htDeviceProperty)
@@ -783,8 +770,6 @@ namespace MelriNix
                             cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, alTemp);
                         }
                         cCommands.SendMixedModeCardIDs(CDeviceCommands.ERunOption.RunCommandOnly, alTemp);
-                        System.Windows.Forms.Application.DoEvents();
-                        SetApplicationBusy();
                         System.Windows.Forms.Application.DoEvents();
                         return;
                     }
@@ -809,11 +794,11 @@ namespace MelriNix
 
                     if (!bSend)
                     {
+                        SetApplicationUnBusy();
                         System.Windows.Forms.MessageBox.Show(flrm.GetObject("message_no_device_is_selected").ToString(), grpSendExemptCards.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
 
-                    SetApplicationBusy();
                     System.Windows.Forms.Application.DoEvents();
                 }
             }

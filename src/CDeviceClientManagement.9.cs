@@ -26,6 +26,7 @@ namespace MelriNix
                 ResourceManager rm = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rm.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     SDeviceProperty _sDeviceProperty;
@@ -42,9 +43,8 @@ namespace MelriNix
                     cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.RunCommandOnly);
 
                     Application.DoEvents();
-                    // The busy state is set only after the commands are issued. The DoEvents calls
-                    // around it let the form repaint and reflect the change.
-                    SetApplicationBusy();
+                    // The busy state was set before the commands were issued. The DoEvents calls
+                    // let the form repaint and reflect the change.
                     Application.DoEvents();
                 }
                 else
@@ -71,15 +71,14 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // When nothing is selected, no command was sent, so the busy state is left
-                    // unset.
+                    // When nothing is selected, no command was sent, so the busy state is cleared.
                     if (!bAnyDeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
 
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -115,6 +114,7 @@ namespace MelriNix
                 // nothing to any device.
                 if (bIsValueOK)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         SDeviceProperty _sDeviceProperty;
@@ -129,8 +129,6 @@ namespace MelriNix
 
                         cCommands.SetFixChangeValue(CDeviceCommands.ERunOption.RunCommandOnly, uiFixChangeValue);
 
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -155,15 +153,15 @@ namespace MelriNix
                             Application.DoEvents();
                         }
 
-                        // When nothing is selected, no command was sent and the busy state stays
-                        // unset.
+                        // When nothing is selected, no command was sent and the busy state is
+                        // cleared.
                         if (!bAnyDeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
 
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -180,6 +178,7 @@ namespace MelriNix
                 ResourceManager rm = new ResourceManager("MelriNix.Properties.MelriNix", System.Reflection.Assembly.GetExecutingAssembly());
                 rm.IgnoreCase = false;
 
+                SetApplicationBusy();
                 if (chkSendToAllDevice.Checked)
                 {
                     SDeviceProperty _sDeviceProperty;
@@ -194,8 +193,6 @@ namespace MelriNix
 
                     cCommands.GetFixChangeSetting(CDeviceCommands.ERunOption.RunCommandOnly);
 
-                    Application.DoEvents();
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
                 else
@@ -220,15 +217,14 @@ namespace MelriNix
                         Application.DoEvents();
                     }
 
-                    // When nothing is selected, no command was sent and the busy state stays
-                    // unset.
+                    // When nothing is selected, no command was sent and the busy state is cleared.
                     if (!bAnyDeviceIsSelected)
                     {
+                        SetApplicationUnBusy();
                         MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
 
-                    SetApplicationBusy();
                     Application.DoEvents();
                 }
             }
@@ -271,6 +267,7 @@ namespace MelriNix
                 // A rejected length sends nothing to any device.
                 if (bIsSettingOK)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         SDeviceProperty _sDeviceProperty;
@@ -285,8 +282,6 @@ namespace MelriNix
 
                         cCommands.SetFixChangeSetting(CDeviceCommands.ERunOption.RunCommandOnly, bSetting);
 
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -311,15 +306,15 @@ namespace MelriNix
                             Application.DoEvents();
                         }
 
-                        // When nothing is selected, no command was sent and the busy state stays
-                        // unset.
+                        // When nothing is selected, no command was sent and the busy state is
+                        // cleared.
                         if (!bAnyDeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
 
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -505,6 +500,7 @@ namespace MelriNix
                 // Without unlocked keys the whole send is skipped.
                 if (bIsKeysOk)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         SDeviceProperty _sDeviceProperty;
@@ -519,8 +515,6 @@ namespace MelriNix
 
                         cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, cKeysData);
 
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -545,15 +539,15 @@ namespace MelriNix
                             Application.DoEvents();
                         }
 
-                        // When nothing is selected, no command was sent and the busy state stays
-                        // unset.
+                        // When nothing is selected, no command was sent and the busy state is
+                        // cleared.
                         if (!bAnyDeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
 
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }
@@ -738,6 +732,7 @@ namespace MelriNix
                 // Without unlocked keys the whole send is skipped.
                 if (bIsKeysOk)
                 {
+                    SetApplicationBusy();
                     if (chkSendToAllDevice.Checked)
                     {
                         SDeviceProperty _sDeviceProperty;
@@ -752,8 +747,6 @@ namespace MelriNix
 
                         cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, cKeysData);
 
-                        Application.DoEvents();
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                     else
@@ -778,15 +771,15 @@ namespace MelriNix
                             Application.DoEvents();
                         }
 
-                        // When nothing is selected, no command was sent and the busy state stays
-                        // unset.
+                        // When nothing is selected, no command was sent and the busy state is
+                        // cleared.
                         if (!bAnyDeviceIsSelected)
                         {
+                            SetApplicationUnBusy();
                             MessageBox.Show(rm.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
 
-                        SetApplicationBusy();
                         Application.DoEvents();
                     }
                 }

@@ -133,6 +133,25 @@ namespace MelriNix.Tests
                 Pump(500);
                 Assert.Contains(c.modal.lstSeen, s => s.Contains(Text("message_no_device_is_selected")));
                 Assert.Equal("", c.Message(usGate));
+                // The warning leaves the console free: the next command runs.
+                c.Select(usGate);
+                c.Run("btnGetDateType");
+                Assert.StartsWith(Done(Cmd.GET_DATE_TYPE), c.Message(usGate));
+            });
+        }
+
+        [Fact]
+        public void ClickWhileACommandIsBeingSent_IsRefusedAsBusy()
+        {
+            Sta(c =>
+            {
+                // A click already waiting runs in the sending handler's Application.DoEvents.
+                c.Send(usGate, Cmd.GET_DATE_TYPE, () =>
+                {
+                    c.form.BeginInvoke((Action)(() => c.Click("btnGetTime")));
+                    c.Click("btnGetDateType");
+                });
+                Assert.Contains(c.modal.lstSeen, s => s.Contains(Text("message_application_is_busy")));
             });
         }
 
