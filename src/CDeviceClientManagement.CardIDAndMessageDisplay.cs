@@ -84,7 +84,7 @@ namespace MelriNix
                 // This becomes true as soon as any row is ticked, even if that row's ID is missing
                 // from htDeviceProperty. A ticked but unknown device therefore sends nothing and
                 // also produces no warning.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
@@ -92,7 +92,7 @@ namespace MelriNix
                     // here, and any rows already handled will have been sent to.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         // The ID is trimmed so that padding in the grid cell does not stop it
                         // matching the key in htDeviceProperty.
@@ -115,7 +115,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // The lookup happens only when nothing was ticked. GetObject returns null for
@@ -173,14 +173,14 @@ namespace MelriNix
             
             // This is set on the first ticked row, even when that row's ID has no matching entry
             // in htDeviceProperty.
-            bool _IsOkButtonClickForAll = false;
+            bool _IsAnyDeviceSelected = false;
             
             foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
             {
                 // The Selection cell must hold a boxed bool, or the cast throws.
                 if ((bool)objGridRow.Cells["Selection"].Value)
                 {
-                    _IsOkButtonClickForAll = true;
+                    _IsAnyDeviceSelected = true;
                     
                     // The ID is trimmed so that it matches the key in htDeviceProperty.
                     string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
@@ -197,7 +197,7 @@ namespace MelriNix
             }
 
             // Show Warning Message
-            if (!_IsOkButtonClickForAll)
+            if (!_IsAnyDeviceSelected)
             {
                 SetApplicationUnBusy();
                 // The warning key must exist in the resources, or ToString on a null result
@@ -273,14 +273,14 @@ namespace MelriNix
                 
                 // This is set on the first ticked row, even when that row's ID is not in
                 // htDeviceProperty.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
                     // The Selection cell must hold a boxed bool, or the cast throws.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         // The ID is trimmed so that it matches the key in htDeviceProperty.
                         string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
@@ -295,7 +295,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
@@ -348,14 +348,14 @@ namespace MelriNix
             }
             
             // This is set on the first ticked row, even if the lookup for that row later fails.
-            bool _IsOkButtonClickForAll = false;
+            bool _IsAnyDeviceSelected = false;
             
             foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
             {
                 // The Selection cell must hold a boxed bool, or the cast throws.
                 if ((bool)objGridRow.Cells["Selection"].Value)
                 {
-                    _IsOkButtonClickForAll = true;
+                    _IsAnyDeviceSelected = true;
                     
                     // The ID is trimmed so that it matches the key in htDeviceProperty.
                     string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
@@ -370,7 +370,7 @@ namespace MelriNix
             }
 
             // Show Warning Message
-            if (!_IsOkButtonClickForAll)
+            if (!_IsAnyDeviceSelected)
             {
                 SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
@@ -448,14 +448,14 @@ namespace MelriNix
                 
                 // This is set on the first ticked row, even when that row's ID is not in
                 // htDeviceProperty.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
                     // The Selection cell must hold a boxed bool, or the cast throws.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         // The ID is trimmed so that it matches the key in htDeviceProperty.
                         string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
@@ -470,7 +470,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
@@ -521,14 +521,14 @@ namespace MelriNix
             }
             
             // This is set on the first ticked row, even if the lookup for that row fails.
-            bool _IsOkButtonClickForAll = false;
+            bool _IsAnyDeviceSelected = false;
             
             foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
             {
                 // The Selection cell must hold a boxed bool, or the cast throws.
                 if ((bool)objGridRow.Cells["Selection"].Value)
                 {
-                    _IsOkButtonClickForAll = true;
+                    _IsAnyDeviceSelected = true;
                     
                     string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                     objValue = null;
@@ -542,7 +542,7 @@ namespace MelriNix
             }
 
             // Show Warning Message
-            if (!_IsOkButtonClickForAll)
+            if (!_IsAnyDeviceSelected)
             {
                 SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
@@ -615,14 +615,14 @@ namespace MelriNix
                 
                 // This is set on the first ticked row, even when that row's ID is not in
                 // htDeviceProperty.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
                     // The Selection cell must hold a boxed bool, or the cast throws.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         // The ID is trimmed so that it matches the key in htDeviceProperty.
                         string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
@@ -637,7 +637,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
@@ -686,14 +686,14 @@ namespace MelriNix
             }
             
             // This is set on the first ticked row, even if the lookup for that row fails.
-            bool _IsOkButtonClickForAll = false;
+            bool _IsAnyDeviceSelected = false;
             
             foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
             {
                 // The Selection cell must hold a boxed bool, or the cast throws.
                 if ((bool)objGridRow.Cells["Selection"].Value)
                 {
-                    _IsOkButtonClickForAll = true;
+                    _IsAnyDeviceSelected = true;
                     
                     string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                     objValue = null;
@@ -707,7 +707,7 @@ namespace MelriNix
             }
 
             // Show Warning Message
-            if (!_IsOkButtonClickForAll)
+            if (!_IsAnyDeviceSelected)
             {
                 SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
@@ -777,14 +777,14 @@ namespace MelriNix
                 
                 // This is set on the first ticked row, even when that row's ID is not in
                 // htDeviceProperty.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
                     // The Selection cell must hold a boxed bool, or the cast throws.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                         objValue = null;
@@ -798,7 +798,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
@@ -847,14 +847,14 @@ namespace MelriNix
             }
             
             // This is set on the first ticked row, even if the lookup for that row fails.
-            bool _IsOkButtonClickForAll = false;
+            bool _IsAnyDeviceSelected = false;
             
             foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
             {
                 // The Selection cell must hold a boxed bool, or the cast throws.
                 if ((bool)objGridRow.Cells["Selection"].Value)
                 {
-                    _IsOkButtonClickForAll = true;
+                    _IsAnyDeviceSelected = true;
                     
                     string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                     objValue = null;
@@ -868,7 +868,7 @@ namespace MelriNix
             }
 
             // Show Warning Message
-            if (!_IsOkButtonClickForAll)
+            if (!_IsAnyDeviceSelected)
             {
                 SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
@@ -939,14 +939,14 @@ namespace MelriNix
                 
                 // This is set on the first ticked row, even when that row's ID is not in
                 // htDeviceProperty.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
                     // The Selection cell must hold a boxed bool, or the cast throws.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                         objValue = null;
@@ -960,7 +960,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must
@@ -1009,14 +1009,14 @@ namespace MelriNix
             }
             
             // This is set on the first ticked row, even if the lookup for that row fails.
-            bool _IsOkButtonClickForAll = false;
+            bool _IsAnyDeviceSelected = false;
             
             foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
             {
                 // The Selection cell must hold a boxed bool, or the cast throws.
                 if ((bool)objGridRow.Cells["Selection"].Value)
                 {
-                    _IsOkButtonClickForAll = true;
+                    _IsAnyDeviceSelected = true;
                     
                     string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                     objValue = null;
@@ -1030,7 +1030,7 @@ namespace MelriNix
             }
 
             // Show Warning Message
-            if (!_IsOkButtonClickForAll)
+            if (!_IsAnyDeviceSelected)
             {
                 SetApplicationUnBusy();
                 // This warning is shown only when no row is ticked. The resource key must exist.
@@ -1104,14 +1104,14 @@ namespace MelriNix
                 
                 // This is set on the first ticked row, even when that row's ID is not in
                 // htDeviceProperty.
-                bool _IsOkButtonClickForAll = false;
+                bool _IsAnyDeviceSelected = false;
                 
                 foreach (System.Windows.Forms.DataGridViewRow objGridRow in this.grdDeviceList.Rows)
                 {
                     // The Selection cell must hold a boxed bool, or the cast throws.
                     if ((bool)objGridRow.Cells["Selection"].Value)
                     {
-                        _IsOkButtonClickForAll = true;
+                        _IsAnyDeviceSelected = true;
                         
                         string sDeviceID = objGridRow.Cells["DeviceID"].Value.ToString().Trim();
                         objValue = null;
@@ -1125,7 +1125,7 @@ namespace MelriNix
                 }
                 
                 // Show Warning Message
-                if (!_IsOkButtonClickForAll)
+                if (!_IsAnyDeviceSelected)
                 {
                     SetApplicationUnBusy();
                     // This warning is shown only when no row is ticked. The resource key must

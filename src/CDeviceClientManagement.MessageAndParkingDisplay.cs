@@ -41,7 +41,7 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                // Only rows whose Selection cell is true are sent. The cell value is cast straight
                // to bool.
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
@@ -50,7 +50,7 @@ namespace MelriNix
                   {
                      // A row counts as selected even if its ID is not found below, so the warning
                      // is not shown in that case. The unknown device is skipped.
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      // The grid ID is trimmed so that it matches the key used in htDeviceProperty.
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
@@ -67,7 +67,7 @@ namespace MelriNix
                }
                // Returning here clears the busy state, so the operator can tick devices and retry
                // at once.
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -128,14 +128,14 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool IsAnyDevieSelected = false;
+                    bool IsAnyDeviceSelected = false;
                     // Ticked rows are sent one by one with the Selection option. Rows that are not
                     // ticked are passed over.
                     foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                     {
                         if ((bool)oRow.Cells["Selection"].Value)
                         {
-                            IsAnyDevieSelected = true;
+                            IsAnyDeviceSelected = true;
                             string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -146,7 +146,7 @@ namespace MelriNix
                         Application.DoEvents();
                     }
                     // With nothing ticked, the busy state is cleared and the warning is shown.
-                    if (!IsAnyDevieSelected)
+                    if (!IsAnyDeviceSelected)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -185,12 +185,12 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                {
                   if ((bool)oRow.Cells["Selection"].Value)
                   {
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -200,7 +200,7 @@ namespace MelriNix
                   }
                   Application.DoEvents();
                }
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -258,12 +258,12 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool IsAnyDevieSelected = false;
+                    bool IsAnyDeviceSelected = false;
                     foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                     {
                         if ((bool)oRow.Cells["Selection"].Value)
                         {
-                            IsAnyDevieSelected = true;
+                            IsAnyDeviceSelected = true;
                             string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -273,7 +273,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (!IsAnyDevieSelected)
+                    if (!IsAnyDeviceSelected)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -311,12 +311,12 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                {
                   if ((bool)oRow.Cells["Selection"].Value)
                   {
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -326,7 +326,7 @@ namespace MelriNix
                   }
                   Application.DoEvents();
                }
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -420,12 +420,12 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool IsAnyDevieSelected = false;
+                    bool IsAnyDeviceSelected = false;
                     foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                     {
                         if ((bool)oRow.Cells["Selection"].Value)
                         {
-                            IsAnyDevieSelected = true;
+                            IsAnyDeviceSelected = true;
                             string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -435,7 +435,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (!IsAnyDevieSelected)
+                    if (!IsAnyDeviceSelected)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -473,12 +473,12 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                {
                   if ((bool)oRow.Cells["Selection"].Value)
                   {
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -488,7 +488,7 @@ namespace MelriNix
                   }
                   Application.DoEvents();
                }
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -539,12 +539,12 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool IsAnyDevieSelected = false;
+                    bool IsAnyDeviceSelected = false;
                     foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                     {
                         if ((bool)oRow.Cells["Selection"].Value)
                         {
-                            IsAnyDevieSelected = true;
+                            IsAnyDeviceSelected = true;
                             string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -554,7 +554,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (!IsAnyDevieSelected)
+                    if (!IsAnyDeviceSelected)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -596,12 +596,12 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                {
                   if ((bool)oRow.Cells["Selection"].Value)
                   {
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -611,7 +611,7 @@ namespace MelriNix
                   }
                   Application.DoEvents();
                }
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -673,12 +673,12 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool IsAnyDevieSelected = false;
+                    bool IsAnyDeviceSelected = false;
                     foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                     {
                         if ((bool)oRow.Cells["Selection"].Value)
                         {
-                            IsAnyDevieSelected = true;
+                            IsAnyDeviceSelected = true;
                             string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -688,7 +688,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (!IsAnyDevieSelected)
+                    if (!IsAnyDeviceSelected)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -727,12 +727,12 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                {
                   if ((bool)oRow.Cells["Selection"].Value)
                   {
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -742,7 +742,7 @@ namespace MelriNix
                   }
                   Application.DoEvents();
                }
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -800,12 +800,12 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool IsAnyDevieSelected = false;
+                    bool IsAnyDeviceSelected = false;
                     foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                     {
                         if ((bool)oRow.Cells["Selection"].Value)
                         {
-                            IsAnyDevieSelected = true;
+                            IsAnyDeviceSelected = true;
                             string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                             object oDeviceProperty = null;
                             if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -815,7 +815,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (!IsAnyDevieSelected)
+                    if (!IsAnyDeviceSelected)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -854,12 +854,12 @@ namespace MelriNix
             }
             else
             {
-               bool IsAnyDevieSelected = false;
+               bool IsAnyDeviceSelected = false;
                foreach (DataGridViewRow oRow in grdDeviceList.Rows)
                {
                   if ((bool)oRow.Cells["Selection"].Value)
                   {
-                     IsAnyDevieSelected = true;
+                     IsAnyDeviceSelected = true;
                      string sDeviceID = (oRow.Cells["DeviceID"].Value).ToString().Trim();
                      object oDeviceProperty = null;
                      if (htDeviceProperty.Value(sDeviceID, ref oDeviceProperty))
@@ -869,7 +869,7 @@ namespace MelriNix
                   }
                   Application.DoEvents();
                }
-               if (!IsAnyDevieSelected)
+               if (!IsAnyDeviceSelected)
                {
                   SetApplicationUnBusy();
                   MessageBox.Show(oResourceManager.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -32,11 +32,11 @@ namespace MelriNix
                     // broadcast below is still issued and the busy state is still set.
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
                         // QueueForDevice only records the request for this device ID. The
                         // SendToAllDevices call after the loop is what dispatches it, so the
                         // queueing must finish before that call.
-                        cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        cCommands.GetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     // This overload takes no device ID. It acts on whatever the loop above queued,
                     // so moving it above the loop would broadcast before any device had been
@@ -55,14 +55,14 @@ namespace MelriNix
                     // Becomes true as soon as any row is ticked, even if that row's device is not
                     // found below. A ticked but unknown row therefore suppresses the warning and
                     // leaves the busy state set.
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         // The Selection cell value is unboxed straight to bool, so every row is
                         // expected to hold a bool there.
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             // The grid's DeviceID cell is turned into trimmed text and used as the
                             // key into htDeviceProperty. Keys in that table must be stored in the
                             // same trimmed string form, or the lookup below misses.
@@ -83,7 +83,7 @@ namespace MelriNix
                     }
                     // The warning appears only when no row at all is ticked. In that case nothing
                     // was sent and the busy state is cleared.
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         // The message text comes from resources, and the caption is taken from the
@@ -115,23 +115,23 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
                         // The relay 2 option button's Checked value is read again on each call.
                         // Every queued entry and the broadcast carry whatever that control showed
                         // at that moment.
-                        cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optRelay2StateOpen.Checked);
+                        cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, optRelay2StateOpen.Checked);
                     }
                     cCommands.SetRelay2Setting(CDeviceCommands.ERunOption.RunCommandOnly, optRelay2StateOpen.Checked);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -143,7 +143,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -171,20 +171,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     cCommands.GetRelay1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -194,7 +194,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -226,10 +226,10 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
                         // Each queued entry carries the same V_Timeout, so changing the box during
                         // the DoEvents calls cannot change the value sent.
-                        cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, V_Timeout);
+                        cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, V_Timeout);
                     }
                     // This broadcast carries the timeout itself as well as the queued entries.
                     cCommands.SetRelay1ActiveTime(CDeviceCommands.ERunOption.RunCommandOnly, V_Timeout);
@@ -237,12 +237,12 @@ namespace MelriNix
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -252,7 +252,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -279,20 +279,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     cCommands.GetRelay1Setting(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -302,7 +302,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -329,22 +329,22 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
                         // optRelay1StateOpen is read per call, not captured once the way the
                         // timeout is.
-                        cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optRelay1StateOpen.Checked);
+                        cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, optRelay1StateOpen.Checked);
                     }
                     cCommands.SetRelay1Setting(CDeviceCommands.ERunOption.RunCommandOnly, optRelay1StateOpen.Checked);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -354,7 +354,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -412,22 +412,22 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
                         // The activation flag comes from the option control at call time, and the
                         // same value is queued for every known device.
-                        cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optExternalCardReaderActive.Checked);
+                        cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, optExternalCardReaderActive.Checked);
                     }
                     cCommands.SetExternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optExternalCardReaderActive.Checked);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -437,7 +437,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -465,20 +465,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     cCommands.GetExternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -488,7 +488,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -526,21 +526,21 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
                         // true when optSmartCardReaderActive is checked.
-                        cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optSmartCardReaderActive.Checked);
+                        cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, optSmartCardReaderActive.Checked);
                     }
                     cCommands.SetSmartCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optSmartCardReaderActive.Checked);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -550,7 +550,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -577,20 +577,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     cCommands.GetSmartCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -600,7 +600,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -628,20 +628,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optFingerPrintReaderActive.Checked);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, optFingerPrintReaderActive.Checked);
                     }
                     cCommands.SetFingerPrintReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optFingerPrintReaderActive.Checked);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -651,7 +651,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -678,20 +678,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     cCommands.GetFingerPrintReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -701,7 +701,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -729,20 +729,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID, optInternalCardReadersActive.Checked);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID, optInternalCardReadersActive.Checked);
                     }
                     cCommands.SetInternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly, optInternalCardReadersActive.Checked);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -754,7 +754,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -783,20 +783,20 @@ namespace MelriNix
                 {
                     foreach (DictionaryEntry V_de in htDeviceProperty)
                     {
-                        SDeviceProperty V_deviceproerpty = (SDeviceProperty)(V_de.Value);
-                        cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproerpty.usDeviceID);
+                        SDeviceProperty V_deviceproperty = (SDeviceProperty)(V_de.Value);
+                        cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.CashCommandOnly, V_deviceproperty.usDeviceID);
                     }
                     cCommands.GetInternalCardReaderActivation(CDeviceCommands.ERunOption.RunCommandOnly);
                     Application.DoEvents();
                 }
                 else
                 {
-                    bool VC_IfSomeBodySelected = false;
+                    bool VC_IfSomeDeviceSelected = false;
                     foreach (DataGridViewRow V_dgvr in grdDeviceList.Rows)
                     {
                         if ((bool)(V_dgvr.Cells["Selection"].Value) == true)
                         {
-                            VC_IfSomeBodySelected = true;
+                            VC_IfSomeDeviceSelected = true;
                             object V_lKey = V_dgvr.Cells["DeviceID"].Value.ToString().Trim();
                             object V_element = null;
                             if (htDeviceProperty.Value(V_lKey, ref V_element))
@@ -806,7 +806,7 @@ namespace MelriNix
                         }
                         Application.DoEvents();
                     }
-                    if (VC_IfSomeBodySelected == false)
+                    if (VC_IfSomeDeviceSelected == false)
                     {
                         SetApplicationUnBusy();
                         MessageBox.Show(C_resources.GetObject("message_no_device_is_selected").ToString(), grpExistDeviceList.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

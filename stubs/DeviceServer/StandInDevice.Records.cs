@@ -3,7 +3,7 @@
 // are settings, kept by StandInDevice.cs; the synchronisation status is answered here, from the
 // card records not yet fetched.
 //
-// Wire forms, as the console's decoder (src/CDeviceCommands.2.cs) reads them:
+// Wire forms, as the console's decoder (src/CDeviceCommands.Responses.cs) reads them:
 // - counts are 4 bytes, high byte first, in a Data reply;
 // - a streamed fetch answers the command with Data (the count) and the first Ack packet; each
 //   Data (or ErrorOccurred) reply of the console pulls the next Ack; an Ack whose byte 0 is 0
