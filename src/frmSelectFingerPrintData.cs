@@ -458,12 +458,6 @@ namespace MelriNix
 
                     dtData = SqlHelper.ExecuteDataset(sqlConnection, CommandType.Text, sSql, lstParameters.ToArray()).Tables[0];
 
-                    // An empty result leaves records untouched. The finally block then skips the
-                    // redraw and the success message.
-                    if (dtData == null || dtData.Rows.Count == 0)
-                    {
-                        bTemp = false;
-                    }
                     if (dtData != null && dtData.Rows.Count > 0)
                     {
                         records.Clear();
@@ -508,6 +502,12 @@ namespace MelriNix
                                     break;
                             }
                         }
+                    }
+                    else
+                    {
+                        // An empty result leaves records untouched. The finally block then skips
+                        // the redraw and the success message.
+                        bTemp = false;
                     }
 
                     sqlConnection.Close();
