@@ -338,9 +338,8 @@ namespace MelriNix
                                 cCommands.GetTotalCardData(CDeviceCommands.ERunOption.CashCommandOnly, dp.usDeviceID, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
                             }
                             cCommands.GetTotalCardData(CDeviceCommands.ERunOption.RunCommandOnly, bFilter, bCardTypes, bYear, bMonth, bDay, bYear1, bMonth1, bDay1, bHour, bMinute, bSecond, bHour1, bMinute1, bSecond1);
-                            Application.DoEvents();
                             // The busy state was set before the commands were issued. The DoEvents
-                            // calls keep the form responsive while the send loop runs on the UI
+                            // call keeps the form responsive while the send loop runs on the UI
                             // thread.
                             Application.DoEvents();
                         }

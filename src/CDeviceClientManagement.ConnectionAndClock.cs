@@ -328,7 +328,6 @@ namespace MelriNix
 						cCommands.GetVersion(CDeviceCommands.ERunOption.CashCommandOnly, CDeviceProperty.usDeviceID);
 					}
 					cCommands.GetVersion(CDeviceCommands.ERunOption.RunCommandOnly);
-					Application.DoEvents();
 					// Busy was set before the commands were queued. In this file only an empty
 					// selection clears it, so the code that handles the replies has to call
 					// SetApplicationUnBusy, or every later command button stops at the busy

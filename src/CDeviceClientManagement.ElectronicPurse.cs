@@ -42,9 +42,8 @@ namespace MelriNix
 
                     cCommands.GetFixChangeValue(CDeviceCommands.ERunOption.RunCommandOnly);
 
-                    Application.DoEvents();
-                    // The busy state was set before the commands were issued. The DoEvents calls
-                    // let the form repaint and reflect the change.
+                    // The busy state was set before the commands were issued. The DoEvents call
+                    // lets the form repaint and reflect the change.
                     Application.DoEvents();
                 }
                 else

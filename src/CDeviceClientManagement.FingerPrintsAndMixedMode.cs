@@ -62,7 +62,6 @@ namespace MelriNix
                             cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.CashCommandOnly, sdpDevice.usDeviceID, bs);
                         }
                         cCommands.IsFingerPrintIDRegistered(CDeviceCommands.ERunOption.RunCommandOnly, bs);
-                        System.Windows.Forms.Application.DoEvents();
                         // The busy flag was set before any command was issued. The
                         // IsApplicationBusy check at the top then blocks other actions until it is
                         // cleared elsewhere.

@@ -43,8 +43,7 @@ namespace MelriNix
                     // device, so it has to stay after the foreach. If htDeviceProperty is empty,
                     // it is still made and the application is still marked busy.
                     cCommands.GetDateType(CDeviceCommands.ERunOption.RunCommandOnly);
-                    Application.DoEvents();
-                    // The busy flag was set before the commands were queued, so the DoEvents calls
+                    // The busy flag was set before the commands were queued, so the DoEvents call
                     // cannot let another click through IsApplicationBusy().
                     Application.DoEvents();
                 }

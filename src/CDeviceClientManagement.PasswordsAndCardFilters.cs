@@ -77,8 +77,6 @@ namespace MelriNix
 						// The all-devices call is queued after the per-device calls. The shown
 						// code keeps this order in every send-to-all branch.
 						cCommands.SetSecurityPassword(CDeviceCommands.ERunOption.RunCommandOnly, bLen, bPsw);
-						Application.DoEvents();
-
 						// The busy flag was set before the commands were queued, so
 						// IsApplicationBusy stops another button from starting.
 						Application.DoEvents();

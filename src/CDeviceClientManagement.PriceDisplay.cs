@@ -62,11 +62,8 @@ namespace MelriNix
 						// This broadcast comes after the per-device loop, so it is the last
 						// setting command queued in this mode.
 						cCommands.SetShowingParkingCapacityForegroundColor(CDeviceCommands.ERunOption.RunCommandOnly, uOperationType, iColor);
-						Application.DoEvents();
-
 						// Busy was set before any command was queued. The IsApplicationBusy check
 						// at the top then rejects further clicks until the busy state is cleared.
-
 						Application.DoEvents();
 					}
 					else

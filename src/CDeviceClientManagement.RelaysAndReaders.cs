@@ -45,10 +45,6 @@ namespace MelriNix
                     // Lets pending window messages run after the sends, so the UI repaints after a
                     // possibly long queueing loop.
                     Application.DoEvents();
-                    // Busy was set before the commands were issued. It blocks later clicks on any
-                    // handler here until the busy state is cleared. Pumps messages again so the
-                    // busy state shows on screen at once.
-                    Application.DoEvents();
                 }
                 else
                 {

@@ -230,8 +230,6 @@ namespace MelriNix
                             cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.CashCommandOnly, sNextDevice.usDeviceID, bSmartCardKeys);
                         }
                         cCommands.SetSmartCardKeyValues(CDeviceCommands.ERunOption.RunCommandOnly, bSmartCardKeys);
-                        Application.DoEvents();
-
                         // The application was marked busy before the commands were queued.
                         // IsApplicationBusy then blocks any other button until the replies clear
                         // that state.
