@@ -645,6 +645,12 @@ namespace MelriNix
         {
             DataSet SetData = GetFingerprintData();
 
+            // A set that could not be read has no tables; the grids keep what they show.
+            if (SetData.Tables.Count == 0)
+            {
+                return;
+            }
+
             // GetFingerprintData also loads the group tables, though only the FingerprintData
             // table is shown here.
             grdFingerPrintData.DataSource = SetData;
@@ -657,6 +663,12 @@ namespace MelriNix
             // This is a separate fetch from UpdateFingerprintData, so the two tabs can hold
             // results from different moments.
             DataSet SetData = GetFingerprintData();
+
+            // A set that could not be read has no tables; the grids keep what they show.
+            if (SetData.Tables.Count == 0)
+            {
+                return;
+            }
 
             // The master–detail link depends on both tables existing in this DataSet with a
             // GroupID column each. A fresh DataSet is fetched on every call, so the relation name
@@ -1407,6 +1419,12 @@ namespace MelriNix
             // All three exempted-card tables are loaded. Only ExemptedCardData is bound here.
             DataSet SetData = GetExemptedCardData();
 
+            // A set that could not be read has no tables; the grids keep what they show.
+            if (SetData.Tables.Count == 0)
+            {
+                return;
+            }
+
             grdExemptedCardData.DataSource = SetData;
             grdExemptedCardData.DataMember = "ExemptedCardData";
         }
@@ -1415,6 +1433,12 @@ namespace MelriNix
         private void UpdateExemptedCardGroupData()
         {
             DataSet SetData = GetExemptedCardData();
+
+            // A set that could not be read has no tables; the grids keep what they show.
+            if (SetData.Tables.Count == 0)
+            {
+                return;
+            }
 
             // The exempted-card set gets the same one-relation-per-set rule as the fingerprint
             // set: a new DataSet is fetched on every call, so the relation is never added twice.
@@ -2208,7 +2232,7 @@ namespace MelriNix
 
                 Application.DoEvents();
             }
-            catch
+            catch (Exception excError)
             {
                 if (sConnection.State != ConnectionState.Closed)
                 {
@@ -2216,11 +2240,12 @@ namespace MelriNix
 
                     Application.DoEvents();
                 }
+
+                MessageBox.Show(excError.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // If opening the connection or any query throws, the exception is swallowed. The
-            // DataSet comes back with however many tables were added before the failure, possibly
-            // none.
+            // If opening the connection or any query throws, the error is shown and the DataSet
+            // comes back with no tables, as they are added only after all three queries.
             return (sDataSet);
         }
 
@@ -2529,8 +2554,8 @@ namespace MelriNix
 
         private DataSet GetExemptedCardData()
         {
-            // The same partial-result rule as GetFingerprintData applies. On failure the binding
-            // code that looks up named tables receives an incomplete set.
+            // The same failure rule as GetFingerprintData applies: the error is shown and the set
+            // comes back with no tables.
             DataSet sDataSet = new DataSet();
             SqlConnection sConnection = new SqlConnection(sConnectionString.Replace("master", "dbConsoleData"));
 
@@ -2570,7 +2595,7 @@ namespace MelriNix
 
                 Application.DoEvents();
             }
-            catch
+            catch (Exception excError)
             {
                 if (sConnection.State != ConnectionState.Closed)
                 {
@@ -2578,6 +2603,8 @@ namespace MelriNix
 
                     Application.DoEvents();
                 }
+
+                MessageBox.Show(excError.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return (sDataSet);

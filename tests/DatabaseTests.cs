@@ -148,6 +148,20 @@ namespace MelriNix.Tests
                 Assert.Equal(Text("btnMixedModeFingerPrintManagement"), f.Text);
                 Menu(f, "cmnFingerPrintManagementViewClose");
                 Assert.True(f.IsDisposed);
+
+                // Group tables that can't be read: each of the four loads shows its error, and the window still opens.
+                Sql(c, "ALTER TABLE tblFingerprintGroupData RENAME TO tblFingerprintGroupGone; ALTER TABLE tblExemptedCardGroupData RENAME TO tblExemptedCardGroupGone");
+                try
+                {
+                    f = Management(c);
+                    Assert.Equal(2, c.modal.lstSeen.Count(s => s.Contains("tblfingerprintgroupdata")));
+                    Assert.Equal(2, c.modal.lstSeen.Count(s => s.Contains("tblexemptedcardgroupdata")));
+                    Assert.Empty(Rows(Find<DataGridView>(f, "grdFingerPrintGroups"), "GroupID"));
+                }
+                finally
+                {
+                    Sql(c, "ALTER TABLE tblFingerprintGroupGone RENAME TO tblFingerprintGroupData; ALTER TABLE tblExemptedCardGroupGone RENAME TO tblExemptedCardGroupData");
+                }
             });
         }
 
